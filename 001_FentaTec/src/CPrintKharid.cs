@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using FentaTec;
 using AShop;
-using Microsoft.Reporting.WinForms;
 
 
 namespace FentaTec

@@ -139,18 +139,18 @@ namespace FentaTec
                 int Compare = Convert.ToInt32(O23.CompareTo(ID_TAB23));
                 if ((Compare < 0) == true)
                 {
-                    TarikhAn = Cdate.AddToDate(O23, 1, "yyyy/MM/dd");
+                    TarikhAn = Cdate.AddToDate(O23, 1, "روز");
                 }
                 else
                 {
-                    TarikhAn = Cdate.AddToDate(ID_TAB23, 1, "yyyy/MM/dd");
+                    TarikhAn = Cdate.AddToDate(ID_TAB23, 1, "روز");
                 }
             }
             else
             {
                 string[] Z4 = { "select Top 1 TAB22_Code FROM T23 where TAB22_Code > '", id_moshtari, "' and TAB22_Code< '", ghabli22to23, "' Order by TAB22_Code ASC" };
                 TarikhAn = Database.KEY(string.Concat(Z4));
-                TarikhAn = Cdate.AddToDate(TarikhAn, -1, "yyyy/MM/dd");
+                TarikhAn = Cdate.AddToDate(TarikhAn, -1, "روز");
             }
             string[] MabTab22 = Database.KEY2("SELECT BED,BES FROM T22 WHERE IDCode=@id_moshtari and ID=0".Replace("@id_moshtari", id_moshtari));
             string Bed22 = Cast.StrgToStrg(MabTab22[0]);

@@ -6,7 +6,6 @@ namespace FentaTec
     using System.Linq;
     using System.Management;
     using System.Security.Cryptography;
-    using Microsoft.Reporting.WinForms;
     public static class CchangeDateTrial
     {
         
@@ -57,8 +56,8 @@ namespace FentaTec
             {
                 foreach (DataRow dr in _dt.Rows)
                 {
-                    string _kischreez = Cgeneral.FormatDBString(dr["kischreez"]);
-                    string _dateMysql = Cgeneral.FormatDBString(dr["datetimeMysql"]);
+                    string _kischreez = Cast.StrgToStrg(dr["kischreez"]);
+                    string _dateMysql = Cast.StrgToStrg(dr["datetimeMysql"]);
 
                     string DateMysql = MakeTrailringDateTrial(_kischreez);
 

@@ -64,7 +64,7 @@ namespace FentaTec
         public static string PWD()
         {
             // Needs the stored key on this machine and user context, or it throws "InvalidKey".
-            return decryptWithKey(CSecurity.PASS, Database.logggiinPassKey, Database.ARRAY_KEYID);
+            return decryptWithKey(Properties.Settings.Default.password, Properties.Settings.Default.Passphrase, Properties.Settings.Default.CipherIv);
         }
 
         public static string EncodePasswordToBase64(string password)

@@ -15,7 +15,7 @@ namespace FentaTec {
         protected Chalak_DBDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                 base(info, context, false) {
             if ((this.IsBinarySerialized(info, context) == true)) {
-                this.InitDataTables(false);
+                this.InitVars(false);
                 global::System.ComponentModel.CollectionChangeEventHandler tableHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.OnCollectionChanged);
                 this.Tables.CollectionChanged += tableHandler;
                 this.Relations.CollectionChanged += tableHandler;

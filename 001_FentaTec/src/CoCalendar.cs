@@ -219,7 +219,7 @@ namespace FentaTec
                 }
                 // The date is assigned before this step, so the first cell carries Tarikh itself
                 // and each later cell the following day.
-                Emrooz_in_Miladi = Cdate.AddToDate(Emrooz_in_Miladi, 1, "0");
+                Emrooz_in_Miladi = Cdate.AddToDate(Emrooz_in_Miladi, 1, "روز");
             }
         }
     

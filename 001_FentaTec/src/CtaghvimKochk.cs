@@ -54,6 +54,14 @@ namespace FentaTec
         }
 
 
+        /// <summary>
+        /// A label of the old month goes, as the 002 copy's RemoveRecursive removes it.
+        /// </summary>
+        private static void FixChangeDateColorToWhiteLabel(Label lbl)
+        {
+            lbl.Dispose();
+        }
+
         private static void CreateCalendar(string DateFr, int dayAmount, int theDay, params Panel[] PnlCtl)
         {
             var FirstDay = DateFr;
@@ -89,7 +97,7 @@ namespace FentaTec
 
                _type._tatil = "0";
                _type._TarikhShamsi =FirstDay;            
-               _type.Wsize =Convert.ToDouble(PnlCtl[1].Width);
+               _type.Wsize =Convert.ToInt32(PnlCtl[1].Width);
                // Matched by exact string, so stored dates must share FirstDay's format.
                var _day=CalendarFillDate.CalendarDateList.Find(c => c.Date == FirstDay);
                if (_day != null ) _type._changeColor= true;
@@ -128,8 +136,16 @@ namespace FentaTec
                         break;
                 }
 
-                FirstDay =Cdate.AddToDate(FirstDay,  1, "DayOfYear");
+                FirstDay =Cdate.AddToDate(FirstDay,  1, "روز");
             }
+        }
+
+        /// <summary>
+        /// Puts the day label into its weekday panel.
+        /// </summary>
+        private static void Create_lbl_NumberInCalendar(this Control.ControlCollection Ctl, OlblCal lbl)
+        {
+            Ctl.Add(lbl);
         }
     }
 }

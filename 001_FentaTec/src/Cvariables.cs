@@ -18,6 +18,14 @@ namespace FentaTec
         public static Color _ForeColor = ColorTranslator.FromHtml("#ffffff");
         public static Color _BackColor = ColorTranslator.FromHtml("#e5f1fa");
         /// <summary>
+        /// The controls' shared font: the hidden font that ChangeAwareLabel lays out with, plain
+        /// and title style. Read on each use, not when the type initializes.
+        /// </summary>
+        public static string _FontName => Singletons.StringTable.GetString(7795);
+        public static float _FontSize => Singletons.EmbeddedData.ReadFloat(30416);
+        public static FontStyle _FontStyle => (FontStyle)Singletons.EmbeddedData.ReadInt(30420);
+        public static FontStyle _FontStyleTitle => (FontStyle)Singletons.EmbeddedData.ReadInt(30428);
+        /// <summary>
         /// Read once from the primary screen when the type initializes, so later resolution or
         /// monitor changes are not reflected here.
         /// </summary>
@@ -85,6 +93,40 @@ namespace FentaTec
         public static bool FirstTimechangeUpdateDate = false;
 
         public static string WinCalendar = "OutLook";
+
+        /// <summary>
+        /// Back colour of the selected group button.
+        /// </summary>
+        public static Color ColorActive = Color.WhiteSmoke;
+        /// <summary>
+        /// The value a screen puts in ReloadForm to have the list behind it reloaded; the lists
+        /// compare ReloadForm with this same hidden string.
+        /// </summary>
+        public static string FORM = Singletons.StringTable.GetString(2782);
+        /// <summary>
+        /// What Database.KEY returns when the query finds no row.
+        /// </summary>
+        public static string NO = "1";
+        public static string TABLE_getaddress = "Contacts";
+        /// <summary>
+        /// Passed to Database.Delete as _ShowMsg: the contact is deleted only after the question
+        /// is confirmed.
+        /// </summary>
+        public static bool TABLE_Active = true;
+        public static int CheckVisibleLblPicToAdd;
+        public static int LblContinueInsert;
+        public static int eight = 8;
+
+        /// <summary>
+        /// The kinds of _typeChangeCalendarColor that CalendarFillDate.Run takes.
+        /// </summary>
+        public static class TypeDateCaletor
+        {
+            public const string Day = "0";
+            public const string Month = "1";
+            public const string Year = "2";
+            public const string None = "3";
+        }
     }
 
 

@@ -83,6 +83,21 @@ namespace FentaTec
             }
 
         }
+        /// <summary>
+        /// Updates the row whose Field equals Value; the value goes in as a parameter after the
+        /// MyDictionary ones.
+        /// </summary>
+        public static void Update(string Table, bool _ShowMsg, string Field, string Value)
+        {
+            IEnumerable<string> colsAssignments = MyDictionary.Select(kvp => string.Format("{0} = @{1}", kvp.Key, kvp.Key));
+            string commaSeparatedAssignments = string.Join(",", colsAssignments);
+            string Fileds = string.Join(",", MyDictionary.Keys.Concat(new[] { "Where" + Field }));
+            DictionaryValues = MyDictionary.Values.Concat(new[] { Value }).ToList();
+            string sql = "update {0} set {1} where {2} = @Where{2}";
+            string sqlExec = string.Format(sql, Table, commaSeparatedAssignments, Field);
+            ExecuteNonQuery(sqlExec, Fileds);
+            if (_ShowMsg) { DialogResult tempLoc = new FPayamEdit().ShowDialog(); }
+        }
         public static bool Delete(string Table,bool _ShowMsg=true)
         {
             string Fileds = string.Join("", MyDictionary.Keys);
@@ -146,6 +161,26 @@ namespace FentaTec
             }
             myCombo.Update();
             myConnection.Close();
+        }
+
+        public static OleDbConnection Connection(string _ConnectionString)
+        {
+            return new OleDbConnection(_ConnectionString);
+        }
+        public static OleDbCommand Command(string _Sql, OleDbConnection _Connection)
+        {
+            return new OleDbCommand(_Sql, _Connection);
+        }
+        /// <summary>
+        /// The box's text as an SQL string literal, its quotes doubled.
+        /// </summary>
+        public static string ToDefStr(Control _Control)
+        {
+            return "'" + _Control.Text.Replace("'", "''") + "'";
+        }
+        public static void SetHeightPages(Form _Form, int _Height)
+        {
+            _Form.Height = _Height;
         }
 
 
@@ -220,7 +255,7 @@ namespace FentaTec
             {
                 if(drowvalues[0]!=null)
                 list = drowvalues[0].ToString();
-                if (drowvalues[1].ToString() == "") { list = "1"; }
+                if (drowvalues[0].ToString() == "") { list = "1"; }
             }
             myConnection.Close();
             return list;

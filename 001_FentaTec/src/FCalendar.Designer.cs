@@ -60,7 +60,7 @@ namespace FentaTec
             this.lblDate = new System.Windows.Forms.Label();
             this.pnlSearch = new RoundedPanel();
             this.txtSearch = new System.Windows.Forms.TextBox();
-            this.btnSearch = new CaptionedInput();
+            this.btnSearch = new ChangeAwareLabel();
             this.lblSearch = new System.Windows.Forms.Label();
             this.pMian = new RoundedPanel();
             this.pnlHeaderFather = new RoundedPanel();
@@ -588,7 +588,7 @@ namespace FentaTec
         private System.Windows.Forms.Label lblDate;
         private RoundedPanel pnlSearch;
         private System.Windows.Forms.TextBox txtSearch;
-        private CaptionedInput btnSearch;
+        private ChangeAwareLabel btnSearch;
         private System.Windows.Forms.Label lblSearch;
         private System.Windows.Forms.Panel pnlfooter;
         private CaptionLabel lblPrint;

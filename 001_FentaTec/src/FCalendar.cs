@@ -15,7 +15,7 @@ namespace FentaTec
         public FCalendar()
         {
             InitializeComponent();
-            Cstyle.sizeFormFirst(this,Cvariables.FormHeight);
+            Database.SetHeightPages(this,Cvariables.FormHeight);
         }
         #endregion
 

@@ -18,12 +18,12 @@ namespace FentaTec
         private IContainer components;
         private CaptionLabel btnSave;
         private MyTextBox_Str txtSubject;
-        private CaptionedInput capSubject;
+        private ChangeAwareLabel capSubject;
         private Panel pnlButtons;
         private DateMaskedTextBox txtStartDate;
         private DateMaskedTextBox txtStartTime;
         private CaptionLabel btnUpdate;
-        private CaptionedInput capStartDate;
+        private ChangeAwareLabel capStartDate;
         private CheckBox chkRemind;
         private Panel pnlMain;
         private Panel pnlNotes;
@@ -32,7 +32,7 @@ namespace FentaTec
         private CheckBox chkPost;
         private Label lblNotes;
         private DateMaskedTextBox txtRemindTime;
-        private CaptionedInput capRemindDate;
+        private ChangeAwareLabel capRemindDate;
         private DateMaskedTextBox txtRemindDate;
         private CaptionLabel btnDelete;
 
@@ -220,17 +220,17 @@ namespace FentaTec
         {
             btnSave = new CaptionLabel();
             txtSubject = new MyTextBox_Str();
-            capSubject = new CaptionedInput();
+            capSubject = new ChangeAwareLabel();
             pnlButtons = new Panel();
             btnDelete = new CaptionLabel();
             btnUpdate = new CaptionLabel();
             txtStartDate = new DateMaskedTextBox();
             txtStartTime = new DateMaskedTextBox();
-            capStartDate = new CaptionedInput();
+            capStartDate = new ChangeAwareLabel();
             chkRemind = new CheckBox();
             pnlMain = new Panel();
             txtRemindTime = new DateMaskedTextBox();
-            capRemindDate = new CaptionedInput();
+            capRemindDate = new ChangeAwareLabel();
             txtRemindDate = new DateMaskedTextBox();
             pnlNotes = new Panel();
             txtNotes = new MyTextBox_Str();

@@ -19,12 +19,12 @@ namespace FentaTec
             if (r == Cvariables.NO)
             {
                 InsertInParent();
-                Database.Insert(Cvariables.TABLE_getaddress, (MyCheckBox.Checked == true) ? true : false);
+                Database.Insert(Cvariables.TABLE_getaddress, (activeCheck.Checked == true) ? true : false);
                 SavePhotoPath();
 
                 Cvariables.ReloadForm = Cvariables.FORM;
                 TextClear();
-                FInheritance.SetPic(contactPicture, Cvariables.NoPic_Contacts);                
+                FInheritance.SetPic(contactPicture, Singletons.ImageResources.NoPic_Contacts);                
                 
                 photoLabel.Visible = (Cvariables.CheckVisibleLblPicToAdd == 1) ? true : false;
 
@@ -37,13 +37,13 @@ namespace FentaTec
             string T = CLanguage.LoadJson(Messages.Warning);
             string E = CLanguage.LoadJson(Messages.Duplicate_Contact);
             string L = "";
-            DialogResult q = FMyMessageBox.ShowForm(new iPayam(T, E, L, Cvariables.FORM));
+            DialogResult q = ModalControl.ShowModalForm(new iPayam(T, E, L, Cvariables.FORM));
         }
 
         private void UpdateClick(object e, System.EventArgs m)//Edit
         {
             InsertInParent();
-            Database.Update(Cvariables.TABLE_getaddress, FInheritance.MyConvert.ToBoolean(MyCheckBox.Checked), eText.ID, contactId);   
+            Database.Update(Cvariables.TABLE_getaddress, FInheritance.MyConvert.ToBoolean(activeCheck.Checked), eText.ID, contactId);   
             Send_Request_To_Server();
             Cvariables.ReloadForm = Cvariables.FORM;
             FormPersons.Set_Visibility(this);

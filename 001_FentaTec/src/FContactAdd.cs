@@ -21,58 +21,6 @@ namespace FentaTec
         OpenFileDialog backupImageDialog;
         System.ComponentModel.IContainer components;
 
-        private CaptionedInput groupLabel;
-        private MyTextBox_Str firstNameBox;
-        private MyTextBox_Str middleNameBox;
-        private MyTextBox_Str lastNameBox;
-        private CaptionedInput phoneLabel;
-        private MyTextBox_Str emailBox;
-        private CaptionedInput addressLabel;
-        private MyTextBox_Str cityBox;
-        private CaptionedInput zipLabel;
-        private MyTextBox_Str stateBox;
-        private CaptionedInput countryLabel;
-        private System.Windows.Forms.Panel infoPanel;
-        private LookupComboBox groupComboBox;
-        private CaptionedInput groupCaptionLabel;
-        private System.Windows.Forms.Panel picturePanel;
-        private System.Windows.Forms.PictureBox contactPicture;
-        private CaptionedInput birthdayLabel;
-        private System.Windows.Forms.Panel detailsPanel;
-        private CaptionedInput notesLabel;
-        private MyTextBox_Str notesBox;
-        private CaptionedInput companyLabel;
-        private MyTextBox_Str companyBox;
-        private CaptionedInput titleLabel;
-        private MyTextBox_Str titleBox;
-        private CaptionedInput faxLabel;
-        private MyTextBox_Str faxBox;
-        private CaptionedInput webLabel;
-        private CaptionedInput emailLabel;
-        private MyTextBox_Str secondaryEmailBox;
-        private CaptionedInput mobileLabel;
-        private MyTextBox_Str mobileBox;
-        private CaptionedInput homeLabel;
-        private MyTextBox_Str homeBox;
-        private CaptionedInput workLabel;
-        private MyTextBox_Str workBox;
-        private CaptionedInput extraLabel;
-        private System.Windows.Forms.PictureBox defaultPhotoBox;
-        private CaptionLabel favoriteCheck;
-        private LookupComboBox sourceComboBox;
-        private CaptionedInput captionLabel;
-        private MyTextBox_Str nicknameBox;
-        private CaptionedInput nicknameLabel;
-        private System.Windows.Forms.Button saveButton;
-        private CaptionLabel hiddenCheck;
-        private CaptionLabel blockedCheck;
-        private System.Windows.Forms.Panel buttonPanel;
-        private CaptionedInput statusLabel;
-        private DateMaskedTextBox memoBox;
-        private System.Windows.Forms.CheckBox activeCheck;
-        private System.Windows.Forms.Label titleCaptionLabel;
-        private System.Windows.Forms.Label photoLabel;
-
         /// <summary>
         /// Used for a new contact: contactId stays empty, and OnFormLoad reads that as add mode.
         /// </summary>

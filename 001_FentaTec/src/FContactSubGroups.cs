@@ -6,19 +6,20 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Label = System.Windows.Forms.Label;
 using FentaTec;
+using Singletons;
 namespace FentaTec
 {
     public class FContactSubGroups : FInheritance
     {
         private MyTextBox_Str Title_Txt;
         private CaptionLabel OKbtn;
-        private LookupComboBox TlitContactGroup;
+        private ChangeTrackingComboBox TlitContactGroup;
         private Panel PnlFunctionKeys;
         private CaptionLabel CmdDel;
         private CaptionLabel CmdUpdate;
         private Label lblStatus;
-        private CaptionedInput lblTitle;
-        private CaptionedInput lblFormTitle;
+        private ChangeAwareLabel lblTitle;
+        private ChangeAwareLabel lblFormTitle;
         string IDNode = "";
         string TitRecord = "";
         IContainer components =  null;
@@ -134,13 +135,13 @@ namespace FentaTec
         {
             this.Title_Txt = new MyTextBox_Str();
             this.OKbtn = new CaptionLabel();
-            this.TlitContactGroup = new LookupComboBox();
+            this.TlitContactGroup = new ChangeTrackingComboBox();
             this.PnlFunctionKeys = new System.Windows.Forms.Panel();
             this.CmdDel = new CaptionLabel();
             this.CmdUpdate = new CaptionLabel();
             this.lblStatus = new System.Windows.Forms.Label();
-            this.lblTitle = new CaptionedInput();
-            this.lblFormTitle = new CaptionedInput();
+            this.lblTitle = new ChangeAwareLabel();
+            this.lblFormTitle = new ChangeAwareLabel();
             this.PnlFunctionKeys.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -40,9 +40,9 @@ namespace FentaTec
             this.bottomPanel = new Panel();
             this.searchPanel = new RoundedPanel();
             this.searchBox = new TextBox();
-            this.searchInput = new CaptionedInput();
+            this.searchInput = new ChangeAwareLabel();
             this.nameCaptionLabel = new Label();
-            this.contactSource = new LookupComboBox();
+            this.contactSource = new ChangeTrackingComboBox();
             this.statusLabel = new Label();
             this.countCaptionLabel = new Label();
             this.reportCaption = new CaptionLabel();

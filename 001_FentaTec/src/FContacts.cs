@@ -46,23 +46,23 @@ namespace FentaTec {
 
         private Label countLabel;
 
-        private CaptionLabel captionLabelOne;
+        private CaptionLabel addContactCaption;
 
         private ToolStripSeparator menuSeparatorTwo;
 
         private ToolStripMenuItem menuOpen;
 
-        private LookupComboBox contactSource;
+        private ChangeTrackingComboBox contactSource;
 
         private Label searchCaptionLabel;
 
-        private CaptionLabel captionLabelTwo;
+        private CaptionLabel reportCaption;
 
-        private RoundedPanel roundedPanel;
+        private RoundedPanel searchPanel;
 
         private TextBox searchBox;
 
-        private CaptionedInput captionedInput;
+        private ChangeAwareLabel searchInput;
 
         private Label nameCaptionLabel;
 
@@ -120,6 +120,48 @@ namespace FentaTec {
 
         private DataGridViewTextBoxColumn CIsBrilatraUser;
 
+        private DataGridViewTextBoxColumn gridColumn1;
+
+        private DataGridViewTextBoxColumn gridColumn2;
+
+        private DataGridViewTextBoxColumn gridColumn3;
+
+        private DataGridViewTextBoxColumn gridColumn4;
+
+        private DataGridViewTextBoxColumn gridColumn5;
+
+        private DataGridViewTextBoxColumn gridColumn6;
+
+        private DataGridViewTextBoxColumn gridColumn7;
+
+        private DataGridViewTextBoxColumn gridColumn8;
+
+        private DataGridViewTextBoxColumn gridColumn9;
+
+        private DataGridViewTextBoxColumn gridColumn10;
+
+        private DataGridViewTextBoxColumn gridColumn11;
+
+        private DataGridViewTextBoxColumn gridColumn12;
+
+        private DataGridViewTextBoxColumn gridColumn13;
+
+        private DataGridViewTextBoxColumn gridColumn14;
+
+        private DataGridViewTextBoxColumn gridColumn15;
+
+        private DataGridViewTextBoxColumn gridColumn16;
+
+        private DataGridViewTextBoxColumn gridColumn17;
+
+        private DataGridViewTextBoxColumn gridColumn18;
+
+        private DataGridViewTextBoxColumn gridColumn19;
+
+        private DataGridViewTextBoxColumn gridColumn20;
+
+        private DataGridViewTextBoxColumn gridColumn21;
+
         /// <summary>
         /// Holds the index of the root node whose children are being loaded. LoadRootNodes resets
         /// it and LoadChildNodes advances it, so it must match the position of the root just added.
@@ -144,7 +186,7 @@ namespace FentaTec {
         /// </summary>
         public FContacts() {
             this.InitializeComponent();
-            DB.DatagridSkin(this.contactGrid);
+            Database.DatagridSkin(this.contactGrid);
             // This replaces the culture of the whole UI thread, so number and date formatting
             // changes for every form on that thread, not only this one.
             Thread.CurrentThread.CurrentCulture = new CultureInfo(StringTable.GetString(27371));

@@ -9,19 +9,19 @@ namespace FentaTec
     public class FCreatePlans : FInheritance
     {
         private MyTextBox_Str _DName;
-        private LookupComboBox _Days;
+        private ChangeTrackingComboBox _Days;
         private ListBox _ListWeek;
         private Panel _Active;
         private CaptionLabel _New;
-        private CaptionedInput _HintNote;
+        private ChangeAwareLabel _HintNote;
         private TextBox _ItemsDName;
-        private CaptionedInput _TitleItem;
+        private ChangeAwareLabel _TitleItem;
         private CaptionLabel _Save;
         private CaptionLabel _Delete;
         private CaptionLabel _Edit;
-        private CaptionedInput _TitleName;
-        private CaptionedInput _TitleDays;
-        private CaptionedInput _TitleList;
+        private ChangeAwareLabel _TitleName;
+        private ChangeAwareLabel _TitleDays;
+        private ChangeAwareLabel _TitleList;
         private string _KeyRecord = "";
         private System.ComponentModel.IContainer components = null;
 
@@ -197,19 +197,19 @@ namespace FentaTec
         private void InitializeComponent()
         {
             _DName = new MyTextBox_Str();
-            _Days = new LookupComboBox();
+            _Days = new ChangeTrackingComboBox();
             _ListWeek = new ListBox();
             _Active = new Panel();
             _Save = new CaptionLabel();
             _Delete = new CaptionLabel();
             _Edit = new CaptionLabel();
             _New = new CaptionLabel();
-            _HintNote = new CaptionedInput();
+            _HintNote = new ChangeAwareLabel();
             _ItemsDName = new TextBox();
-            _TitleItem = new CaptionedInput();
-            _TitleName = new CaptionedInput();
-            _TitleDays = new CaptionedInput();
-            _TitleList = new CaptionedInput();
+            _TitleItem = new ChangeAwareLabel();
+            _TitleName = new ChangeAwareLabel();
+            _TitleDays = new ChangeAwareLabel();
+            _TitleList = new ChangeAwareLabel();
             _Active.SuspendLayout();
             this.SuspendLayout();
 

@@ -29,7 +29,7 @@ public class FEvent : FInheritance
 
 	private TextBox _TxCatg;
 
-	private CaptionedInput _Bsrch;
+	private ChangeAwareLabel _Bsrch;
 
 	private Label _Lbl;
 
@@ -223,7 +223,7 @@ public class FEvent : FInheritance
 		PCatglist = new Panel();
 		TxListItm = new RoundedPanel();
 		_TxCatg = new TextBox();
-		_Bsrch = new CaptionedInput();
+		_Bsrch = new ChangeAwareLabel();
 		_Lbl = new Label();
 		_Bnadd = new CaptionLabel();
 		_BcatADD = new CaptionLabel();

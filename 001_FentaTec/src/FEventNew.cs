@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ANin.CShell;
-using FentaTec.Payam;
 
 namespace FentaTec
 {
@@ -30,16 +29,16 @@ namespace FentaTec
         private IContainer components;
         private CaptionLabel cmdSave;
         private MyTextBox_Str txtMhllNwbt;
-        private CaptionedInput _Lbl_7;
+        private ChangeAwareLabel _Lbl_7;
         private Panel Panel8;
-        private LookupComboBox txtEmriPrsJari;
-        private CaptionedInput _Lbl_0;
+        private ChangeTrackingComboBox txtEmriPrsJari;
+        private ChangeAwareLabel _Lbl_0;
         private MyTextBox_Str txtRvshNwbt;
-        private CaptionedInput _Lbl_5;
+        private ChangeAwareLabel _Lbl_5;
         private DateMaskedTextBox txtKndOONwbt;
         private DateMaskedTextBox txtKndOOBba;
         private CaptionLabel cmdEdit;
-        private CaptionedInput _Lbl_9;
+        private ChangeAwareLabel _Lbl_9;
         private PictureBox picEvent;
         private Panel Panel3;
         private Label cmdDeletePic;
@@ -95,7 +94,7 @@ namespace FentaTec
             // copied into memory and the file image is disposed at once, which leaves the stored
             // .jpg free to be deleted by cmdDeletePic_Click or cmdDelete_Click while the form is
             // open.
-            string path = Cvariables._EventFilePath + _FrnID + ".jpg";
+            string path = Cvariables._EventFilePath + "\\" + _FrnID + ".jpg";
             try
             {
                 using (MemoryStream ms = new MemoryStream())
@@ -228,6 +227,44 @@ namespace FentaTec
             }
         }
 
+        /// <summary>
+        /// A chosen picture is copied to the events folder under the event's key, where
+        /// PicPath_Cng and the delete handlers look for it.
+        /// </summary>
+        private void SavePicture(string code)
+        {
+            if (isPicChange && strPicPath != "")
+            {
+                Directory.CreateDirectory(Cvariables._EventFilePath);
+                File.Copy(strPicPath, Cvariables._EventFilePath + "\\" + code + ".jpg", true);
+            }
+        }
+
+        private void cmdSave_Click(object sender, EventArgs e)
+        {
+            FillDictionary();
+            Database.Insert(("TBL_EVENT"), false);
+            // The new row has the highest key; it names the picture file.
+            string code;
+            using (var connection = new System.Data.OleDb.OleDbConnection(Cvariables.ConnectionString))
+            {
+                connection.Open();
+                code = Convert.ToString(new System.Data.OleDb.OleDbCommand("SELECT MAX(code) FROM TBL_EVENT", connection).ExecuteScalar());
+            }
+            SavePicture(code);
+            Cvariables.ReloadForm = "1";
+            Close();
+        }
+
+        private void cmdEdit_Click(object sender, EventArgs e)
+        {
+            FillDictionary();
+            Database.Update(("TBL_EVENT"), false, "code", _FrnID);
+            SavePicture(_FrnID);
+            Cvariables.ReloadForm = "1";
+            Close();
+        }
+
         private void cmdDelete_Click(object sender, EventArgs e)
         {
             Database.MyDictionary.Clear();
@@ -272,17 +309,17 @@ namespace FentaTec
         {
             cmdSave = new CaptionLabel();
             txtMhllNwbt = new MyTextBox_Str();
-            _Lbl_7 = new CaptionedInput();
+            _Lbl_7 = new ChangeAwareLabel();
             Panel8 = new Panel();
             cmdDelete = new CaptionLabel();
             cmdEdit = new CaptionLabel();
-            txtEmriPrsJari = new LookupComboBox();
-            _Lbl_0 = new CaptionedInput();
+            txtEmriPrsJari = new ChangeTrackingComboBox();
+            _Lbl_0 = new ChangeAwareLabel();
             txtRvshNwbt = new MyTextBox_Str();
-            _Lbl_5 = new CaptionedInput();
+            _Lbl_5 = new ChangeAwareLabel();
             txtKndOONwbt = new DateMaskedTextBox();
             txtKndOOBba = new DateMaskedTextBox();
-            _Lbl_9 = new CaptionedInput();
+            _Lbl_9 = new ChangeAwareLabel();
             picEvent = new PictureBox();
             Panel3 = new Panel();
             cmdBrwsePic = new Label();

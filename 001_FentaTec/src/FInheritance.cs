@@ -127,6 +127,19 @@ namespace FentaTec
 
             base.Dispose(disposing);
         }
+
+        public static void SetPic(PictureBox _PictureBox, Image _Image)
+        {
+            _PictureBox.Image = _Image;
+        }
+
+        public static class MyConvert
+        {
+            public static bool ToBoolean(object _Value)
+            {
+                return Convert.ToBoolean(_Value);
+            }
+        }
         /// <summary>
         /// 设计器支持所需的方法 - 不要修改
         /// 使用代码编辑器修改此方法的内容。

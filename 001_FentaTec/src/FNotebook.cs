@@ -17,11 +17,11 @@ namespace FentaTec
         private Panel pnlBackGround;
         private Panel pnlResults;
         private Panel panel3;
-        private CaptionedInput picEraseText;
+        private ChangeAwareLabel picEraseText;
         private Label MyLabel1;
         private RoundedPanel pnlSearch;
         private TextBox txtSearch;
-        private CaptionedInput picSerch;
+        private ChangeAwareLabel picSerch;
         private Label lblResualtCount;
         private System.ComponentModel.IContainer components = null;
 
@@ -61,13 +61,13 @@ namespace FentaTec
                 {
                     // The value passed to NoteBookCount is derived from the notebook title (column
                     // 1), so the count shown follows the title, not the ID.
-                    string PassWord = Database.KEY("*|5fe2168daf1b83bc0bf814304d9b911f" + CValues.DbStr(dr.ItemArray[1]));
+                    string PassWord = Database.KEY("*|5fe2168daf1b83bc0bf814304d9b911f" + Cast.StrgToStrg(dr.ItemArray[1]));
                     UC_Notebook UC_CourseList = new UC_Notebook();
                     UC_CourseList.Name = "";
-                    UC_CourseList._IDnoteBook = CValues.DbStr(dr.ItemArray[0]);
+                    UC_CourseList._IDnoteBook = Cast.StrgToStrg(dr.ItemArray[0]);
 
-                    UC_CourseList._Title = CValues.DbStr(dr.ItemArray[1]);
-                    UC_CourseList._Description = CValues.DbStr(dr.ItemArray[2]);
+                    UC_CourseList._Title = Cast.StrgToStrg(dr.ItemArray[1]);
+                    UC_CourseList._Description = Cast.StrgToStrg(dr.ItemArray[2]);
                     UC_CourseList._NoteCount = CBlackUi.NoteBookCount(PassWord);
                     UC_Notebook L = UC_CourseList;
                     int u = L.Size.Width;
@@ -184,9 +184,9 @@ namespace FentaTec
                     UC_CourseList.Location = new Point(skipx, skipY);
                     UC_CourseList.Font = new System.Drawing.Font("Calibri", 9.75F, FontStyle.Regular);
                     UC_CourseList.AutoSize = false;
-                    UC_CourseList.Text = CValues.DbStr(values[1]);
+                    UC_CourseList.Text = Cast.StrgToStrg(values[1]);
                     // Fnotebook_SingleClick reads the notebook ID back from here.
-                    UC_CourseList.noChangeText = CValues.DbStr(values[0]);
+                    UC_CourseList.noChangeText = Cast.StrgToStrg(values[0]);
                     UC_CourseList.Width = pnlResults.Width - 40;
                     UC_CourseList.Height = 40;
                     UC_CourseList.TextAlign = ContentAlignment.MiddleCenter;
@@ -279,7 +279,7 @@ namespace FentaTec
             this.panel1 = new System.Windows.Forms.Panel();
             this.pnlSearch = new RoundedPanel();
             this.txtSearch = new System.Windows.Forms.TextBox();
-            this.picSerch = new CaptionedInput();
+            this.picSerch = new ChangeAwareLabel();
             this.lblResualtCount = new System.Windows.Forms.Label();
             this.btnNewNotebook = new CaptionLabel();
             this.bg = new System.Windows.Forms.Panel();
@@ -287,7 +287,7 @@ namespace FentaTec
             this.pnlResults = new System.Windows.Forms.Panel();
             this.panel3 = new System.Windows.Forms.Panel();
             this.MyLabel1 = new System.Windows.Forms.Label();
-            this.picEraseText = new CaptionedInput();
+            this.picEraseText = new ChangeAwareLabel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.panel1.SuspendLayout();
             this.pnlSearch.SuspendLayout();

@@ -18,11 +18,11 @@ namespace FentaTec {
         private CaptionLabel lblPlanAx;
         private RoundedPanel pnlSearch;
         private TextBox tbSearch;
-        private CaptionedInput btnSearch;
-        private CaptionedInput lblSearch;
-        private CaptionedInput btn_refresh;
-        private CaptionedInput btnYear;
-        private CaptionedInput btnMonth;
+        private ChangeAwareLabel btnSearch;
+        private ChangeAwareLabel lblSearch;
+        private ChangeAwareLabel btn_refresh;
+        private ChangeAwareLabel btnYear;
+        private ChangeAwareLabel btnMonth;
         private Panel pnlForcusL;
         private string KEY = StringTable.GetString(1235);
         private string KeyDat = "";
@@ -48,13 +48,24 @@ namespace FentaTec {
 
             foreach (ClickableLabel b in pnl6.Controls) {//refresh
                 if (b.noChangeText == KEY) {
-                    b.BackColor = Static_cls.YesColor();
+                    b.BackColor = Cvariables.ColorActive;
                     b.Clicked = EmbeddedData.ReadInt(36484) != 0;
                     KeyDat = b.Text;
                 }
             }
             ShowSelectedGroup();
             bntAdd_Click(StringTable.GetString(2429));
+        }
+        /// <summary>
+        /// pnl6 scrolls, so the group marked as chosen is brought into view.
+        /// </summary>
+        void ShowSelectedGroup() {
+            foreach (ClickableLabel b in pnl6.Controls) {
+                if (b.noChangeText == KEY) {
+                    pnl6.ScrollControlIntoView(b);
+                    break;
+                }
+            }
         }
         void BindGroupButtons() {
             try {
@@ -76,11 +87,11 @@ namespace FentaTec {
                     b.BackColor = pnl6.BackColor;
                     b.Clicked = EmbeddedData.ReadInt(36500) != 0;
                 }
-                ((ClickableLabel)e).BackColor = Static_cls.YesColor();
+                ((ClickableLabel)e).BackColor = Cvariables.ColorActive;
                 ((ClickableLabel)e).Clicked = EmbeddedData.ReadInt(36504) != 0;
                 foreach (ClickableLabel b in pnl6.Controls) {
                     if (b.noChangeText == KEY) {
-                        b.BackColor = Static_cls.YesColor();
+                        b.BackColor = Cvariables.ColorActive;
                         b.Clicked = EmbeddedData.ReadInt(36508) != 0;
                         break;
                     }
@@ -142,7 +153,7 @@ namespace FentaTec {
                 bntAdd_Click(StringTable.GetString(2429));
                 foreach (ClickableLabel b in pnl6.Controls) {
                     if (b.noChangeText == KEY) {//refresh
-                        b.BackColor = Static_cls.YesColor();
+                        b.BackColor = Cvariables.ColorActive;
                         b.Clicked = EmbeddedData.ReadInt(36612) != 0;
                     }
                 }
@@ -175,7 +186,7 @@ namespace FentaTec {
         }
         void _QueryAll_Click(object e, EventArgs m) {
             Cvariables._ReportTable = StringTable.GetString(848);
-            Cvariables._ReportDescription = CQuery.QReportAll(CLanguage.LoadJson(StringTable.GetString(14297)), StringTable.GetString(2429), KeyDat);
+            Cvariables._ReportDescription = string.Concat(CLanguage.LoadJson(StringTable.GetString(14297)), StringTable.GetString(2429), KeyDat);
             FDraretoUi cLblackUi_ = new FDraretoUi();
             cLblackUi_.Show();
             DialogResult fr = new Fprint().ShowDialog();
@@ -192,18 +203,18 @@ namespace FentaTec {
             pnlBottom = new Panel();
             pnlSearch = new RoundedPanel();
             tbSearch = new TextBox();
-            btnSearch = new CaptionedInput();
-            lblSearch = new CaptionedInput();
+            btnSearch = new ChangeAwareLabel();
+            lblSearch = new ChangeAwareLabel();
             lblPlanAx = new CaptionLabel();
             lblCreatePlan = new CaptionLabel();
             pnlPlaning = new Panel();
             pnlPlaningHader = new Panel();
-            btn_refresh = new CaptionedInput();
+            btn_refresh = new ChangeAwareLabel();
             lblPrint = new CaptionLabel();
             mtbEndDate = new DateMaskedTextBox();
             mtbBeginDate = new DateMaskedTextBox();
-            btnYear = new CaptionedInput();
-            btnMonth = new CaptionedInput();
+            btnYear = new ChangeAwareLabel();
+            btnMonth = new ChangeAwareLabel();
             pnlPlaningMenu = new Panel();
             pnl6 = new Panel();
             pnlForcusL = new Panel();
@@ -250,7 +261,7 @@ namespace FentaTec {
             btnSearch.Cursor = Cursors.Hand;
             btnSearch.Dock = (DockStyle)EmbeddedData.ReadInt(36772);
             btnSearch.Font = new Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(36776));
-            btnSearch.ForeColor = Static_cls.YesColor();
+            btnSearch.ForeColor = Cvariables.ColorActive;
             btnSearch.Image = ImageResources.Search_32;
             btnSearch.Location = new Point(EmbeddedData.ReadInt(36780), EmbeddedData.ReadInt(36784));
             btnSearch.Name = StringTable.GetString(14358);
@@ -300,7 +311,7 @@ namespace FentaTec {
             lblCreatePlan.Click += new EventHandler(btn_tool1_Click);
             //_Panel pnlPlaning
             pnlPlaning.AutoScroll = EmbeddedData.ReadInt(36908) != 0;
-            pnlPlaning.BackColor = Static_cls.YesColor();
+            pnlPlaning.BackColor = Cvariables.ColorActive;
             pnlPlaning.BackgroundImage = ImageResources.MianPicLow;
             pnlPlaning.BackgroundImageLayout = (ImageLayout)EmbeddedData.ReadInt(36912);
             pnlPlaning.Dock = (DockStyle)EmbeddedData.ReadInt(36916);

@@ -14,19 +14,19 @@ namespace FentaTec
         private Panel panelAlarms;
         private Panel panel2;
         private Panel panelMois;
-        private A.CaptionLabel btnCreatePlaning;
+        private Singletons.CaptionLabel btnCreatePlaning;
         private Panel panel1;
-        private A.CaptionLabel btnReport;
+        private Singletons.CaptionLabel btnReport;
         private DateMaskedTextBox dateTimePicker2;
         private DateMaskedTextBox dateTimePicker1;
-        private A.CaptionLabel btnPlaningAx;
+        private Singletons.CaptionLabel btnPlaningAx;
         private RoundedPanel panelSearch;
         private System.Windows.Forms.TextBox textBoxSearch;
-        private A.CaptionedInput btnSearchTerm;
-        private A.CaptionedInput searchLabel;
-        private A.CaptionedInput btnRefreshplaning;
-        private A.CaptionedInput lblFrom;
-        private A.CaptionedInput lblTo;
+        private Singletons.ChangeAwareLabel btnSearchTerm;
+        private Singletons.ChangeAwareLabel searchLabel;
+        private Singletons.ChangeAwareLabel btnRefreshplaning;
+        private Singletons.ChangeAwareLabel lblFrom;
+        private Singletons.ChangeAwareLabel lblTo;
         private string _IdRecord = StringTable.GetString(1235);
         private string Clients = "";
         private System.ComponentModel.IContainer components = null;
@@ -79,6 +79,21 @@ namespace FentaTec
             applyQuery();
             Search(StringTable.GetString(2429));
 
+        }
+
+        /// <summary>
+        /// panel2 scrolls, so the group whose plans Search shows is brought into view.
+        /// </summary>
+        private void applyQuery()
+        {
+            foreach (ClickableLabel ctr in panel2.Controls)
+            {
+                if (ctr.noChangeText == _IdRecord)
+                {
+                    panel2.ScrollControlIntoView(ctr);
+                    break;
+                }
+            }
         }
 
         private void gestEvent()
@@ -360,18 +375,18 @@ namespace FentaTec
             this.panelAppBar = new System.Windows.Forms.Panel();
             this.panelSearch = new RoundedPanel();
             this.textBoxSearch = new System.Windows.Forms.TextBox();
-            this.btnSearchTerm = new A.CaptionedInput();
-            this.searchLabel = new A.CaptionedInput();
-            this.btnPlaningAx = new A.CaptionLabel();
-            this.btnCreatePlaning = new A.CaptionLabel();
+            this.btnSearchTerm = new Singletons.ChangeAwareLabel();
+            this.searchLabel = new Singletons.ChangeAwareLabel();
+            this.btnPlaningAx = new Singletons.CaptionLabel();
+            this.btnCreatePlaning = new Singletons.CaptionLabel();
             this.panelPlan = new System.Windows.Forms.Panel();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.btnRefreshplaning = new A.CaptionedInput();
-            this.btnReport = new A.CaptionLabel();
+            this.btnRefreshplaning = new Singletons.ChangeAwareLabel();
+            this.btnReport = new Singletons.CaptionLabel();
             this.dateTimePicker2 = new DateMaskedTextBox();
             this.dateTimePicker1 = new DateMaskedTextBox();
-            this.lblFrom = new A.CaptionedInput();
-            this.lblTo = new A.CaptionedInput();
+            this.lblFrom = new Singletons.ChangeAwareLabel();
+            this.lblTo = new Singletons.ChangeAwareLabel();
             this.panelAlarms = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.panelMois = new System.Windows.Forms.Panel();

@@ -37,7 +37,7 @@ namespace FentaTec
                 {
                     UC_Reminder24 uc = new UC_Reminder24()
                     {
-                        _IDRecord = Convert.ToInt32(item["ID"]),
+                        _IDRecord = Convert.ToString(item["ID"]),
                         _Title = Convert.ToString(item["Title"]),
                         _Time = Convert.ToString(item["Time"]),
                         _Date = Convert.ToString(item["Date2"])
@@ -48,7 +48,7 @@ namespace FentaTec
                     uc.LoadReminder(currentDate);
                     uc._Round = Convert.ToInt16(item["Round"]);
                     uc._Repeat = Convert.ToString(item["Repeat"]);
-                    uc._IsDone = Convert.ToBoolean(item["IsDone"]);
+                    uc._IsDone = Convert.ToString(item["IsDone"]);
                     uc._Resize = true;
                     String strTime1 = Convert.ToString(item["Time"]);
                     // The first two characters are taken as the hour, e.g. "07:30" gives "07". A

@@ -92,14 +92,14 @@ namespace FentaTec
                 {
                     dayLabel.Text = CLanguage.LoadJson("GESTERN");
                     datum = Cdate.Today();
-                  newdate= Cdate.AddToDate(datum, -1, "d");
+                  newdate= Cdate.AddToDate(datum, -1, "روز");
                 }
                 else if (dayLabel.Text == CLanguage.LoadJson("GESTERN"))
                 {
                     datum = Cdate.Today();
                     // Stepping back from yesterday leaves the named days, so the label shows the
                     // plain date.
-                    newdate = Cdate.AddToDate(datum, -2, "d");
+                    newdate = Cdate.AddToDate(datum, -2, "روز");
                     dayLabel.Text = newdate;
                 }
                 else if (dayLabel.Text == CLanguage.LoadJson("MORGEN"))
@@ -113,7 +113,7 @@ namespace FentaTec
                     // From a plain date one day earlier may land on tomorrow; SetSelectedDate then
                     // replaces the date, for example today + 2 minus 1 shows the word for
                     // tomorrow.
-                    newdate = Cdate.AddToDate(datum, -1, "d");
+                    newdate = Cdate.AddToDate(datum, -1, "روز");
                     dayLabel.Text = newdate;
                 }
                 string[] datumFeld = new string[7];
@@ -138,11 +138,11 @@ namespace FentaTec
             string today = Cdate.Today();
             // Dates are compared as strings, so both sides must come from Cdate in the same
             // format.
-            if (Cdate.AddToDate(today, -1, "d") == e)
+            if (Cdate.AddToDate(today, -1, "روز") == e)
                 dayLabel.Text = CLanguage.LoadJson("GESTERN");
             else if (today == e)
                 dayLabel.Text = CLanguage.LoadJson("HEUTE");
-            else if (Cdate.AddToDate(today, 1, "d") == e)
+            else if (Cdate.AddToDate(today, 1, "روز") == e)
                 dayLabel.Text = CLanguage.LoadJson("MORGEN");  
             // currentDate is set before LoadReminders, so the reminders for the new day are
             // loaded.
@@ -158,7 +158,7 @@ namespace FentaTec
             {
                 dayLabel.Text = CLanguage.LoadJson("MORGEN");
                 datum = Cdate.Today();
-                newdate = Cdate.AddToDate(datum, 1, "d");
+                newdate = Cdate.AddToDate(datum, 1, "روز");
             }
             else if (dayLabel.Text == CLanguage.LoadJson("GESTERN"))
             {
@@ -169,13 +169,13 @@ namespace FentaTec
             else if (dayLabel.Text == CLanguage.LoadJson("MORGEN"))
             {
                 datum = Cdate.Today();
-                newdate = Cdate.AddToDate(datum, 2, "d");
+                newdate = Cdate.AddToDate(datum, 2, "روز");
                 dayLabel.Text = newdate;
             }
             else
             {
                 datum = dayLabel.Text;
-                newdate = Cdate.AddToDate(datum, 1, "d");
+                newdate = Cdate.AddToDate(datum, 1, "روز");
                 dayLabel.Text = newdate;
             }
             string[] datumFeld = new string[7];

@@ -130,6 +130,7 @@ namespace FentaTec
         /// </summary>
         private void OnReminderLoad(object sender, System.EventArgs e)
         {
+            LoadLocalizedLabels();
             dayLabel.Text = this.currentDate;
 
             SetSelectedDate(this.currentDate);

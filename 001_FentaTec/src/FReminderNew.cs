@@ -13,7 +13,7 @@ namespace FentaTec
 {
     /// <summary>
     /// Dialog for one reminder. With no ID it creates a reminder, and with an ID it loads, edits or
-    /// deletes that row. Field values travel to the database through the shared DB.MyDictionary.
+    /// deletes that row. Field values travel to the database through the shared Database.MyDictionary.
     /// </summary>
     public class FReminderNew : FInheritance
     {
@@ -24,29 +24,29 @@ namespace FentaTec
         private System.ComponentModel.IContainer components = null;
         private CaptionLabel btnNew;
         private MyTextBox_Str txtTitle;
-        private CaptionedInput lblTitle;
+        private ChangeAwareLabel lblTitle;
         private System.Windows.Forms.Panel pnlButtons;
         private DateMaskedTextBox dateTimePicker1;
         private DateMaskedTextBox dateTimePicker2;
         private CaptionLabel btnEdit;
-        private CaptionedInput lblDate;
+        private ChangeAwareLabel lblDate;
         private System.Windows.Forms.CheckBox chkRenew;
         private System.Windows.Forms.Panel pnlMain;
         private System.Windows.Forms.Panel pnlPrivate;
         private MyTextBox_Str txtPrivateNote;
-        private CaptionedInput lblPrivateNote;
-        private CaptionedInput lblNameFrom;
-        private LookupComboBox cmnNameFrom;
-        private CaptionedInput lblRenewDate;
+        private ChangeAwareLabel lblPrivateNote;
+        private ChangeAwareLabel lblNameFrom;
+        private ChangeTrackingComboBox cmnNameFrom;
+        private ChangeAwareLabel lblRenewDate;
         private DateMaskedTextBox dateTimePicker1_R;
         private DateMaskedTextBox dateTimePicker2_R;
-        private CaptionedInput lblRepeat;
-        private LookupComboBox cmbRepeat;
+        private ChangeAwareLabel lblRepeat;
+        private ChangeTrackingComboBox cmbRepeat;
         private System.Windows.Forms.ErrorProvider errorProvider1;
         private MyTextBox_Str txtContent;
-        private CaptionedInput lblContent;
+        private ChangeAwareLabel lblContent;
         private MyTextBox_Str txtName1;
-        private CaptionedInput lblName1;
+        private ChangeAwareLabel lblName1;
         private System.Windows.Forms.CheckBox chk_Privat;
         private CaptionLabel btnCancel;
 
@@ -79,14 +79,14 @@ namespace FentaTec
 
         /// <summary>
         /// Loads an existing reminder. Each field comes from a fixed position in the row returned
-        /// by DB.KEY2.
+        /// by Database.KEY2.
         /// </summary>
         public FReminderNew(string ID)
         {
             InitializeComponent();
             pnlPrivate.Visible = EmbeddedData.ReadInt(50056) != 0;
             tbID = ID;
-            string[] dt_com = DB.KEY2(string.Concat(StringTable.GetString(47675), tbID));
+            string[] dt_com = Database.KEY2(string.Concat(StringTable.GetString(47675), tbID));
             user_tb = Convert.ToString(dt_com[EmbeddedData.ReadInt(50060)]);
             txtTitle.Text = Convert.ToString(dt_com[EmbeddedData.ReadInt(50064)]);
             txtContent.Text = Convert.ToString(dt_com[EmbeddedData.ReadInt(50068)]);
@@ -115,12 +115,12 @@ namespace FentaTec
         {
             LoadLanguage();
             Ccommon.AutoTextCamplete(txtName1, StringTable.GetString(1399), StringTable.GetString(3548));
-            DB.AddToComboBox(StringTable.GetString(38536), cmnNameFrom);
+            Database.AddToComboBox(StringTable.GetString(38536), cmnNameFrom);
             if (tbID != "")
             {
                 // If the selection changes, this fires cmnNameFrom_SelectedIndexChanged, which
                 // recomputes user_tb from the selected name.
-                cmnNameFrom.SelectedItem = DB.KEY(string.Concat(StringTable.GetString(38645), user_tb));
+                cmnNameFrom.SelectedItem = Database.KEY(string.Concat(StringTable.GetString(38645), user_tb));
                 btnNew.Visible = EmbeddedData.ReadInt(48836) != 0;
                 btnEdit.Visible = EmbeddedData.ReadInt(48840) != 0;
                 btnCancel.Visible = EmbeddedData.ReadInt(48844) != 0;
@@ -143,12 +143,12 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Fills DB.MyDictionary for the main reminder row. It is cleared first so that no field
+        /// Fills Database.MyDictionary for the main reminder row. It is cleared first so that no field
         /// from an earlier call is sent along.
         /// </summary>
         private void loadToDiccItemaryTb()
         {
-            DB.MyDictionary.Clear();
+            Database.MyDictionary.Clear();
             // Reset here because the field may still hold the value loaded from the database.
             Reminder_Type = StringTable.GetString(2842);
             if (chk_Privat.Checked) Reminder_Type = StringTable.GetString(2782);
@@ -161,34 +161,34 @@ namespace FentaTec
                 dateTimePicker1_R.Text = dateTimePicker1.Text;
                 dateTimePicker2_R.Text = dateTimePicker2.Text;
             }
-            DB.MyDictionary.Add(StringTable.GetString(3453), user_tb);
-            DB.MyDictionary.Add(StringTable.GetString(3476), txtTitle.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3487), txtContent.Text);
-            DB.MyDictionary.Add(StringTable.GetString(1378), dateTimePicker1.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3510), dateTimePicker2.Text);
-            DB.MyDictionary.Add(StringTable.GetString(1416), dateTimePicker1_R.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3531), dateTimePicker2_R.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3548), txtName1.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3565), cmbRepeat.Text);
-            DB.MyDictionary.Add(StringTable.GetString(1444), txtPrivateNote.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3589), Reminder_Type);
-            DB.MyDictionary.Add(StringTable.GetString(3602), _Renew);
+            Database.MyDictionary.Add(StringTable.GetString(3453), user_tb);
+            Database.MyDictionary.Add(StringTable.GetString(3476), txtTitle.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3487), txtContent.Text);
+            Database.MyDictionary.Add(StringTable.GetString(1378), dateTimePicker1.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3510), dateTimePicker2.Text);
+            Database.MyDictionary.Add(StringTable.GetString(1416), dateTimePicker1_R.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3531), dateTimePicker2_R.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3548), txtName1.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3565), cmbRepeat.Text);
+            Database.MyDictionary.Add(StringTable.GetString(1444), txtPrivateNote.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3589), Reminder_Type);
+            Database.MyDictionary.Add(StringTable.GetString(3602), _Renew);
             // Only BtnNew_RClick sets outgoing_id, and it does so before this runs. On edit the
             // field is never sent.
-            if (outgoing_id != "") DB.MyDictionary.Add(StringTable.GetString(3619), outgoing_id);
+            if (outgoing_id != "") Database.MyDictionary.Add(StringTable.GetString(3619), outgoing_id);
             string _Privat = StringTable.GetString(2842);
             if (Reminder_Type == StringTable.GetString(2782)) _Privat = StringTable.GetString(2782);
             // Holds the same marker as Reminder_Type.
-            DB.MyDictionary.Add(StringTable.GetString(3638), _Privat);
+            Database.MyDictionary.Add(StringTable.GetString(3638), _Privat);
         }
 
         /// <summary>
-        /// Fills DB.MyDictionary for the repeat schedule row. It carries no private note or type,
+        /// Fills Database.MyDictionary for the repeat schedule row. It carries no private note or type,
         /// and the 3651 field is always the unchecked marker.
         /// </summary>
         private void loadToDiccItemary_Copy()
         {
-            DB.MyDictionary.Clear();
+            Database.MyDictionary.Clear();
             string _Renew = StringTable.GetString(2842);
             if (chkRenew.Checked) _Renew = StringTable.GetString(2782);
             if ((chkRenew.Checked ? 1 : 0) == EmbeddedData.ReadInt(48868))
@@ -196,21 +196,21 @@ namespace FentaTec
                 dateTimePicker1_R.Text = dateTimePicker1.Text;
                 dateTimePicker2_R.Text = dateTimePicker2.Text;
             }
-            DB.MyDictionary.Add(StringTable.GetString(3453), user_tb);
-            DB.MyDictionary.Add(StringTable.GetString(3476), txtTitle.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3487), txtContent.Text);
-            DB.MyDictionary.Add(StringTable.GetString(1378), dateTimePicker1.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3510), dateTimePicker2.Text);
-            DB.MyDictionary.Add(StringTable.GetString(1416), dateTimePicker1_R.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3531), dateTimePicker2_R.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3548), txtName1.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3565), cmbRepeat.Text);
-            DB.MyDictionary.Add(StringTable.GetString(3651), StringTable.GetString(2842));
-            DB.MyDictionary.Add(StringTable.GetString(3602), _Renew);
+            Database.MyDictionary.Add(StringTable.GetString(3453), user_tb);
+            Database.MyDictionary.Add(StringTable.GetString(3476), txtTitle.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3487), txtContent.Text);
+            Database.MyDictionary.Add(StringTable.GetString(1378), dateTimePicker1.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3510), dateTimePicker2.Text);
+            Database.MyDictionary.Add(StringTable.GetString(1416), dateTimePicker1_R.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3531), dateTimePicker2_R.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3548), txtName1.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3565), cmbRepeat.Text);
+            Database.MyDictionary.Add(StringTable.GetString(3651), StringTable.GetString(2842));
+            Database.MyDictionary.Add(StringTable.GetString(3602), _Renew);
             // This must run after the renewal copy above, because the day of week is derived from
             // the renewal date that is actually stored.
             string _DayOfWeek = Cdate.GetDayOfWeek(dateTimePicker1_R.Text, StringTable.GetString(3660));
-            DB.MyDictionary.Add(StringTable.GetString(3663), _DayOfWeek);
+            Database.MyDictionary.Add(StringTable.GetString(3663), _DayOfWeek);
         }
 
         private void LoadLanguage()
@@ -237,11 +237,11 @@ namespace FentaTec
             if (cmbRepeat.Text != StringTable.GetString(6047))
             {
                 loadToDiccItemary_Copy();
-                DB.Insert(StringTable.GetString(2949), EmbeddedData.ReadInt(48872) != 0);
-                outgoing_id = DB.KEY(StringTable.GetString(2970));
+                Database.Insert(StringTable.GetString(2949), EmbeddedData.ReadInt(48872) != 0);
+                outgoing_id = Database.KEY(StringTable.GetString(2970));
             }
             loadToDiccItemaryTb();
-            DB.Insert(StringTable.GetString(1399), EmbeddedData.ReadInt(48876) != 0);
+            Database.Insert(StringTable.GetString(1399), EmbeddedData.ReadInt(48876) != 0);
             if (cmbRepeat.Text != StringTable.GetString(6047))
             {
                 // Runs after both rows exist, using the schedule row's key.
@@ -254,7 +254,7 @@ namespace FentaTec
         void BtnEdit_Click(object sender, EventArgs e)
         {
             loadToDiccItemaryTb();
-            DB.Update(StringTable.GetString(1399), string.Concat(StringTable.GetString(1298), tbID), EmbeddedData.ReadInt(48880) != 0);
+            Database.Update(StringTable.GetString(1399), string.Concat(StringTable.GetString(1298), tbID), EmbeddedData.ReadInt(48880) != 0);
             Cvariables.ReloadForm = StringTable.GetString(2782);
             this.Close();
         }
@@ -262,7 +262,7 @@ namespace FentaTec
         void cmnNameFrom_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Single quotes are doubled so the name stays inside its quoted text.
-            user_tb = DB.KEY(string.Concat(StringTable.GetString(38718), cmnNameFrom.Text.Replace("'", "''"), StringTable.GetString(4146)));
+            user_tb = Database.KEY(string.Concat(StringTable.GetString(38718), cmnNameFrom.Text.Replace("'", "''"), StringTable.GetString(4146)));
         }
 
         void chkRenew_CheckedChanged(object sender, EventArgs e)
@@ -286,9 +286,9 @@ namespace FentaTec
 
         void BtnCancel_Click(object sender, EventArgs e)
         {
-            DB.MyDictionary.Clear();
-            DB.MyDictionary.Add(StringTable.GetString(6101), tbID);
-            bool ok = DB.Delete(StringTable.GetString(1399), EmbeddedData.ReadInt(48908) != 0);
+            Database.MyDictionary.Clear();
+            Database.MyDictionary.Add(StringTable.GetString(6101), tbID);
+            bool ok = Database.Delete(StringTable.GetString(1399), EmbeddedData.ReadInt(48908) != 0);
             // The dialog stays open unless Cvariables.ReturnMsg is true after the delete.
             if (Cvariables.ReturnMsg)
             {
@@ -319,30 +319,30 @@ namespace FentaTec
             this.components = new System.ComponentModel.Container();
             this.btnNew = new CaptionLabel();
             this.txtTitle = new MyTextBox_Str();
-            this.lblTitle = new CaptionedInput();
+            this.lblTitle = new ChangeAwareLabel();
             this.pnlButtons = new System.Windows.Forms.Panel();
             this.btnCancel = new CaptionLabel();
             this.btnEdit = new CaptionLabel();
             this.dateTimePicker1 = new DateMaskedTextBox();
             this.dateTimePicker2 = new DateMaskedTextBox();
-            this.lblDate = new CaptionedInput();
+            this.lblDate = new ChangeAwareLabel();
             this.chkRenew = new System.Windows.Forms.CheckBox();
             this.pnlMain = new System.Windows.Forms.Panel();
             this.txtName1 = new MyTextBox_Str();
-            this.lblName1 = new CaptionedInput();
+            this.lblName1 = new ChangeAwareLabel();
             this.txtContent = new MyTextBox_Str();
-            this.lblContent = new CaptionedInput();
-            this.lblRepeat = new CaptionedInput();
-            this.cmbRepeat = new LookupComboBox();
-            this.lblRenewDate = new CaptionedInput();
+            this.lblContent = new ChangeAwareLabel();
+            this.lblRepeat = new ChangeAwareLabel();
+            this.cmbRepeat = new ChangeTrackingComboBox();
+            this.lblRenewDate = new ChangeAwareLabel();
             this.dateTimePicker1_R = new DateMaskedTextBox();
             this.dateTimePicker2_R = new DateMaskedTextBox();
-            this.lblNameFrom = new CaptionedInput();
-            this.cmnNameFrom = new LookupComboBox();
+            this.lblNameFrom = new ChangeAwareLabel();
+            this.cmnNameFrom = new ChangeTrackingComboBox();
             this.pnlPrivate = new System.Windows.Forms.Panel();
             this.txtPrivateNote = new MyTextBox_Str();
             this.chk_Privat = new System.Windows.Forms.CheckBox();
-            this.lblPrivateNote = new CaptionedInput();
+            this.lblPrivateNote = new ChangeAwareLabel();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.pnlButtons.SuspendLayout();
             this.pnlMain.SuspendLayout();

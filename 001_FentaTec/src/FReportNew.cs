@@ -13,17 +13,17 @@ namespace FentaTec
 
         private MyTextBox_Str TxtDescription;
 
-        private CaptionedInput LabDescription;
+        private ChangeAwareLabel LabDescription;
 
         private Panel PnButtons;
 
-        private LookupComboBox CmbQry;
+        private ChangeTrackingComboBox CmbQry;
 
-        private CaptionedInput LabQry;
+        private ChangeAwareLabel LabQry;
 
         private MyTextBox_Str TxtNotes;
 
-        private CaptionedInput LabNotes;
+        private ChangeAwareLabel LabNotes;
 
         private DateMaskedTextBox TxtDateFrom;
 
@@ -69,11 +69,11 @@ namespace FentaTec
             string[] array = Database.KEY2(StringTable.GetString(41876) + CurrRow);
             // Each stored field is unscrambled before use. The column positions must match the
             // record layout.
-            _FilePath = BasicMetodes.UnScrumbleText(array[EmbeddedData.ReadInt(43892)]);
-            TxtDescription.Text = BasicMetodes.UnScrumbleText(array[EmbeddedData.ReadInt(43896)]);
-            TxtDateFrom.Text = BasicMetodes.UnScrumbleText(array[EmbeddedData.ReadInt(43900)]);
-            TxtDateTo.Text = BasicMetodes.UnScrumbleText(array[EmbeddedData.ReadInt(43904)]);
-            TxtNotes.Text = BasicMetodes.UnScrumbleText(array[EmbeddedData.ReadInt(43908)]);
+            _FilePath = Convert.ToString(array[EmbeddedData.ReadInt(43892)]);
+            TxtDescription.Text = Convert.ToString(array[EmbeddedData.ReadInt(43896)]);
+            TxtDateFrom.Text = Convert.ToString(array[EmbeddedData.ReadInt(43900)]);
+            TxtDateTo.Text = Convert.ToString(array[EmbeddedData.ReadInt(43904)]);
+            TxtNotes.Text = Convert.ToString(array[EmbeddedData.ReadInt(43908)]);
             UploadFilesToPanel();
         }
 
@@ -225,7 +225,7 @@ namespace FentaTec
                         UC_ReportFiles uC_ReportFiles = new UC_ReportFiles();
                         uC_ReportFiles.Name = StringTable.GetString(29506);
                         uC_ReportFiles._EditOrAdd = StringTable.GetString(5940);
-                        uC_ReportFiles._fileNamePath = BasicMetodes.UnScrumbleText(openFileDialog.FileNames[index]);
+                        uC_ReportFiles._fileNamePath = Convert.ToString(openFileDialog.FileNames[index]);
                         uC_ReportFiles._ShowDeleteBtn = EmbeddedData.ReadInt(42996) != 0;
                         PnListHead.Controls.Add(uC_ReportFiles);
                         index += EmbeddedData.ReadInt(43000);
@@ -306,15 +306,15 @@ namespace FentaTec
         {
             BtnAdd = new CaptionLabel();
             TxtDescription = new MyTextBox_Str();
-            LabDescription = new CaptionedInput();
+            LabDescription = new ChangeAwareLabel();
             PnButtons = new Panel();
             BtnShow = new CaptionLabel();
             BtnDelete = new CaptionLabel();
             BtnUpdate = new CaptionLabel();
-            CmbQry = new LookupComboBox();
-            LabQry = new CaptionedInput();
+            CmbQry = new ChangeTrackingComboBox();
+            LabQry = new ChangeAwareLabel();
             TxtNotes = new MyTextBox_Str();
-            LabNotes = new CaptionedInput();
+            LabNotes = new ChangeAwareLabel();
             TxtDateFrom = new DateMaskedTextBox();
             TxtDateTo = new DateMaskedTextBox();
             PnUpload = new Panel();
@@ -347,7 +347,7 @@ namespace FentaTec
             BtnAdd.TextAlign = (ContentAlignment)EmbeddedData.ReadInt(43088);
             BtnAdd.Click += Btn_add_Click;
             TxtDescription.AutoCamplate = EmbeddedData.ReadInt(43092) != 0;
-            TxtDescription.BorderColor = MoreColors.WindowsFormsBorderColor();
+            TxtDescription.BorderColor = CThemesColors.Normal;
             TxtDescription.Font = new Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(43096));
             TxtDescription.ForeColor = Color.FromArgb(EmbeddedData.ReadInt(43100), EmbeddedData.ReadInt(43104), EmbeddedData.ReadInt(43108));
             TxtDescription.Location = new Point(EmbeddedData.ReadInt(43112), EmbeddedData.ReadInt(43116));
@@ -448,7 +448,7 @@ namespace FentaTec
             LabQry.Text = StringTable.GetString(18024);
             LabQry.TextAlign = (ContentAlignment)EmbeddedData.ReadInt(43468);
             TxtNotes.AutoCamplate = EmbeddedData.ReadInt(43472) != 0;
-            TxtNotes.BorderColor = MoreColors.WindowsFormsBorderColor();
+            TxtNotes.BorderColor = CThemesColors.Normal;
             TxtNotes.Dock = (DockStyle)EmbeddedData.ReadInt(43476);
             TxtNotes.Font = new Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(43480));
             TxtNotes.ForeColor = SystemColors.ControlText;
@@ -471,7 +471,7 @@ namespace FentaTec
             LabNotes.TabIndex = EmbeddedData.ReadInt(43564);
             LabNotes.Text = StringTable.GetString(10612);
             LabNotes.TextAlign = (ContentAlignment)EmbeddedData.ReadInt(43568);
-            TxtDateFrom.BorderColor = MoreColors.WindowsFormsBorderColor();
+            TxtDateFrom.BorderColor = CThemesColors.Normal;
             TxtDateFrom.Font = new Font(StringTable.GetString(10148), EmbeddedData.ReadFloat(43572));
             TxtDateFrom.IsDate = EmbeddedData.ReadInt(43576) != 0;
             TxtDateFrom.Location = new Point(EmbeddedData.ReadInt(43580), EmbeddedData.ReadInt(43584));
@@ -480,7 +480,7 @@ namespace FentaTec
             TxtDateFrom.Size = new Size(EmbeddedData.ReadInt(43588), EmbeddedData.ReadInt(43592));
             TxtDateFrom.TabIndex = EmbeddedData.ReadInt(43596);
             TxtDateFrom.Text = StringTable.GetString(38879);
-            TxtDateTo.BorderColor = MoreColors.WindowsFormsBorderColor();
+            TxtDateTo.BorderColor = CThemesColors.Normal;
             TxtDateTo.Font = new Font(StringTable.GetString(10148), EmbeddedData.ReadFloat(43600));
             TxtDateTo.IsDate = EmbeddedData.ReadInt(43604) != 0;
             TxtDateTo.Location = new Point(EmbeddedData.ReadInt(43608), EmbeddedData.ReadInt(43612));

@@ -66,7 +66,7 @@ namespace FentaTec
 			Title = new System.Windows.Forms.Panel();
 			lblTitle = new System.Windows.Forms.Label();
 			PanelDown = new System.Windows.Forms.Panel();
-			lblCaption = new Singletons.CaptionedInput();
+			lblCaption = new Singletons.ChangeAwareLabel();
 			((System.ComponentModel.ISupportInitialize)dataGridViewcategory).BeginInit();
 			PanelDown.SuspendLayout();
 			SuspendLayout();
@@ -282,7 +282,7 @@ namespace FentaTec
 		Panel Title;
 		Label lblTitle;
 		Panel PanelDown;
-		Singletons.CaptionedInput lblCaption;
+		Singletons.ChangeAwareLabel lblCaption;
 		MyTextBox_Str MyTextBox_Str1;
 		private System.ComponentModel.IContainer components = null;
 

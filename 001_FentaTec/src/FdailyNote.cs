@@ -44,7 +44,7 @@ namespace FentaTec
         private CaptionLabel saveButton;
         private RoundedPanel searchPanel;
         private TextBox searchTextBox;
-        private CaptionedInput searchButton;
+        private ChangeAwareLabel searchButton;
         private Label searchLabel;
         private CaptionLabel printButton;
         #endregion
@@ -194,7 +194,7 @@ namespace FentaTec
             topPanel = new Panel();
             searchPanel = new RoundedPanel();
             searchTextBox = new TextBox();
-            searchButton = new CaptionedInput();
+            searchButton = new ChangeAwareLabel();
             searchLabel = new Label();
             monthLabel = new Label();
             rightArrowLabel = new Label();

@@ -25,9 +25,9 @@ namespace FentaTec
 
         private System.Windows.Forms.Label messageLabel;
 
-        private CaptionedInput descriptionCaption;
+        private ChangeAwareLabel descriptionCaption;
 
-        private CaptionedInput noteCaption;
+        private ChangeAwareLabel noteCaption;
 
         private MyTextBox_Str noteTextBox;
 
@@ -173,8 +173,8 @@ namespace FentaTec
             deleteLabel = new CaptionLabel();
             updateLabel = new CaptionLabel();
             messageLabel = new System.Windows.Forms.Label();
-            descriptionCaption = new CaptionedInput();
-            noteCaption = new CaptionedInput();
+            descriptionCaption = new ChangeAwareLabel();
+            noteCaption = new ChangeAwareLabel();
             noteTextBox = new MyTextBox_Str();
             buttonPanel.SuspendLayout();
             SuspendLayout();

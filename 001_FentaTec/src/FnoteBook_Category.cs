@@ -14,7 +14,12 @@ namespace FentaTec
         Singletons.CaptionLabel btnInsert;
         Singletons.CaptionLabel btnDel;
         Label lblMsg;
-        Singletons.CaptionedInput cButton;
+        Singletons.ChangeAwareLabel cButton;
+        /// <summary>
+        /// Keys of LoadJson for the two lines of the delete question.
+        /// </summary>
+        const string msg_ClosingWindow = nameof(msg_ClosingWindow);
+        const string msg_Delete_Info = nameof(msg_Delete_Info);
         string ID = "";
         string id_notebook = "";
         System.ComponentModel.IContainer components = null;
@@ -49,14 +54,14 @@ namespace FentaTec
                 this.btnUpdate.Visible = true;
                 this.btnDel.Visible = true;
 
-                Title.Text = DB.KEY("select Title from Category where ID=" + ID);
+                Title.Text = Database.KEY("select Title from Category where ID=" + ID);
             }
         }
         private void FMap_Load()
         {
-            DB.MyDictionary.Clear();
-            DB.MyDictionary.Add(DBConstants.ID_Notebook, Title.Text);
-            DB.MyDictionary.Add(DBConstants.ID_Form, id_notebook);
+            Database.MyDictionary.Clear();
+            Database.MyDictionary.Add(DBConstants.ID_Notebook, Title.Text);
+            Database.MyDictionary.Add(DBConstants.ID_Form, id_notebook);
         }     
         private void Cancel()
         {
@@ -70,25 +75,25 @@ namespace FentaTec
             // An empty title writes nothing and shows the warning label.
             if (Title.Text != "")
             {
-                // FMap_Load refills the shared DB.MyDictionary, which Insert and Update read, so
+                // FMap_Load refills the shared Database.MyDictionary, which Insert and Update read, so
                 // it must run right before them.
                 FMap_Load();
-                DB.Insert(nameof(FrmNoteBook.Category), true);
+                Database.Insert(DBTables.Category, true);
 
                 // The follow-up row is linked to the highest Category ID, which is taken to be the
                 // category inserted just above.
-                string ID = DB.KEY("select max(ID) from Category");
+                string ID = Database.KEY("select max(ID) from Category");
 
                 // The dictionary is cleared so the Category fields don't carry over into the
                 // FollowUp insert.
-                DB.MyDictionary.Clear();
-                DB.MyDictionary.Add(DBConstants.ID_Notebook, CLanguage.LoadJson(DBTables.FollowUp));
-                DB.MyDictionary.Add(DBConstants.ID_FollowTable, ID);
-                DB.MyDictionary.Add(DBConstants.ID_Date, Cdate.Today());
-                DB.Insert(nameof(FrmNoteBook.FollowUp), false);
+                Database.MyDictionary.Clear();
+                Database.MyDictionary.Add(DBConstants.ID_Notebook, CLanguage.LoadJson(DBTables.FollowUp));
+                Database.MyDictionary.Add(DBConstants.ID_FollowTable, ID);
+                Database.MyDictionary.Add(DBConstants.ID_Date, Cdate.Today());
+                Database.Insert(DBTables.FollowUp, false);
 
                 // Flags the notebook list to reload after this dialog changes data.
-                Cvariables.ReloadForm = nameof(FrmNoteBook);
+                Cvariables.ReloadForm = Cvariables.FORM;
                 // After an insert the dialog stays open with an empty title so another category
                 // can be entered; an update closes it instead.
                 Cancel();
@@ -103,8 +108,8 @@ namespace FentaTec
             if (Title.Text != "")
             {
                 FMap_Load();
-                DB.Update(nameof(FrmNoteBook.Category), "ID=" + ID, true);
-                Cvariables.ReloadForm = nameof(FrmNoteBook);
+                Database.Update(DBTables.Category, "ID=" + ID, true);
+                Cvariables.ReloadForm = Cvariables.FORM;
                 this.Close();
             }
             else
@@ -122,12 +127,12 @@ namespace FentaTec
             // Any answer but Yes leaves the category untouched.
             if (confirmResult == DialogResult.Yes)
             {
-                DB.MyDictionary.Clear();
-                DB.MyDictionary.Add(DBConstants.ID, ID);
-                bool ReturnMsg = DB.Delete(nameof(FnoteBook_Category), true);
+                Database.MyDictionary.Clear();
+                Database.MyDictionary.Add(DBConstants.ID, ID);
+                bool ReturnMsg = Database.Delete(nameof(FnoteBook_Category), true);
                 if(Cvariables.ReturnMsg)
                 {
-                    Cvariables.ReloadForm = nameof(FrmNoteBook);
+                    Cvariables.ReloadForm = Cvariables.FORM;
                     this.Close();
 
                 }
@@ -153,7 +158,7 @@ namespace FentaTec
             this.btnDel = new Singletons.CaptionLabel();
             this.btnUpdate = new Singletons.CaptionLabel();
             this.lblMsg = new System.Windows.Forms.Label();
-            this.cButton = new Singletons.CaptionedInput();
+            this.cButton = new Singletons.ChangeAwareLabel();
             this.pnlHeader.SuspendLayout();
             this.SuspendLayout();
             // 

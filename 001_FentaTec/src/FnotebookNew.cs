@@ -152,7 +152,7 @@ namespace FentaTec
             {
             }
         }
-        private void Reset_txtSubject(string e)
+        private void Reset_txtSubject(string e, params object[] values)
         {
             // Clearing first keeps rows from an earlier query from piling up. The new labels get
             // their click handler once, in doResetediTtabLepis.
@@ -163,6 +163,8 @@ namespace FentaTec
             OleDbConnection h = new OleDbConnection(Cvariables.ConnectionString);
             h.Open();
             OleDbCommand e0 = new OleDbCommand(e, h);
+            // The values fill the query's "?" markers in order.
+            foreach (object v in values) e0.Parameters.AddWithValue("?", v);
             OleDbDataReader m0 = e0.ExecuteReader();
             // The buffer has a fixed length, and GetValues fills at most that many columns, so the
             // indexes read below must stay inside it.
@@ -186,6 +188,51 @@ namespace FentaTec
             }
             h.Close();
             doResetediTtabLepis(this);
+        }
+        /// <summary>
+        /// Lists the notes of the chosen category (managerId) in panel17 and opens the chosen note
+        /// (idFirstCatNo) when it is among them; otherwise the editor is emptied and no note is
+        /// chosen.
+        /// </summary>
+        private void loadNotes()
+        {
+            Reset_txtSubject(string.Concat("SELECT * FROM ", StringTable.GetString(35032), " WHERE ", StringTable.GetString(35076), " = ?"), managerId);
+            foreach (ClickableLabel r in panel17.Controls)
+            {
+                if (r.noChangeText == idFirstCatNo)
+                {
+                    // The editor counts as unchanged, so opening the note writes nothing over it.
+                    autoManager = txtSubject.Text;
+                    dateManager = txtLast.Text;
+                    timeManager = txtQuery.Text;
+                    doTabLepisSelected(r, EventArgs.Empty);
+                    return;
+                }
+            }
+            idFirstCatNo = StringTable.GetString(2842);
+            txtSubject.Text = "";
+            txtLast.Text = "";
+            txtQuery.Text = "";
+            autoManager = "";
+            dateManager = "";
+            timeManager = "";
+        }
+        /// <summary>
+        /// Writes the open note back, as Fnotebook_Single saves one, when a note is chosen and its
+        /// title, text or date differ from what was loaded; the loaded values then follow.
+        /// </summary>
+        private void saveNote()
+        {
+            if (idFirstCatNo == StringTable.GetString(2842)) return;
+            if (txtSubject.Text == autoManager && txtLast.Text == dateManager && txtQuery.Text == timeManager) return;
+            Database.MyDictionary.Clear();
+            Database.MyDictionary.Add(StringTable.GetString(3476), txtSubject.Text);
+            Database.MyDictionary.Add(StringTable.GetString(34998), txtLast.Text);
+            Database.MyDictionary.Add(StringTable.GetString(35015), txtQuery.Text);
+            Database.Update(StringTable.GetString(35032), false, StringTable.GetString(6101), idFirstCatNo);
+            autoManager = txtSubject.Text;
+            dateManager = txtLast.Text;
+            timeManager = txtQuery.Text;
         }
         private void doResetediTtabLepis(System.Windows.Forms.Control e)
         {

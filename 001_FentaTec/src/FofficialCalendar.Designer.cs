@@ -29,8 +29,8 @@ namespace FentaTec
         private void InitializeComponent()
         {
             this.pnlOfiCal = new System.Windows.Forms.Panel();
-            this.cmbYear = new Singletons.LookupComboBox();
-            this.cmbMonth = new Singletons.LookupComboBox();
+            this.cmbYear = new Singletons.ChangeTrackingComboBox();
+            this.cmbMonth = new Singletons.ChangeTrackingComboBox();
             this.pnlcalender = new System.Windows.Forms.Panel();
             this.pnlyek = new System.Windows.Forms.Panel();
             this.pnldo = new System.Windows.Forms.Panel();
@@ -321,8 +321,8 @@ namespace FentaTec
             this.ResumeLayout(false);
         }
         private System.Windows.Forms.Panel pnlOfiCal;
-        private Singletons.LookupComboBox cmbYear;
-        private Singletons.LookupComboBox cmbMonth;
+        private Singletons.ChangeTrackingComboBox cmbYear;
+        private Singletons.ChangeTrackingComboBox cmbMonth;
         private System.Windows.Forms.Panel pnlcalender;
         private System.Windows.Forms.Panel pnlyek;
         private System.Windows.Forms.Panel pnldo;

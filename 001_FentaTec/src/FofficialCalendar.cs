@@ -81,7 +81,7 @@ namespace FentaTec
             // index 0 to 11. While _TarikhChang is still false, the change event this raises
             // returns at once.
             cmbMonth.SelectedIndex = intMonth - 1;
-            Singletons.LookupComboBox comboBox = cmbYear;
+            Singletons.ChangeTrackingComboBox comboBox = cmbYear;
             dateTime = DateTime.Now;
             int value = dateTime.Year;
             // CurrentName reads Text rather than SelectedIndex, so this year does not have to be

@@ -8,13 +8,13 @@ namespace FentaTec
 {
 	public partial class FrecoveyPassword : FInheritance
 	{
-		private A.CaptionLabel captionLabel;
+		private Singletons.CaptionLabel captionLabel;
 		private Panel contentPanel;
-		private A.LookupComboBox questionComboBox;
+		private Singletons.ChangeTrackingComboBox questionComboBox;
 		private Label questionLabel;
-		private A.CaptionedInput firstInput;
+		private Singletons.ChangeAwareLabel firstInput;
 		private MyTextBox_Str answerTextBox;
-		private A.CaptionedInput secondInput;
+		private Singletons.ChangeAwareLabel secondInput;
 		private Label answerLabel;
 		private System.ComponentModel.IContainer components = null;
 		public FrecoveyPassword()
@@ -30,6 +30,29 @@ namespace FentaTec
 			firstInput.Text = CLanguage.LoadJson(firstInput._Caption);
 			secondInput.Text = CLanguage.LoadJson(secondInput._Caption);
 		}
+		/// <summary>
+		/// The chosen question and the typed answer must match the recovery pair kept in the
+		/// Access table; only then is the password shown. Anything else is refused.
+		/// </summary>
+		private void ca2721b5e3cf48e63e86e8994075c7467(object sender, EventArgs e)
+		{
+			string found = "0";
+			if (answerTextBox.Text != "")
+			{
+				using (var connection = new System.Data.OleDb.OleDbConnection(Cvariables.ConnectionString))
+				{
+					connection.Open();
+					var command = new System.Data.OleDb.OleDbCommand("SELECT COUNT(*) FROM [Access] WHERE RecoveryQuestion=@Question AND RecoveryAnswer=@Answer", connection);
+					command.Parameters.AddWithValue("@Question", questionComboBox.Text);
+					command.Parameters.AddWithValue("@Answer", answerTextBox.Text);
+					found = Convert.ToString(command.ExecuteScalar());
+				}
+			}
+			if (found != "0")
+				MessageBox.Show(CdbPass.PWD(), Text);
+			else
+				MessageBox.Show(CLanguage.LoadJson("WrongPassword"), Text);
+		}
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)
@@ -42,13 +65,13 @@ namespace FentaTec
 		}
 		private void InitializeComponent()
 		{
-			captionLabel = new A.CaptionLabel();
+			captionLabel = new Singletons.CaptionLabel();
 			contentPanel = new Panel();
-			questionComboBox = new A.LookupComboBox();
+			questionComboBox = new Singletons.ChangeTrackingComboBox();
 			questionLabel = new Label();
-			firstInput = new A.CaptionedInput();
+			firstInput = new Singletons.ChangeAwareLabel();
 			answerTextBox = new MyTextBox_Str();
-			secondInput = new A.CaptionedInput();
+			secondInput = new Singletons.ChangeAwareLabel();
 			answerLabel = new Label();
 			contentPanel.SuspendLayout();
 			SuspendLayout();

@@ -19,7 +19,7 @@ namespace FentaTec
         private CaptionLabel BtnManageGrop;
         private RoundedPanel panSearch;
         private TextBox TxtSearch;
-        private CaptionedInput BtnSearch;
+        private ChangeAwareLabel BtnSearch;
         private Label lblSearch;
         private Panel panBottom;
         private CaptionLabel BtnPrint;
@@ -29,7 +29,7 @@ namespace FentaTec
         public Freports()
         {
             InitializeComponent();
-            this.Size = Cvariables.FormHeight;
+            this.Height = Cvariables.FormHeight;
             // Read after InitializeComponent so the panel already has its designed width.
             Cvariables.width_pnlReports = panReports.Width - 16;
         }
@@ -128,7 +128,7 @@ namespace FentaTec
                     UC_Reports d = new UC_Reports();
                     d.Name = "_UC_Reports";
                     d.Location = new Point(20, yCordinat);
-                    d._idReport = Convert.ToInt64(c["idReport"]);
+                    d._idReport = Convert.ToString(c["idReport"]);
                     d._Title = c["Title"].ToString();
                     d._Date = c["_Date"].ToString();
                     d._Time = c["Time"].ToString();
@@ -245,7 +245,7 @@ namespace FentaTec
             this.panTop = new Panel();
             this.panSearch = new RoundedPanel();
             this.TxtSearch = new TextBox();
-            this.BtnSearch = new CaptionedInput();
+            this.BtnSearch = new ChangeAwareLabel();
             this.lblSearch = new Label();
             this.BtnManageGrop = new CaptionLabel();
             this.BtnAdd = new CaptionLabel();

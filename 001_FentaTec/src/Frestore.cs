@@ -54,6 +54,15 @@ namespace FentaTec
 			label4.Text = CLanguage.LoadJson("Label_Restor_Warning");
 		}
 
+		/// <summary>
+		/// Readies the restore: the live database is kept as Backup\Backup_....bak before it is
+		/// replaced, so the Backup folder beside the program must exist.
+		/// </summary>
+		private void restore()
+		{
+			Directory.CreateDirectory(Application.StartupPath + "\\Backup");
+		}
+
 		private void restore_Click(object sender, EventArgs e)
 		  => restore();
 

@@ -19,10 +19,10 @@ namespace FentaTec
 
         CaptionLabel btnAdd;
         MyTextBox_Str txtTask_Title;
-        CaptionedInput lblTask_Title;
+        ChangeAwareLabel lblTask_Title;
         Panel pnlButtons;
         MyTextBox_Str txtTask_Details;
-        CaptionedInput lblTask_Details;
+        ChangeAwareLabel lblTask_Details;
         DateMaskedTextBox txtTask_Date;
         DateMaskedTextBox txtTask_Time;
         Panel pnlFiles;
@@ -37,8 +37,8 @@ namespace FentaTec
         DateMaskedTextBox txtRemind_Time;
         DateMaskedTextBox txtRemind_Date;
         CheckBox chkSetReminder;
-        CaptionedInput lblTask_Date;
-        LookupComboBox cmbRemindType;
+        ChangeAwareLabel lblTask_Date;
+        ChangeTrackingComboBox cmbRemindType;
         CaptionLabel btnDelete;
 
         string _Id_Record = "";
@@ -75,8 +75,8 @@ namespace FentaTec
             cmbRemindType.SelectedIndex = EmbeddedData.ReadInt(45020);
 
             _Id_Record = IDRecord;
-            _Id_Task = DB.KEY(StringTable.GetString(42686) + _Id_Record);
-            var data = DB.KEY2(StringTable.GetString(42793) + _Id_Record);
+            _Id_Task = Database.KEY(StringTable.GetString(42686) + _Id_Record);
+            var data = Database.KEY2(StringTable.GetString(42793) + _Id_Record);
 
             txtTask_Title.Text = Convert.ToString(data[EmbeddedData.ReadInt(45024)]);
             txtTask_Details.Text = Convert.ToString(data[EmbeddedData.ReadInt(45028)]);
@@ -107,6 +107,15 @@ namespace FentaTec
             Load_Report_Files();
         }
 
+        /// <summary>
+        /// The window takes the given height, the screen's by both constructors, as the other
+        /// full-height screens do with Cvariables.FormHeight.
+        /// </summary>
+        void Dock_Window_Style_FullScreen(int height)
+        {
+            Height = height;
+        }
+
         void LoadCaptions()
         {
             chkSetReminder.Text = CLanguage.LoadJson(StringTable.GetString(42020));
@@ -119,7 +128,7 @@ namespace FentaTec
         void FtaskAddReport_Load(object sender, EventArgs e)
         {
             LoadCaptions();
-            lblTaskName.Text = DB.KEY(StringTable.GetString(42039) + _Id_Task);
+            lblTaskName.Text = Database.KEY(StringTable.GetString(42039) + _Id_Task);
 
             // An empty _Id_Record means the form was opened for a new record.
             if (_Id_Record == "")
@@ -137,33 +146,33 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// This fills the shared DB.MyDictionary that DB.Insert and DB.Update read. It is cleared
+        /// This fills the shared Database.MyDictionary that Database.Insert and Database.Update read. It is cleared
         /// first so entries from an earlier call do not carry over.
         /// </summary>
         void cFSplitContainerEx2_P1_Save_Add()
         {
-            DB.MyDictionary.Clear();
+            Database.MyDictionary.Clear();
 
-            DB.MyDictionary.Add(StringTable.GetString(3476), txtTask_Title.Text);
-            DB.MyDictionary.Add(StringTable.GetString(1444), txtTask_Details.Text);
-            DB.MyDictionary.Add(StringTable.GetString(42124), txtTask_Date.Text);
-            DB.MyDictionary.Add(StringTable.GetString(42147), txtTask_Time.Text);
-            DB.MyDictionary.Add(StringTable.GetString(42170), txtRemind_Date.Text);
-            DB.MyDictionary.Add(StringTable.GetString(42189), txtRemind_Time.Text);
-            DB.MyDictionary.Add(StringTable.GetString(42208), _SetReminder);
-            DB.MyDictionary.Add(StringTable.GetString(3589), _RemindType);
-            DB.MyDictionary.Add(StringTable.GetString(42221), _Id_Task);
+            Database.MyDictionary.Add(StringTable.GetString(3476), txtTask_Title.Text);
+            Database.MyDictionary.Add(StringTable.GetString(1444), txtTask_Details.Text);
+            Database.MyDictionary.Add(StringTable.GetString(42124), txtTask_Date.Text);
+            Database.MyDictionary.Add(StringTable.GetString(42147), txtTask_Time.Text);
+            Database.MyDictionary.Add(StringTable.GetString(42170), txtRemind_Date.Text);
+            Database.MyDictionary.Add(StringTable.GetString(42189), txtRemind_Time.Text);
+            Database.MyDictionary.Add(StringTable.GetString(42208), _SetReminder);
+            Database.MyDictionary.Add(StringTable.GetString(3589), _RemindType);
+            Database.MyDictionary.Add(StringTable.GetString(42221), _Id_Task);
         }
 
         void btnAdd_Click(object sender, EventArgs e)
         {
             cFSplitContainerEx2_P1_Save_Add();
 
-            DB.Insert(StringTable.GetString(42248), EmbeddedData.ReadInt(43936) != 0);
+            Database.Insert(StringTable.GetString(42248), EmbeddedData.ReadInt(43936) != 0);
 
             // _Id_Record must hold the new key before Save_Report_Files runs, since the folder is
             // named after it.
-            _Id_Record = DB.KEY(StringTable.GetString(42283));
+            _Id_Record = Database.KEY(StringTable.GetString(42283));
 
             Save_Report_Files();
 
@@ -297,7 +306,7 @@ namespace FentaTec
         {
             cFSplitContainerEx2_P1_Save_Add();
 
-            DB.Update(StringTable.GetString(42248), StringTable.GetString(1298) + _Id_Record, EmbeddedData.ReadInt(44036) != 0);
+            Database.Update(StringTable.GetString(42248), StringTable.GetString(1298) + _Id_Record, EmbeddedData.ReadInt(44036) != 0);
 
             if (chkSetReminder.Checked)
             {
@@ -354,11 +363,11 @@ namespace FentaTec
         {
             string PathFilesReport = Cvariables._TargetFilePath + _Id_Record;
 
-            DB.MyDictionary.Clear();
+            Database.MyDictionary.Clear();
 
-            DB.MyDictionary.Add(StringTable.GetString(6101), _Id_Record);
+            Database.MyDictionary.Add(StringTable.GetString(6101), _Id_Record);
 
-            bool _Result = DB.Delete(StringTable.GetString(42248), EmbeddedData.ReadInt(44060) != 0);
+            bool _Result = Database.Delete(StringTable.GetString(42248), EmbeddedData.ReadInt(44060) != 0);
 
             // The folder and the reminder are removed only when Cvariables.ReturnMsg is true after
             // the delete call.
@@ -399,12 +408,12 @@ namespace FentaTec
         {
             this.btnAdd = new CaptionLabel();
             this.txtTask_Title = new MyTextBox_Str();
-            this.lblTask_Title = new CaptionedInput();
+            this.lblTask_Title = new ChangeAwareLabel();
             this.pnlButtons = new Panel();
             this.btnDelete = new CaptionLabel();
             this.btnUpdate = new CaptionLabel();
             this.txtTask_Details = new MyTextBox_Str();
-            this.lblTask_Details = new CaptionedInput();
+            this.lblTask_Details = new ChangeAwareLabel();
             this.txtTask_Date = new DateMaskedTextBox();
             this.txtTask_Time = new DateMaskedTextBox();
             this.pnlFiles = new Panel();
@@ -412,8 +421,8 @@ namespace FentaTec
             this.pnlAddFile = new Panel();
             this.lblAddFile = new Label();
             this.pnlTask = new Panel();
-            this.lblTask_Date = new CaptionedInput();
-            this.cmbRemindType = new LookupComboBox();
+            this.lblTask_Date = new ChangeAwareLabel();
+            this.cmbRemindType = new ChangeTrackingComboBox();
             this.txtRemind_Time = new DateMaskedTextBox();
             this.txtRemind_Date = new DateMaskedTextBox();
             this.chkSetReminder = new CheckBox();

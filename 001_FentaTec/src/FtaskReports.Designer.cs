@@ -24,7 +24,7 @@ namespace FentaTec
         private System.Windows.Forms.Label lblHeader;
         private Singletons.RoundedPanel pnlSearch;
         private System.Windows.Forms.TextBox txtFilter;
-        private Singletons.CaptionedInput reservButton;
+        private Singletons.ChangeAwareLabel reservButton;
         private System.Windows.Forms.Label lblSearchGap;
         private Singletons.CaptionLabel btnAdd_ON;
 
@@ -44,7 +44,7 @@ namespace FentaTec
             this.btnAdd_ON = new Singletons.CaptionLabel();
             this.pnlSearch = new Singletons.RoundedPanel();
             this.txtFilter = new System.Windows.Forms.TextBox();
-            this.reservButton = new Singletons.CaptionedInput();
+            this.reservButton = new Singletons.ChangeAwareLabel();
             this.lblSearchGap = new System.Windows.Forms.Label();
             this.lblTopGap = new System.Windows.Forms.Label();
             this.btnEdit_ON = new Singletons.CaptionLabel();

@@ -16,6 +16,11 @@ namespace FentaTec
         private string EndTime = "";
         private string StartTime = "";
         private bool Form_has_Grid = true;
+        /// <summary>
+        /// The filter part a reload runs with; " " (no filter) is ReloadDataAndSearch's own
+        /// default.
+        /// </summary>
+        private string ReservedWord_later = " ";
 
         public FtaskReports(string ID_task)
         {
@@ -46,6 +51,35 @@ namespace FentaTec
         }
 
 
+
+        /// <summary>
+        /// Fills the screen once it is shown: captions, the task's stored value (the one
+        /// button2_Click saves) and the task's reports.
+        /// </summary>
+        private void FtaskReports_Shown(object sender, EventArgs e)
+        {
+            reNameLabels();
+            using (var connection = new System.Data.OleDb.OleDbConnection(Cvariables.ConnectionString))
+            {
+                connection.Open();
+                var command = new System.Data.OleDb.OleDbCommand(string.Concat("SELECT ", Ccontrols.ToLabel12_Text, " FROM Tasks WHERE id=@id"), connection);
+                command.Parameters.AddWithValue("@id", id_task);
+                object value = command.ExecuteScalar();
+                if (value != null && value != DBNull.Value) txtValue.Text = Convert.ToString(value);
+            }
+            ReloadDataAndSearch(ReservedWord_later);
+        }
+
+        /// <summary>
+        /// Puts the task's value in edit mode: the edit mark shows, and the value box with its
+        /// save button (button2_Click) is offered.
+        /// </summary>
+        private void btnEdit_ON_Click(object sender, EventArgs e)
+        {
+            lblEditIcon.Visible = true;
+            pnlFilter.Visible = true;
+            txtValue.Focus();
+        }
 
         private void txtFilter_KeyDown(object sender, KeyEventArgs e)
         {

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Singletons;
+using FentaTec.Properties;
 
 namespace FentaTec
 {
@@ -31,7 +32,7 @@ namespace FentaTec
         private void buttonEnter_Click(object e, System.EventArgs m)
         {
             // If this throws, the timer keeps its current state.
-            Process.Start(Path.Combine(FAppPath.RemindPath, StringTable.GetString(55612)));
+            Process.Start(Path.Combine(E.AppPath(), StringTable.GetString(55612)));
             timerCheck.Enabled = EmbeddedData.ReadInt(56836) != 0;
         }
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Reflection;
 using System.Management;
-using Microsoft.Reporting.WinForms;
 using System.Data.SqlClient;
 using Microsoft.Win32;
 using Singletons;

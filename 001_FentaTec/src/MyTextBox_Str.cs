@@ -87,7 +87,7 @@ namespace FentaTec
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
-            this.BackColor = MyGeneral_Lib.ColorPyamani;
+            this.BackColor = Cvariables._BackColor;
             this.SelectionStart = this.Text.Length;
         }
         protected override void OnLostFocus(EventArgs e)

@@ -145,6 +145,27 @@ namespace FentaTec
             SelectCal();
         }
 
+        /// <summary>
+        /// Runs after the screen's Click handler has coloured this day. The other day labels in the
+        /// weekday panels of the same grid get their own colours back, so an earlier selection is
+        /// cleared and only this day stays marked.
+        /// </summary>
+        void SelectCal()
+        {
+            if (Parent == null || Parent.Parent == null) return;
+            foreach (Control column in Parent.Parent.Controls)
+            {
+                foreach (Control c in column.Controls)
+                {
+                    if (c is OlblCal && c != this)
+                    {
+                        c.ResetBackColor();
+                        ((OlblCal)c).Rasm();
+                    }
+                }
+            }
+        }
+
         public string ID
         {
             get

@@ -114,6 +114,13 @@ namespace FentaTec
         }
 
 
+        private void lblTitle_MouseHover(object sender, EventArgs e)
+        {
+            // The title label has a fixed height, so the full title is shown as its tooltip.
+            myToolTip.SetToolTip(lblTitle, _Title);
+        }
+
+
         private void pbDoneIcon_MouseHover(object sender, EventArgs e)
         {
             if (_IsDone == "D") myToolTip.SetToolTip(pbDoneIcon, CLanguage.LoadJson("IsDone"));

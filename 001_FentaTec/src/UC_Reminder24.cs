@@ -104,6 +104,16 @@ namespace FentaTec
                 this.label4.ForeColor = Color.White;
             }
         }
+        /// <summary>
+        /// Shows the reminder as it falls on the given day of the board: title and time in their
+        /// labels, and that day with the time as the time label's tooltip.
+        /// </summary>
+        public void LoadReminder(string date)
+        {
+            this.label1.Text = this._Title;
+            this.label2.Text = this._Time;
+            toolTip1.SetToolTip(label2, date + " " + this._Time);
+        }
         protected override void OnLayout(LayoutEventArgs e)
         {
             ReSize();

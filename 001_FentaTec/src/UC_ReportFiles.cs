@@ -82,7 +82,7 @@ namespace FentaTec
                 _FileType = Path.GetExtension(this._fileNamePath);
                 // Empty path gives an empty display name; otherwise the name is rebuilt as name
                 // plus extension.
-                ppp = !string.IsNullOrEmpty(_fileNamePath) ? Common.Functions.GetFileNameWithoutExtension(_fileNamePath) + _FileType : "";
+                ppp = !string.IsNullOrEmpty(_fileNamePath) ? Path.GetFileNameWithoutExtension(_fileNamePath) + _FileType : "";
             }
             catch (Exception ex)
             {

@@ -1,6 +1,5 @@
 using Singletons;
 
-using Microsoft.Reporting.WinForms;
 using System;
 using System.Data;
 using System.Drawing;

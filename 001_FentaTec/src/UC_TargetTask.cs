@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Security;
 using System.Text;
-using Microsoft.Reporting.WinForms; 
 using System.Management;
 using System.Xml.Linq;
 using Singletons;

@@ -111,5 +111,14 @@ base.Dispose(disposing);
 
 private System.ComponentModel.IContainer components = null;
 
+// Shows a text in the message window, as MessageBox.Show does.
+public static class iPayamBox
+{
+public static DialogResult Show(string Asli)
+{
+    return new iPayam(Asli, "", "", "").ShowDialog();
+}
+}
+
 }
 }

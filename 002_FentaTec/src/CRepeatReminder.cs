@@ -37,18 +37,18 @@ namespace FentaTec
                     switch (cType)
                     {
                         case "Day":
-                            // A KEY result of "0" means no row exists for this name and date.
+                            // A KEY result of Cvariables.NO means no row exists for this name and date.
                             // Inserting only then keeps one row per date across repeated runs.
                             string CurrKey = Database.KEY(string.Concat(new string[] { "SELECT * FROM [FilledReminders] WHERE remindername='", sqlName, "' and currtdate='", Cdate.Today(), "'" }));
-                            if (CurrKey == "0")
+                            if (CurrKey == Cvariables.NO)
                             {
                                 doExe(cName, Cdate.Today());
                             }
 
                             // Daily reminders always get both today and tomorrow.
-                            string NextDay = Cdate.AddToDate(Cdate.Today(), 1, "d");
+                            string NextDay = Cdate.AddToDate(Cdate.Today(), 1, "روز");
                             CurrKey = Database.KEY(string.Concat(new string[] { "SELECT * FROM [FilledReminders] WHERE remindername='", sqlName, "' and currtdate='", NextDay, "'" }));
-                            if (CurrKey == "0")
+                            if (CurrKey == Cvariables.NO)
                             {
                                 doExe(cName, NextDay);
                             }
@@ -60,15 +60,15 @@ namespace FentaTec
                             if (cWeek == delaydate)
                             {
                                 CurrKey = Database.KEY(string.Concat(new string[] { "SELECT * FROM [FilledReminders] WHERE remindername='", sqlName, "' and currtdate='", Cdate.Today(), "'" }));
-                                if (CurrKey == "0")
+                                if (CurrKey == Cvariables.NO)
                                 {
                                     doExe(cName, Cdate.Today());
                                 }
 
-                                NextDay = Cdate.AddToDate(Cdate.Today(), 7, "d");
+                                NextDay = Cdate.AddToDate(Cdate.Today(), 7, "روز");
 
                                 CurrKey = Database.KEY(string.Concat(new string[] { "SELECT * FROM [FilledReminders] WHERE remindername='", sqlName, "' and currtdate='", NextDay, "'" }));
-                                if (CurrKey == "0")
+                                if (CurrKey == Cvariables.NO)
                                 {
                                     doExe(cName, NextDay);
                                 }
@@ -82,7 +82,7 @@ namespace FentaTec
                             if (dateMonth == todayMonth)
                             {
                                 CurrKey = Database.KEY(string.Concat(new string[] { "SELECT * FROM [FilledReminders] WHERE remindername='", sqlName, "' and currtdate='", Cdate.Today(), "'" }));
-                                if (CurrKey == "0")
+                                if (CurrKey == Cvariables.NO)
                                 {
                                     doExe(cName, Cdate.Today());
                                 }
@@ -90,10 +90,10 @@ namespace FentaTec
                                 // A fixed 31 days, not a calendar month: the 10th of a 31-day
                                 // month lands on the 10th, but from a 30-day month it lands on the
                                 // 11th.
-                                NextDay = Cdate.AddToDate(Cdate.Today(), 31, "d");
+                                NextDay = Cdate.AddToDate(Cdate.Today(), 31, "روز");
 
                                 CurrKey = Database.KEY(string.Concat(new string[] { "SELECT * FROM [FilledReminders] WHERE remindername='", sqlName, "' and currtdate='", NextDay, "'" }));
-                                if (CurrKey == "0")
+                                if (CurrKey == Cvariables.NO)
                                 {
                                     doExe(cName, NextDay);
                                 }
@@ -108,17 +108,17 @@ namespace FentaTec
                             if (dateMonthYear == todayMonthYear)
                             {
                                 CurrKey = Database.KEY(string.Concat(new string[] { "SELECT * FROM [FilledReminders] WHERE remindername='", sqlName, "' and currtdate='", Cdate.Today(), "'" }));
-                                if (CurrKey == "0")
+                                if (CurrKey == Cvariables.NO)
                                 {
                                     doExe(cName, Cdate.Today());
                                 }
 
                                 // A fixed 365 days, so a span that crosses 29 February lands one
                                 // day earlier in the calendar.
-                                NextDay = Cdate.AddToDate(Cdate.Today(), 365, "d");
+                                NextDay = Cdate.AddToDate(Cdate.Today(), 365, "روز");
 
                                 CurrKey = Database.KEY(string.Concat(new string[] { "SELECT * FROM [FilledReminders] WHERE remindername='", sqlName, "' and currtdate='", NextDay, "'" }));
-                                if (CurrKey == "0")
+                                if (CurrKey == Cvariables.NO)
                                 {
                                     doExe(cName, NextDay);
                                 }

@@ -22,6 +22,37 @@ namespace FentaTec
 		{
 		}
 
+		// The screens dim themselves behind a dialog with Show() and Close(), or under these names.
+		public void CallDraretoUi()
+		{
+			Show();
+		}
+
+		public void RemoveDraretoUi()
+		{
+			Close();
+		}
+
+		public void ShowShadow()
+		{
+			Show();
+		}
+
+		public void HideShadow()
+		{
+			Close();
+		}
+
+		public void ShowNamelablDlg()
+		{
+			Show();
+		}
+
+		public void HideNamelablDlg()
+		{
+			Close();
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)

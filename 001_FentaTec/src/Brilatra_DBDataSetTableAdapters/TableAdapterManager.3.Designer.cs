@@ -14,7 +14,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
         private int UpdateModifiedRows(Brilatra_DBDataSet dataSet, System.Collections.Generic.List<global::System.Data.DataRow> allChangedRows) {
             int result = 0;
             if ((this.contactsAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.Contacts.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.Contacts.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.contactsAdapter.Update(updatedRows));
@@ -22,7 +22,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.bedehkarfpayAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.bedehkarfpay.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.bedehkarfpay.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.bedehkarfpayAdapter.Update(updatedRows));
@@ -30,7 +30,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.mkhAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.mkh.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.mkh.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.mkhAdapter.Update(updatedRows));
@@ -38,7 +38,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.kharidpayAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.kharidpay.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.kharidpay.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.kharidpayAdapter.Update(updatedRows));
@@ -46,7 +46,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.chapkharidAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.chapkharid.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.chapkharid.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.chapkharidAdapter.Update(updatedRows));
@@ -54,7 +54,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.chekAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.chek.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.chek.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.chekAdapter.Update(updatedRows));
@@ -62,7 +62,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.dopayAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.dopay.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.dopay.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.dopayAdapter.Update(updatedRows));
@@ -70,7 +70,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.bestankarpayAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.bestankarpay.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.bestankarpay.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.bestankarpayAdapter.Update(updatedRows));
@@ -78,7 +78,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.harchiAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.harchi.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.harchi.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.harchiAdapter.Update(updatedRows));
@@ -86,7 +86,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.chaprozaneAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.chaprozane.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.chaprozane.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.chaprozaneAdapter.Update(updatedRows));
@@ -94,7 +94,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.temporyAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.tempory.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.tempory.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.temporyAdapter.Update(updatedRows));
@@ -102,7 +102,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.pasandazAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.pasandaz.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.pasandaz.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.pasandazAdapter.Update(updatedRows));
@@ -110,7 +110,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.hazineAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.hazine.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.hazine.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.hazineAdapter.Update(updatedRows));
@@ -118,7 +118,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.ghest2Adapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.ghest2.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.ghest2.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.ghest2Adapter.Update(updatedRows));
@@ -126,7 +126,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.tmpPlanAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.TmpPlan.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.TmpPlan.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.tmpPlanAdapter.Update(updatedRows));
@@ -134,7 +134,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.daramadAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.daramad.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.daramad.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.daramadAdapter.Update(updatedRows));
@@ -142,7 +142,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.garantiAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.garanti.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.garanti.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.garantiAdapter.Update(updatedRows));
@@ -150,7 +150,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.dailyNoteAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.dailyNote.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.dailyNote.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.dailyNoteAdapter.Update(updatedRows));
@@ -158,7 +158,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.froshpayAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.froshpay.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.froshpay.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.froshpayAdapter.Update(updatedRows));
@@ -166,7 +166,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.mfAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.mf.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.mf.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.mfAdapter.Update(updatedRows));
@@ -174,7 +174,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.sefareshAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.sefaresh.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.sefaresh.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.sefareshAdapter.Update(updatedRows));
@@ -182,7 +182,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.frosh2Adapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.frosh2.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.frosh2.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.frosh2Adapter.Update(updatedRows));
@@ -190,7 +190,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.planingAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.planing.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.planing.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.planingAdapter.Update(updatedRows));
@@ -198,7 +198,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.reminderAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.Reminder.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.Reminder.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.reminderAdapter.Update(updatedRows));
@@ -206,7 +206,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.todoAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.todo.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.todo.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.todoAdapter.Update(updatedRows));
@@ -214,7 +214,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.chapfroshAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.chapfrosh.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.chapfrosh.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.chapfroshAdapter.Update(updatedRows));
@@ -222,7 +222,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.reportsAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.Reports.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.Reports.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.reportsAdapter.Update(updatedRows));
@@ -230,7 +230,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.personalCalendarAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.personal_Calendar.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.personal_Calendar.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.personalCalendarAdapter.Update(updatedRows));
@@ -238,7 +238,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.notebookTextAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.Notebook_Text.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.Notebook_Text.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.notebookTextAdapter.Update(updatedRows));
@@ -246,7 +246,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.ghest1Adapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.ghest1.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.ghest1.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.ghest1Adapter.Update(updatedRows));
@@ -254,7 +254,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.bestankarAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.bestankar.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.bestankar.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.bestankarAdapter.Update(updatedRows));
@@ -262,7 +262,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.bedehkarfAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.bedehkarf.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.bedehkarf.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.bedehkarfAdapter.Update(updatedRows));
@@ -270,7 +270,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.dotarafAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.dotaraf.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.dotaraf.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.dotarafAdapter.Update(updatedRows));
@@ -278,7 +278,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.moshtariKifAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.moshtariKif.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.moshtariKif.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.moshtariKifAdapter.Update(updatedRows));
@@ -286,7 +286,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 }
             }
             if ((this.tarafAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.taraf.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
+                global::System.Data.DataRow[] updatedRows = dataSet.taraf.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this.tarafAdapter.Update(updatedRows));

@@ -21,5 +21,41 @@ namespace FentaTec.Properties {
                 return ((string)(this["Brilatra_DBConnectionString1"]));
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("PASSPHRASE_PLACEHOLDER")]
+        public string Passphrase {
+            get {
+                return ((string)(this["Passphrase"]));
+            }
+            set {
+                this["Passphrase"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("CIPHER_IV_PLACEHOLDER")]
+        public string CipherIv {
+            get {
+                return ((string)(this["CipherIv"]));
+            }
+            set {
+                this["CipherIv"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("PASSWORD_PLACEHOLDER")]
+        public string password {
+            get {
+                return ((string)(this["password"]));
+            }
+            set {
+                this["password"] = value;
+            }
+        }
     }
 }

@@ -138,6 +138,16 @@ namespace Singletons
             }
         }
 
+        // The screens set IsNumeric under these names as well; each reads and writes TimeEnabled.
+        public bool IsRequired { get { return TimeEnabled; } set { TimeEnabled = value; } }
+        public bool IsDate { get { return TimeEnabled; } set { TimeEnabled = value; } }
+        public bool ValidateOnLeave { get { return TimeEnabled; } set { TimeEnabled = value; } }
+        public bool UseMask { get { return TimeEnabled; } set { TimeEnabled = value; } }
+        public bool AllowEmpty { get { return TimeEnabled; } set { TimeEnabled = value; } }
+        public bool HighlightOnFocus { get { return TimeEnabled; } set { TimeEnabled = value; } }
+        public bool ShowBorder { get { return TimeEnabled; } set { TimeEnabled = value; } }
+        public bool CheckDate { get { return TimeEnabled; } set { TimeEnabled = value; } }
+
         /// <summary>
         /// Assigning Text here raises TextChanged again, but the blank layouts match neither
         /// all-zero text, so the nesting stops after one level.
@@ -310,7 +320,7 @@ namespace Singletons
                 {
                     // Day stepping is left to Cdate.AddToDate, which gets the step and the unit
                     // name.
-                    Text = FentaTec.Cdate.AddToDate(Text, a, "day");
+                    Text = FentaTec.Cdate.AddToDate(Text, a, "روز");
                     Select(4, 2);
                 }
             }

@@ -1,5 +1,4 @@
 using FentaTec;
-using FentaTec.BLL;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,10 +28,13 @@ namespace Singletons
 
                 var jjj = File.ReadAllText(file);
                 Database.LangDictionary = new JavaScriptSerializer().Deserialize<Dictionary<string, string>>(jjj);
-                var key = Database.KEY("WindowsformsLanguage");
+                var key = CLanguage.LoadJson("WindowsformsLanguage");
                 if (key == "فارسی")
                 {
-                    Application.Run(new Main());
+                    // This path skips the login window, so it goes through the trial check here:
+                    // Main opens only when it passes; otherwise the activation window opens.
+                    if (Ctrial.Trial()) Application.Run(new Main());
+                    else Application.Run(new Factive());
                 }
                 else
                 {

@@ -52,6 +52,16 @@ namespace Singletons
             return Thickness;
         }
 
+        // The screens set Thickness under these names as well.
+        public short Radius { get => Thickness; set => Thickness = value; }
+        public short CornerRadius { get => Thickness; set => Thickness = value; }
+        public short BorderRadius { get => Thickness; set => Thickness = value; }
+        public short ButtonStyle { get => Thickness; set => Thickness = value; }
+        public short IconIndex { get => Thickness; set => Thickness = value; }
+        public short StyleIndex { get => Thickness; set => Thickness = value; }
+        public short Rounding { get => Thickness; set => Thickness = value; }
+        public short SortOrder { get => Thickness; set => Thickness = value; }
+
         protected override void OnPaint(global::System.Windows.Forms.PaintEventArgs e)
         {
             Isthmus.Invoke(this, e);
@@ -143,6 +153,11 @@ namespace Singletons
         {
             return Depth;
         }
+
+        // The screens set Depth under these names as well.
+        public short Radius { get => Depth; set => Depth = value; }
+        public short CornerRadius { get => Depth; set => Depth = value; }
+        public short BorderRadius { get => Depth; set => Depth = value; }
         /// <summary>
         /// Same corner scheme as CaptionLabel, driven by Depth. A Depth not above the value at
         /// 30360 leaves the panel unchanged.

@@ -17,7 +17,7 @@ namespace FentaTec.Core
         /// The initial mode comes from a resource flag, and IsTimeMode reads and writes this same
         /// field.
         /// </summary>
-        public bool ShowTime = ResourceReader.ReadInt32(3960) != 0;
+        public bool ShowTime = Singletons.EmbeddedData.ReadInt(3960) != 0;
         private ErrorProvider errorProvider = new ErrorProvider();
 
         [DllImport("user32.dll", EntryPoint = "GetWindowDC")]
@@ -44,7 +44,7 @@ namespace FentaTec.Core
                 this.borderColor = value;
                 // Reading Handle creates the window if it does not exist yet. RedrawWindow asks
                 // for a repaint so the new colour appears at once.
-                DateMaskTextBox.RedrawWindow(this.Handle, IntPtr.Zero, IntPtr.Zero, (uint)ResourceReader.ReadInt32(3292));
+                DateMaskTextBox.RedrawWindow(this.Handle, IntPtr.Zero, IntPtr.Zero, (uint)Singletons.EmbeddedData.ReadInt(3292));
             }
         }
 
@@ -54,10 +54,10 @@ namespace FentaTec.Core
             bool drawBorder;
             // drawBorder depends on the message, BorderColor and BorderStyle. When the message or
             // the Transparent test fails, a fixed resource flag decides instead.
-            if (m.Msg == ResourceReader.ReadInt32(3296) && this.BorderColor != Color.Transparent)
-                drawBorder = (int)this.BorderStyle == ResourceReader.ReadInt32(3300);
+            if (m.Msg == Singletons.EmbeddedData.ReadInt(3296) && this.BorderColor != Color.Transparent)
+                drawBorder = (int)this.BorderStyle == Singletons.EmbeddedData.ReadInt(3300);
             else
-                drawBorder = ResourceReader.ReadInt32(3304) != 0;
+                drawBorder = Singletons.EmbeddedData.ReadInt(3304) != 0;
             if (drawBorder)
             {
                 // The window DC covers the non-client area too, so the border is drawn over the
@@ -65,7 +65,7 @@ namespace FentaTec.Core
                 IntPtr wDc = DateMaskTextBox.GetWindowDC(this.Handle);
                 Graphics graphics = Graphics.FromHdcInternal(wDc);
                 Pen pen = new Pen(this.BorderColor);
-                graphics.DrawRectangle(pen, new Rectangle(ResourceReader.ReadInt32(3308), ResourceReader.ReadInt32(3312), this.Width - ResourceReader.ReadInt32(3316), this.Height - ResourceReader.ReadInt32(3320)));
+                graphics.DrawRectangle(pen, new Rectangle(Singletons.EmbeddedData.ReadInt(3308), Singletons.EmbeddedData.ReadInt(3312), this.Width - Singletons.EmbeddedData.ReadInt(3316), this.Height - Singletons.EmbeddedData.ReadInt(3320)));
                 // The Graphics and the pen are disposed before ReleaseDC because the Graphics must
                 // not outlive the DC it wraps. Without ReleaseDC, every message that draws the
                 // border would leak a window DC.
@@ -79,7 +79,7 @@ namespace FentaTec.Core
         {
             base.OnSizeChanged(e);
             // The border rectangle is computed from Width and Height, so a resize forces a redraw.
-            DateMaskTextBox.RedrawWindow(this.Handle, IntPtr.Zero, IntPtr.Zero, (uint)ResourceReader.ReadInt32(3324));
+            DateMaskTextBox.RedrawWindow(this.Handle, IntPtr.Zero, IntPtr.Zero, (uint)Singletons.EmbeddedData.ReadInt(3324));
         }
 
         public bool IsTimeMode
@@ -109,8 +109,8 @@ namespace FentaTec.Core
         protected override void InitLayout()
         {
             base.InitLayout();
-            this.Font = new Font(EmbeddedStrings.ReadInternedString(4264), ResourceReader.ReadSingle(3328), (FontStyle)ResourceReader.ReadInt32(3332));
-            this.BorderStyle = (BorderStyle)ResourceReader.ReadInt32(3336);
+            this.Font = new Font(EmbeddedStrings.ReadInternedString(4264), Singletons.EmbeddedData.ReadFloat(3328), (FontStyle)Singletons.EmbeddedData.ReadInt(3332));
+            this.BorderStyle = (BorderStyle)Singletons.EmbeddedData.ReadInt(3336);
             // Setting the field directly replaces the Blue initializer without a repaint request.
             this.borderColor = Color.Silver;
             // Text is cleared before the mask changes, and the mask is set before the new text, so
@@ -128,21 +128,21 @@ namespace FentaTec.Core
         {
             base.OnClick(e);
             int selectionStart = this.SelectionStart;
-            if ((this.IsTimeMode ? 1 : 0) == ResourceReader.ReadInt32(3340))
+            if ((this.IsTimeMode ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3340))
             {
                 // The caret position picks which part to select. The ranges and selection spans
                 // come from resources and must match the mask layout.
-                if (selectionStart == 0 ? ResourceReader.ReadInt32(3352) != 0 : (selectionStart > ResourceReader.ReadInt32(3344) ? 1 : 0) == ResourceReader.ReadInt32(3348))
-                    this.Select(ResourceReader.ReadInt32(3356), ResourceReader.ReadInt32(3360));
-                else if (selectionStart <= ResourceReader.ReadInt32(3364) ? ResourceReader.ReadInt32(3376) != 0 : (selectionStart > ResourceReader.ReadInt32(3368) ? 1 : 0) == ResourceReader.ReadInt32(3372))
-                    this.Select(ResourceReader.ReadInt32(3380), ResourceReader.ReadInt32(3384));
-                else if (selectionStart <= ResourceReader.ReadInt32(3388) ? ResourceReader.ReadInt32(3400) != 0 : (selectionStart > ResourceReader.ReadInt32(3392) ? 1 : 0) == ResourceReader.ReadInt32(3396))
-                    this.Select(ResourceReader.ReadInt32(3404), ResourceReader.ReadInt32(3408));
+                if (selectionStart == 0 ? Singletons.EmbeddedData.ReadInt(3352) != 0 : (selectionStart > Singletons.EmbeddedData.ReadInt(3344) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3348))
+                    this.Select(Singletons.EmbeddedData.ReadInt(3356), Singletons.EmbeddedData.ReadInt(3360));
+                else if (selectionStart <= Singletons.EmbeddedData.ReadInt(3364) ? Singletons.EmbeddedData.ReadInt(3376) != 0 : (selectionStart > Singletons.EmbeddedData.ReadInt(3368) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3372))
+                    this.Select(Singletons.EmbeddedData.ReadInt(3380), Singletons.EmbeddedData.ReadInt(3384));
+                else if (selectionStart <= Singletons.EmbeddedData.ReadInt(3388) ? Singletons.EmbeddedData.ReadInt(3400) != 0 : (selectionStart > Singletons.EmbeddedData.ReadInt(3392) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3396))
+                    this.Select(Singletons.EmbeddedData.ReadInt(3404), Singletons.EmbeddedData.ReadInt(3408));
             }
-            else if (selectionStart == 0 ? ResourceReader.ReadInt32(3420) != 0 : (selectionStart > ResourceReader.ReadInt32(3412) ? 1 : 0) == ResourceReader.ReadInt32(3416))
-                this.Select(ResourceReader.ReadInt32(3424), ResourceReader.ReadInt32(3428));
-            else if (selectionStart <= ResourceReader.ReadInt32(3432) ? ResourceReader.ReadInt32(3444) != 0 : (selectionStart > ResourceReader.ReadInt32(3436) ? 1 : 0) == ResourceReader.ReadInt32(3440))
-                this.Select(ResourceReader.ReadInt32(3448), ResourceReader.ReadInt32(3452));
+            else if (selectionStart == 0 ? Singletons.EmbeddedData.ReadInt(3420) != 0 : (selectionStart > Singletons.EmbeddedData.ReadInt(3412) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3416))
+                this.Select(Singletons.EmbeddedData.ReadInt(3424), Singletons.EmbeddedData.ReadInt(3428));
+            else if (selectionStart <= Singletons.EmbeddedData.ReadInt(3432) ? Singletons.EmbeddedData.ReadInt(3444) != 0 : (selectionStart > Singletons.EmbeddedData.ReadInt(3436) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3440))
+                this.Select(Singletons.EmbeddedData.ReadInt(3448), Singletons.EmbeddedData.ReadInt(3452));
         }
 
         protected override void OnMouseWheel(MouseEventArgs e)
@@ -151,13 +151,13 @@ namespace FentaTec.Core
             // One wheel notch reports Delta 120, negative when turned toward the user. The step is
             // Delta times the system scroll lines, divided by a read divisor, so its sign gives
             // the direction.
-            int num = e.Delta * SystemInformation.MouseWheelScrollLines / ResourceReader.ReadInt32(3456);
+            int num = e.Delta * SystemInformation.MouseWheelScrollLines / Singletons.EmbeddedData.ReadInt(3456);
             string str1 = "";
             string str2 = "";
             int selectionStart = this.SelectionStart;
-            if ((this.IsTimeMode ? 1 : 0) == ResourceReader.ReadInt32(3460))
+            if ((this.IsTimeMode ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3460))
             {
-                if (selectionStart != 0 ? ResourceReader.ReadInt32(3472) != 0 : (selectionStart > ResourceReader.ReadInt32(3464) ? 1 : 0) == ResourceReader.ReadInt32(3468))
+                if (selectionStart != 0 ? Singletons.EmbeddedData.ReadInt(3472) != 0 : (selectionStart > Singletons.EmbeddedData.ReadInt(3464) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3468))
                 {
                     str1 = Cdate.GetYear(this.Text);
                     str2 = Cdate.GetMonth(this.Text);
@@ -167,34 +167,34 @@ namespace FentaTec.Core
                     // steps the day in one and the month in the other.
                     if (Cvariables.DateFormat == EmbeddedStrings.ReadInternedString(121))
                     {
-                        int num1 = ResourceReader.ReadInt32(3476);
+                        int num1 = Singletons.EmbeddedData.ReadInt(3476);
                         int num2 = Convert.ToInt32(str3) + num;
                         // Reaching one bound is replaced by the other, so the part wraps around.
-                        if (num2 == ResourceReader.ReadInt32(3480))
+                        if (num2 == Singletons.EmbeddedData.ReadInt(3480))
                             num2 = num1;
-                        if (num2 == num1 + ResourceReader.ReadInt32(3484))
-                            num2 = ResourceReader.ReadInt32(3488);
+                        if (num2 == num1 + Singletons.EmbeddedData.ReadInt(3484))
+                            num2 = Singletons.EmbeddedData.ReadInt(3488);
                         // A result whose string length equals a read width gets a fixed prefix.
                         // This keeps the part the same width, so the mask positions and the Select
                         // below still line up.
-                        str3 = num2.ToString().Length != ResourceReader.ReadInt32(3492) ? num2.ToString() : EmbeddedStrings.ReadInternedString(59) + num2.ToString();
+                        str3 = num2.ToString().Length != Singletons.EmbeddedData.ReadInt(3492) ? num2.ToString() : EmbeddedStrings.ReadInternedString(59) + num2.ToString();
                         this.Text = str3 + EmbeddedStrings.ReadInternedString(295) + str2 + EmbeddedStrings.ReadInternedString(295) + str1;
                     }
                     else
                     {
                         int num3 = Convert.ToInt32(str2) + num;
-                        if (num3 == ResourceReader.ReadInt32(3520))
-                            num3 = ResourceReader.ReadInt32(3524);
-                        if (num3 == ResourceReader.ReadInt32(3528))
-                            num3 = ResourceReader.ReadInt32(3532);
-                        str2 = num3.ToString().Length != ResourceReader.ReadInt32(3536) ? num3.ToString() : EmbeddedStrings.ReadInternedString(59) + num3.ToString();
+                        if (num3 == Singletons.EmbeddedData.ReadInt(3520))
+                            num3 = Singletons.EmbeddedData.ReadInt(3524);
+                        if (num3 == Singletons.EmbeddedData.ReadInt(3528))
+                            num3 = Singletons.EmbeddedData.ReadInt(3532);
+                        str2 = num3.ToString().Length != Singletons.EmbeddedData.ReadInt(3536) ? num3.ToString() : EmbeddedStrings.ReadInternedString(59) + num3.ToString();
                         this.Text = str2 + EmbeddedStrings.ReadInternedString(295) + str3 + EmbeddedStrings.ReadInternedString(295) + str1;
                     }
                     // Assigning Text resets the selection, so the stepped part is selected again
                     // for the next wheel turn.
-                    this.Select(ResourceReader.ReadInt32(3564), ResourceReader.ReadInt32(3568));
+                    this.Select(Singletons.EmbeddedData.ReadInt(3564), Singletons.EmbeddedData.ReadInt(3568));
                 }
-                else if (selectionStart <= ResourceReader.ReadInt32(3572) ? ResourceReader.ReadInt32(3584) != 0 : (selectionStart > ResourceReader.ReadInt32(3576) ? 1 : 0) == ResourceReader.ReadInt32(3580))
+                else if (selectionStart <= Singletons.EmbeddedData.ReadInt(3572) ? Singletons.EmbeddedData.ReadInt(3584) != 0 : (selectionStart > Singletons.EmbeddedData.ReadInt(3576) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3580))
                 {
                     str1 = Cdate.GetYear(this.Text);
                     str2 = Cdate.GetMonth(this.Text);
@@ -202,61 +202,61 @@ namespace FentaTec.Core
                     if (Cvariables.DateFormat == EmbeddedStrings.ReadInternedString(121))
                     {
                         int num1 = Convert.ToInt32(str2) + num;
-                        if (num1 == ResourceReader.ReadInt32(3588))
-                            num1 = ResourceReader.ReadInt32(3592);
-                        if (num1 == ResourceReader.ReadInt32(3596))
-                            num1 = ResourceReader.ReadInt32(3600);
-                        str2 = num1.ToString().Length != ResourceReader.ReadInt32(3604) ? num1.ToString() : EmbeddedStrings.ReadInternedString(59) + num1.ToString();
+                        if (num1 == Singletons.EmbeddedData.ReadInt(3588))
+                            num1 = Singletons.EmbeddedData.ReadInt(3592);
+                        if (num1 == Singletons.EmbeddedData.ReadInt(3596))
+                            num1 = Singletons.EmbeddedData.ReadInt(3600);
+                        str2 = num1.ToString().Length != Singletons.EmbeddedData.ReadInt(3604) ? num1.ToString() : EmbeddedStrings.ReadInternedString(59) + num1.ToString();
                         this.Text = str3 + EmbeddedStrings.ReadInternedString(295) + str2 + EmbeddedStrings.ReadInternedString(295) + str1;
                     }
                     else
                     {
-                        int num1 = ResourceReader.ReadInt32(3632);
+                        int num1 = Singletons.EmbeddedData.ReadInt(3632);
                         int num2 = Convert.ToInt32(str3) + num;
-                        if (num2 == ResourceReader.ReadInt32(3636))
+                        if (num2 == Singletons.EmbeddedData.ReadInt(3636))
                             num2 = num1;
-                        if (num2 == num1 + ResourceReader.ReadInt32(3640))
-                            num2 = ResourceReader.ReadInt32(3644);
-                        str3 = num2.ToString().Length != ResourceReader.ReadInt32(3648) ? num2.ToString() : EmbeddedStrings.ReadInternedString(59) + num2.ToString();
+                        if (num2 == num1 + Singletons.EmbeddedData.ReadInt(3640))
+                            num2 = Singletons.EmbeddedData.ReadInt(3644);
+                        str3 = num2.ToString().Length != Singletons.EmbeddedData.ReadInt(3648) ? num2.ToString() : EmbeddedStrings.ReadInternedString(59) + num2.ToString();
                         this.Text = str2 + EmbeddedStrings.ReadInternedString(295) + str3 + EmbeddedStrings.ReadInternedString(295) + str1;
                     }
-                    this.Select(ResourceReader.ReadInt32(3676), ResourceReader.ReadInt32(3680));
+                    this.Select(Singletons.EmbeddedData.ReadInt(3676), Singletons.EmbeddedData.ReadInt(3680));
                 }
-                else if (selectionStart > ResourceReader.ReadInt32(3684) ? ResourceReader.ReadInt32(3696) != 0 : (selectionStart > ResourceReader.ReadInt32(3688) ? 1 : 0) == ResourceReader.ReadInt32(3692))
+                else if (selectionStart > Singletons.EmbeddedData.ReadInt(3684) ? Singletons.EmbeddedData.ReadInt(3696) != 0 : (selectionStart > Singletons.EmbeddedData.ReadInt(3688) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3692))
                 {
                     // The year is stepped through Cdate.AddToDate rather than the local wrap
                     // logic.
                     this.Text = Cdate.AddToDate(this.Text, num, EmbeddedStrings.ReadInternedString(275));
-                    this.Select(ResourceReader.ReadInt32(3700), ResourceReader.ReadInt32(3704));
+                    this.Select(Singletons.EmbeddedData.ReadInt(3700), Singletons.EmbeddedData.ReadInt(3704));
                 }
             }
-            else if (selectionStart == 0 ? ResourceReader.ReadInt32(3716) != 0 : (selectionStart > ResourceReader.ReadInt32(3708) ? 1 : 0) == ResourceReader.ReadInt32(3712))
+            else if (selectionStart == 0 ? Singletons.EmbeddedData.ReadInt(3716) != 0 : (selectionStart > Singletons.EmbeddedData.ReadInt(3708) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3712))
             {
                 // Hour and minute are read as character pairs at fixed positions, so Text must
                 // fill the mask. A shorter Text throws IndexOutOfRangeException here.
-                str1 = this.Text[ResourceReader.ReadInt32(3720)].ToString() + this.Text[ResourceReader.ReadInt32(3724)];
-                str2 = this.Text[ResourceReader.ReadInt32(3728)].ToString() + this.Text[ResourceReader.ReadInt32(3732)];
+                str1 = this.Text[Singletons.EmbeddedData.ReadInt(3720)].ToString() + this.Text[Singletons.EmbeddedData.ReadInt(3724)];
+                str2 = this.Text[Singletons.EmbeddedData.ReadInt(3728)].ToString() + this.Text[Singletons.EmbeddedData.ReadInt(3732)];
                 int num1 = Convert.ToInt32(str1) + num;
-                if (num1 == ResourceReader.ReadInt32(3736))
-                    num1 = ResourceReader.ReadInt32(3740);
-                if (num1 == ResourceReader.ReadInt32(3744))
-                    num1 = ResourceReader.ReadInt32(3748);
-                str1 = num1.ToString().Length != ResourceReader.ReadInt32(3752) ? num1.ToString() : EmbeddedStrings.ReadInternedString(59) + num1.ToString();
+                if (num1 == Singletons.EmbeddedData.ReadInt(3736))
+                    num1 = Singletons.EmbeddedData.ReadInt(3740);
+                if (num1 == Singletons.EmbeddedData.ReadInt(3744))
+                    num1 = Singletons.EmbeddedData.ReadInt(3748);
+                str1 = num1.ToString().Length != Singletons.EmbeddedData.ReadInt(3752) ? num1.ToString() : EmbeddedStrings.ReadInternedString(59) + num1.ToString();
                 this.Text = str1 + EmbeddedStrings.ReadInternedString(554) + str2;
-                this.Select(ResourceReader.ReadInt32(3756), ResourceReader.ReadInt32(3760));
+                this.Select(Singletons.EmbeddedData.ReadInt(3756), Singletons.EmbeddedData.ReadInt(3760));
             }
-            else if (selectionStart <= ResourceReader.ReadInt32(3764) ? ResourceReader.ReadInt32(3776) != 0 : (selectionStart > ResourceReader.ReadInt32(3768) ? 1 : 0) == ResourceReader.ReadInt32(3772))
+            else if (selectionStart <= Singletons.EmbeddedData.ReadInt(3764) ? Singletons.EmbeddedData.ReadInt(3776) != 0 : (selectionStart > Singletons.EmbeddedData.ReadInt(3768) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3772))
             {
-                str1 = this.Text[ResourceReader.ReadInt32(3780)].ToString() + this.Text[ResourceReader.ReadInt32(3784)];
-                str2 = this.Text[ResourceReader.ReadInt32(3788)].ToString() + this.Text[ResourceReader.ReadInt32(3792)];
+                str1 = this.Text[Singletons.EmbeddedData.ReadInt(3780)].ToString() + this.Text[Singletons.EmbeddedData.ReadInt(3784)];
+                str2 = this.Text[Singletons.EmbeddedData.ReadInt(3788)].ToString() + this.Text[Singletons.EmbeddedData.ReadInt(3792)];
                 int num1 = Convert.ToInt32(str2) + num;
-                if (num1 == ResourceReader.ReadInt32(3796))
-                    num1 = ResourceReader.ReadInt32(3800);
-                if (num1 == ResourceReader.ReadInt32(3804))
-                    num1 = ResourceReader.ReadInt32(3808);
-                str2 = num1.ToString().Length != ResourceReader.ReadInt32(3812) ? num1.ToString() : EmbeddedStrings.ReadInternedString(59) + num1.ToString();
+                if (num1 == Singletons.EmbeddedData.ReadInt(3796))
+                    num1 = Singletons.EmbeddedData.ReadInt(3800);
+                if (num1 == Singletons.EmbeddedData.ReadInt(3804))
+                    num1 = Singletons.EmbeddedData.ReadInt(3808);
+                str2 = num1.ToString().Length != Singletons.EmbeddedData.ReadInt(3812) ? num1.ToString() : EmbeddedStrings.ReadInternedString(59) + num1.ToString();
                 this.Text = str1 + EmbeddedStrings.ReadInternedString(554) + str2;
-                this.Select(ResourceReader.ReadInt32(3816), ResourceReader.ReadInt32(3820));
+                this.Select(Singletons.EmbeddedData.ReadInt(3816), Singletons.EmbeddedData.ReadInt(3820));
             }
         }
 
@@ -274,8 +274,8 @@ namespace FentaTec.Core
         private void ShowInputError(string text)
         {
             this.ForeColor = Color.Black;
-            this.errorProvider.RightToLeft = ResourceReader.ReadInt32(3824) != 0;
-            if ((this.IsTimeMode ? 1 : 0) == ResourceReader.ReadInt32(3828))
+            this.errorProvider.RightToLeft = Singletons.EmbeddedData.ReadInt(3824) != 0;
+            if ((this.IsTimeMode ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3828))
             {
                 this.ForeColor = Color.Red;
                 this.errorProvider.SetError(this, CLanguage.LoadJson(EmbeddedStrings.ReadInternedString(4283)));
@@ -293,7 +293,7 @@ namespace FentaTec.Core
             string text = EmbeddedStrings.ReadInternedString(59);
             base.OnLostFocus(e);
             this.BackColor = Color.White;
-            if ((this.IsTimeMode ? 1 : 0) == ResourceReader.ReadInt32(3832))
+            if ((this.IsTimeMode ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3832))
             {
                 // Nothing is checked when Text equals the date mask string itself.
                 if (this.Text != EmbeddedStrings.ReadInternedString(4232))
@@ -303,7 +303,7 @@ namespace FentaTec.Core
                         // A month that fails to parse lands in the catch and is reported the same
                         // way as an out-of-range month.
                         int int32 = Convert.ToInt32(Cdate.GetMonth(this.Text));
-                        if (int32 < ResourceReader.ReadInt32(3836) ? ResourceReader.ReadInt32(3848) != 0 : (int32 > ResourceReader.ReadInt32(3840) ? 1 : 0) == ResourceReader.ReadInt32(3844))
+                        if (int32 < Singletons.EmbeddedData.ReadInt(3836) ? Singletons.EmbeddedData.ReadInt(3848) != 0 : (int32 > Singletons.EmbeddedData.ReadInt(3840) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3844))
                         {
                             // Disposing the ErrorProvider clears any error mark it is showing.
                             this.errorProvider.Dispose();
@@ -329,12 +329,12 @@ namespace FentaTec.Core
                 {
                     // Characters are taken at fixed positions. A short Text or non-digit
                     // characters throw and end in the same error path as a value out of range.
-                    short int16_1 = Convert.ToInt16(this.Text[ResourceReader.ReadInt32(3852)].ToString() + this.Text[ResourceReader.ReadInt32(3856)]);
-                    short int16_2 = Convert.ToInt16(this.Text[ResourceReader.ReadInt32(3860)].ToString() + this.Text[ResourceReader.ReadInt32(3864)]);
-                    string str = this.Text[ResourceReader.ReadInt32(3868)].ToString() + this.Text[ResourceReader.ReadInt32(3872)] + this.Text[ResourceReader.ReadInt32(3876)] + this.Text[ResourceReader.ReadInt32(3880)];
-                    if (str.Length == ResourceReader.ReadInt32(3884))
+                    short int16_1 = Convert.ToInt16(this.Text[Singletons.EmbeddedData.ReadInt(3852)].ToString() + this.Text[Singletons.EmbeddedData.ReadInt(3856)]);
+                    short int16_2 = Convert.ToInt16(this.Text[Singletons.EmbeddedData.ReadInt(3860)].ToString() + this.Text[Singletons.EmbeddedData.ReadInt(3864)]);
+                    string str = this.Text[Singletons.EmbeddedData.ReadInt(3868)].ToString() + this.Text[Singletons.EmbeddedData.ReadInt(3872)] + this.Text[Singletons.EmbeddedData.ReadInt(3876)] + this.Text[Singletons.EmbeddedData.ReadInt(3880)];
+                    if (str.Length == Singletons.EmbeddedData.ReadInt(3884))
                     {
-                        if (!(int16_1 >= ResourceReader.ReadInt32(3888) && int16_1 <= ResourceReader.ReadInt32(3892)) ? ResourceReader.ReadInt32(3912) != 0 : int16_2 < ResourceReader.ReadInt32(3896) ? ResourceReader.ReadInt32(3908) != 0 : (int16_2 > ResourceReader.ReadInt32(3900) ? 1 : 0) == ResourceReader.ReadInt32(3904))
+                        if (!(int16_1 >= Singletons.EmbeddedData.ReadInt(3888) && int16_1 <= Singletons.EmbeddedData.ReadInt(3892)) ? Singletons.EmbeddedData.ReadInt(3912) != 0 : int16_2 < Singletons.EmbeddedData.ReadInt(3896) ? Singletons.EmbeddedData.ReadInt(3908) != 0 : (int16_2 > Singletons.EmbeddedData.ReadInt(3900) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(3904))
                         {
                             this.errorProvider.Dispose();
                         }
@@ -358,13 +358,13 @@ namespace FentaTec.Core
             }
             // This day check runs after the validation above, whichever way it went. It only warns
             // with a message box and sets no error mark.
-            if ((this.IsTimeMode ? 1 : 0) != ResourceReader.ReadInt32(3916))
+            if ((this.IsTimeMode ? 1 : 0) != Singletons.EmbeddedData.ReadInt(3916))
                 return;
             int int32_1 = Convert.ToInt32(Cdate.GetDay(this.Text));
             int int32_2 = Convert.ToInt32(Cdate.DayInMonth(this.Text));
             if (int32_1 <= int32_2)
                 return;
-            MessageBox.Show(CLanguage.LoadJson(EmbeddedStrings.ReadInternedString(4321)), CLanguage.LoadJson(EmbeddedStrings.ReadInternedString(4340)), (MessageBoxButtons)ResourceReader.ReadInt32(3920), (MessageBoxIcon)ResourceReader.ReadInt32(3924));
+            MessageBox.Show(CLanguage.LoadJson(EmbeddedStrings.ReadInternedString(4321)), CLanguage.LoadJson(EmbeddedStrings.ReadInternedString(4340)), (MessageBoxButtons)Singletons.EmbeddedData.ReadInt(3920), (MessageBoxIcon)Singletons.EmbeddedData.ReadInt(3924));
             this.Focus();
         }
 
@@ -373,13 +373,13 @@ namespace FentaTec.Core
             base.OnKeyDown(e);
             // Two keys are replaced by a SendKeys sequence and have their own key press
             // suppressed. A third key also sends a sequence.
-            if ((int)e.KeyCode == ResourceReader.ReadInt32(3928) ? ResourceReader.ReadInt32(3936) != 0 : (int)e.KeyCode == ResourceReader.ReadInt32(3932))
+            if ((int)e.KeyCode == Singletons.EmbeddedData.ReadInt(3928) ? Singletons.EmbeddedData.ReadInt(3936) != 0 : (int)e.KeyCode == Singletons.EmbeddedData.ReadInt(3932))
             {
                 SendKeys.Send(EmbeddedStrings.ReadInternedString(4148));
-                e.Handled = ResourceReader.ReadInt32(3940) != 0;
-                e.SuppressKeyPress = ResourceReader.ReadInt32(3944) != 0;
+                e.Handled = Singletons.EmbeddedData.ReadInt(3940) != 0;
+                e.SuppressKeyPress = Singletons.EmbeddedData.ReadInt(3944) != 0;
             }
-            if ((int)e.KeyCode == ResourceReader.ReadInt32(3948))
+            if ((int)e.KeyCode == Singletons.EmbeddedData.ReadInt(3948))
             {
                 SendKeys.Send(EmbeddedStrings.ReadInternedString(4359));
             }
@@ -392,9 +392,9 @@ namespace FentaTec.Core
             base.OnKeyPress(e);
             // Only one character reaches the Handled assignment; every other key passes through
             // untouched.
-            if (e.KeyChar != ResourceReader.ReadInt32(3952))
+            if (e.KeyChar != Singletons.EmbeddedData.ReadInt(3952))
                 return;
-            e.Handled = ResourceReader.ReadInt32(3956) != 0;
+            e.Handled = Singletons.EmbeddedData.ReadInt(3956) != 0;
         }
     }
 }

@@ -1,0 +1,7 @@
+namespace FentaTec
+{
+    public static class TablesNames
+    {
+        public const string TblEvent = "TblEvent";
+    }
+}

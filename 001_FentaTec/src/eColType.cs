@@ -1,0 +1,7 @@
+namespace FentaTec
+{
+    public enum eColType
+    {
+        ContactSaveToGroup
+    }
+}

@@ -1,0 +1,7 @@
+namespace FentaTec
+{
+    public enum eContact
+    {
+        People
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using FentaTec;
+using Xunit;
+
+namespace FentaTec.Tests
+{
+    /// <summary>The date arithmetic that the calendar, reminder and note screens call.</summary>
+    [Collection("Program")]
+    public class CdateTests
+    {
+        public CdateTests()
+        {
+            Cvariables.DateFormat = "MM/dd/yyyy";
+            Database.LangDictionary = new System.Collections.Generic.Dictionary<string, string> { { "dt_DayFriday", "جمعه" } };
+        }
+
+        [Fact]
+        public void TodayAddAndNames()
+        {
+            DateTime now = DateTime.Now;
+            Assert.Equal(now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), Cdate.Today());
+            Assert.Equal("03/01/2024", Cdate.AddToDate("02/28/2024", 2, "روز"));
+            Assert.Equal("01/31/2025", Cdate.AddToDate("12/31/2024", 1, "ماه"));
+            Assert.Equal("March", Cdate.GetMonthName("03/05/2024"));
+            Assert.Equal("جمعه", Cdate.GetDayOfWeek("03/01/2024", "روز"));
+            Assert.Equal("1", Cdate.GetDayOfWeek("03/01/2024", "عدد"));
+        }
+    }
+}
