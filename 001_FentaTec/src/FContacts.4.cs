@@ -304,14 +304,14 @@ namespace FentaTec
                     //-----------------------------16th
                     Microsoft.Office.Interop.Excel.Range cellT = worksheet.Range["T" + rowText, "T" + rowText];
                     // The raw grid value is prefixed with "Type_" and translated through
-                    // Database.KEY, so the cell shows the looked-up text rather than the stored
+                    // CLanguage.LoadJson, so the cell shows the looked-up text rather than the stored
                     // code.
-                    string typeText = Database.KEY("Type_" + Convert.ToString(contactGrid.Rows[row - 41].Cells[16].Value));
+                    string typeText = CLanguage.LoadJson("Type_" + Convert.ToString(contactGrid.Rows[row - 41].Cells[16].Value));
                     cellT.Value2 = typeText;
                     //-----------------------------17th
                     Microsoft.Office.Interop.Excel.Range cellU = worksheet.Range["U" + rowText, "U" + rowText];
                     // Same lookup as column T, with the "Group_" prefix.
-                    string groupText = Database.KEY("Group_" + Convert.ToString(contactGrid.Rows[row - 41].Cells[17].Value));
+                    string groupText = CLanguage.LoadJson("Group_" + Convert.ToString(contactGrid.Rows[row - 41].Cells[17].Value));
                     cellU.Value2 = groupText;
                     //-----------------------------18th
                 }

@@ -66,15 +66,12 @@ namespace FentaTec
             // 
             // FPayamAdd
             // 
-            this._Caption = "message";
+            this.Text = CLanguage.LoadJson("message");
             this.ClientSize = new System.Drawing.Size(528, 200);
             this.Controls.Add(this.s1_Label);
             this.Controls.Add(this.buttons_panel);
             this.Name = "FPayamAdd";
             this.Load += new System.EventHandler(this.FPayamAdd_Load);
-            // The title strip of FInheritance docks first and the message fills what is left.
-            this.Controls.SetChildIndex(this.buttons_panel, 0);
-            this.Controls.SetChildIndex(this.s1_Label, 0);
             this.buttons_panel.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -8,7 +8,7 @@ namespace FentaTec
 /// <summary>
 /// The message Database shows after Database.Insert, when the caller asks for it.
 /// </summary>
-public partial class FPayamAdd : FInheritance
+public partial class FPayamAdd : Form
 {
 public FPayamAdd()
 {

@@ -8,7 +8,7 @@ namespace FentaTec
 /// <summary>
 /// The message Database shows after Database.Delete has deleted, when the caller asks for it.
 /// </summary>
-public partial class FPayamDel : FInheritance
+public partial class FPayamDel : Form
 {
 public FPayamDel()
 {

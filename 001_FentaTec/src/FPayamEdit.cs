@@ -8,7 +8,7 @@ namespace FentaTec
 /// <summary>
 /// The message Database shows after Database.Update, when the caller asks for it.
 /// </summary>
-public partial class FPayamEdit : FInheritance
+public partial class FPayamEdit : Form
 {
 public FPayamEdit()
 {

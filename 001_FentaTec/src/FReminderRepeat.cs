@@ -1,6 +1,4 @@
 using BrilatraMasterLibrary.Classes;
-using BrilatraMasterLibrary.Forms;
-using BrilatraMasterLibrary.Models;
 using Singletons;
 using System;
 using System.ComponentModel;

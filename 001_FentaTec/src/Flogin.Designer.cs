@@ -101,7 +101,7 @@ namespace FentaTec
             // 
             // Flogin
             // 
-            this._Caption = "Login";
+            this.Text = CLanguage.LoadJson("Login");
             this.ClientSize = new System.Drawing.Size(528, 200);
             this.Controls.Add(this.status_lbl);
             this.Controls.Add(this.password_txt);
@@ -109,10 +109,6 @@ namespace FentaTec
             this.Controls.Add(this.buttons_panel);
             this.Name = "Flogin";
             this.Load += new System.EventHandler(this.Flogin_Load);
-            this.Controls.SetChildIndex(this.buttons_panel, 0);
-            this.Controls.SetChildIndex(this.password_lbl, 0);
-            this.Controls.SetChildIndex(this.password_txt, 0);
-            this.Controls.SetChildIndex(this.status_lbl, 0);
             this.buttons_panel.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -9,7 +9,7 @@ namespace FentaTec
 /// The start window for every language but Persian (Singletons.Program). It checks the
 /// program's password, runs the trial check and then opens Main.
 /// </summary>
-public partial class Flogin : FInheritance
+public partial class Flogin : Form
 {
 public Flogin()
 {

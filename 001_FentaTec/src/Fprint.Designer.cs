@@ -98,17 +98,13 @@ namespace FentaTec
             // 
             // Fprint
             // 
-            this._Caption = "Print";
+            this.Text = CLanguage.LoadJson("Print");
             this.ClientSize = new System.Drawing.Size(800, 550);
             this.Controls.Add(this.dgvReport);
             this.Controls.Add(this.lblDescription);
             this.Controls.Add(this.buttons_panel);
             this.Name = "Fprint";
             this.Load += new System.EventHandler(this.Fprint_Load);
-            // The title strip of FInheritance docks first and the grid fills what is left.
-            this.Controls.SetChildIndex(this.buttons_panel, 0);
-            this.Controls.SetChildIndex(this.lblDescription, 0);
-            this.Controls.SetChildIndex(this.dgvReport, 0);
             this.buttons_panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvReport)).EndInit();
             this.ResumeLayout(false);

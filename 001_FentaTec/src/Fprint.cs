@@ -11,7 +11,7 @@ namespace FentaTec
 /// Shows and prints the report the calling screen has named in Cvariables._ReportTable,
 /// _ReportQuery and _ReportDescription. The screens set them just before opening this window.
 /// </summary>
-public partial class Fprint : FInheritance
+public partial class Fprint : Form
 {
 private int _printRow;
 private int _printPage;

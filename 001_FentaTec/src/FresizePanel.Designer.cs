@@ -17,7 +17,7 @@ namespace FentaTec
             // 
             // FresizePanel
             // 
-            this._Caption = "ResizePanel";
+            this.Text = CLanguage.LoadJson("ResizePanel");
             this.ClientSize = new System.Drawing.Size(528, 200);
             this.Name = "FresizePanel";
             this.ResumeLayout(false);

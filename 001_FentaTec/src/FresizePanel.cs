@@ -9,7 +9,7 @@ namespace FentaTec
 /// The window Main's resize command opens (Main.OnResizeClick). Its caller passes nothing and
 /// reads only the dialog result.
 /// </summary>
-public partial class FresizePanel : FInheritance
+public partial class FresizePanel : Form
 {
 public FresizePanel()
 {

@@ -36,13 +36,11 @@ namespace FentaTec
             // 
             // Fwait
             // 
-            this._Caption = "Wait";
+            this.Text = CLanguage.LoadJson("Wait");
             this.ClientSize = new System.Drawing.Size(360, 120);
             this.Controls.Add(this.s1_Label);
             this.Name = "Fwait";
             this.Load += new System.EventHandler(this.Fwait_Load);
-            // The title strip of FInheritance docks first and the message fills what is left.
-            this.Controls.SetChildIndex(this.s1_Label, 0);
             this.ResumeLayout(false);
 
     }

@@ -9,7 +9,7 @@ namespace FentaTec
 /// The wait window Main shows while it refreshes. It closes itself once Cvariables.showWait is
 /// cleared (Main.RefreshStatus clears it when the refresh has run).
 /// </summary>
-public partial class Fwait : FInheritance
+public partial class Fwait : Form
 {
 public Fwait()
 {

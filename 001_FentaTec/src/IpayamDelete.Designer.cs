@@ -81,15 +81,12 @@ namespace FentaTec
             // 
             // IpayamDelete
             // 
-            this._Caption = "Delete";
+            this.Text = CLanguage.LoadJson("Delete");
             this.ClientSize = new System.Drawing.Size(528, 200);
             this.Controls.Add(this.s1_Label);
             this.Controls.Add(this.buttons_panel);
             this.Name = "IpayamDelete";
             this.Load += new System.EventHandler(this.IpayamDelete_Load);
-            // The title strip of FInheritance docks first and the message fills what is left.
-            this.Controls.SetChildIndex(this.buttons_panel, 0);
-            this.Controls.SetChildIndex(this.s1_Label, 0);
             this.buttons_panel.ResumeLayout(false);
             this.ResumeLayout(false);
 

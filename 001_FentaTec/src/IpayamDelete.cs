@@ -9,7 +9,7 @@ namespace FentaTec
 /// Asks before Database.Delete deletes. The answer is left in Cvariables.ReturnMsg, which
 /// Database.Delete reads once the dialog closes.
 /// </summary>
-public partial class IpayamDelete : FInheritance
+public partial class IpayamDelete : Form
 {
 public IpayamDelete()
 {

@@ -1,11 +1,11 @@
 // Stand-in for Microsoft.Office.Interop.Excel, the COM interop of Microsoft Excel, a host program
 // that is not on these machines. It holds only the members that the contacts export
 // (FContacts.4.cs) uses. A new Application is a running Excel with its workbooks in memory; each
-// sheet keeps the values and formats written to it, and a string written to a cell whose format
-// is not text ("@") is stored as a number when it reads as one, as Excel does. The export never
-// saves, closes or quits, so nothing is written to disk: the workbook stays open in the
-// Application, and Application.Running holds every Excel started, as Excel's running instances
-// stay reachable from outside.
+// sheet keeps the values and formats written to it, stored as Excel stores them (an empty string
+// leaves a cell empty; a string that reads as a number is a number unless the cell's format is
+// text, "@"). The export never saves, closes or quits, so nothing is written to disk: the
+// workbook stays open in the Application, and Application.Running holds every Excel started, as
+// Excel's running instances stay reachable from outside.
 namespace Microsoft.Office.Interop.Excel
 {
     using System;
@@ -335,13 +335,15 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>
-        /// A string entered into a cell not formatted as text ("@") is kept as a number when it
-        /// reads as one, as Excel does.
+        /// As in Excel, an empty string leaves the cell empty, and a string entered into a cell not
+        /// formatted as text ("@") is kept as a number when it reads as one.
         /// </summary>
         private static object Enter(object value, object numberFormat)
         {
             string text = value as string;
             double number;
+            if (text == "")
+                return null;
             if (text != null && !"@".Equals(numberFormat)
                 && double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
                 return number;

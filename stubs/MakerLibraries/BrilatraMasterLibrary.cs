@@ -1,7 +1,6 @@
 // Stand-in for BrilatraMasterLibrary, a library of the program's maker that no package registry
 // serves. It holds only what the program uses: Transactions.ToStr (FReminderRepeat.cs), which
-// turns a field value into text. FReminderRepeat.cs also imports the library's Forms and Models
-// namespaces and uses nothing from them.
+// turns a field value into text.
 namespace BrilatraMasterLibrary.Classes
 {
     using System;
@@ -18,12 +17,4 @@ namespace BrilatraMasterLibrary.Classes
             return Convert.ToString(value);
         }
     }
-}
-
-namespace BrilatraMasterLibrary.Forms
-{
-}
-
-namespace BrilatraMasterLibrary.Models
-{
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using FentaTec;
 using Xunit;
 
@@ -10,15 +11,13 @@ namespace FentaTec.Tests
     {
         public CdateTests()
         {
-            Cvariables.DateFormat = "MM/dd/yyyy";
-            Database.LangDictionary = new System.Collections.Generic.Dictionary<string, string> { { "dt_DayFriday", "جمعه" } };
+            TestDb.Fresh();
         }
 
         [Fact]
         public void TodayAddAndNames()
         {
-            DateTime now = DateTime.Now;
-            Assert.Equal(now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), Cdate.Today());
+            Assert.Equal(DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), Cdate.Today());
             Assert.Equal("03/01/2024", Cdate.AddToDate("02/28/2024", 2, "روز"));
             Assert.Equal("01/31/2025", Cdate.AddToDate("12/31/2024", 1, "ماه"));
             Assert.Equal("March", Cdate.GetMonthName("03/05/2024"));
