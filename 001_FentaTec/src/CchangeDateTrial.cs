@@ -69,7 +69,7 @@ namespace FentaTec
                     // Rows are matched by their old datetimeMysql value, so every row with that
                     // value gets this row's new date. Single quotes are doubled so the value fits
                     // inside a SQL literal.
-                    Database.Update(TableName, "where datetimeMysql='" + (_dateMysql ?? "").Replace("'", "''") + "'", true);
+                    Database.Update(TableName, "datetimeMysql='" + (_dateMysql ?? "").Replace("'", "''") + "'", true);
                 }
             }
 

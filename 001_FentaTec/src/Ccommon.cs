@@ -423,7 +423,7 @@ namespace FentaTec
             string url = Cvariables._webSite + "//appdesk.aspx";
             string response = HttpGet(url, true);
 
-            if (response.ToLower() != "0")
+            if (response != "" && response.ToLower() != "0")
             {
                 var result = new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<Dictionary<string, string>>(response);
                 string dabasAppDB = result["Valid"];
@@ -462,7 +462,7 @@ namespace FentaTec
 
             string url = String.Concat(param);
             string response = HttpGet(url, true);
-            if (response.ToLower() != "0")
+            if (response != "" && response.ToLower() != "0")
             {
                 var result = new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<Dictionary<string, string>>(response);
                 string valid = result["Valid"];
