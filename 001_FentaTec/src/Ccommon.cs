@@ -112,7 +112,7 @@ namespace FentaTec
             if (ys != "1")
             {
                 Database.MyDictionary.Clear();
-                Database.MyDictionary.Add("Idkey = ", ys);
+                Database.MyDictionary.Add("Idkey", ys);
                 bool rslt = Database.Delete("TableMain", false);
             }
         }

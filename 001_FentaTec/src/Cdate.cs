@@ -866,14 +866,13 @@ namespace FentaTec
             if (Cvariables.DateFormat == "d/m/Y")
             {
                 // _field is spliced into the SQL text as given and must be a valid column
-                // expression. SUBSTRING is 1-based, so positions 1, 4 and 7 read a zero-padded
-                // "dd/mm/yyyy". Casting each part through int drops leading zeros, so "05/03/2024"
-                // becomes "5/3/2024".
-                return " Cast( CAST( SUBSTRING((" + _field + "), 1, 2) AS int) as nvarchar) + '/'" + " + Cast( CAST( SUBSTRING((" + _field + "), 4, 2) AS int) as nvarchar) + '/'" + " + Cast( CAST( SUBSTRING((" + _field + "), 7, 4) AS int) as nvarchar) as PersianTarikh ";
+                // expression. SUBSTRING is 1-based: a zero-padded "dd/mm/yyyy" is read back as
+                // "yyyy/mm/dd", the form ReverseDate gives, so the two compare as text.
+                return " SUBSTRING((" + _field + "), 7, 4) + '/'" + " + SUBSTRING((" + _field + "), 4, 2) + '/'" + " + SUBSTRING((" + _field + "), 1, 2) ";
             }
             else
             {
-                return " Cast( CAST( SUBSTRING((" + _field + "), 1, 2) AS int) as nvarchar) + '/'" + " + Cast( CAST( SUBSTRING((" + _field + "), 6, 2) AS int) as nvarchar) + '/'" + " + Cast( CAST( SUBSTRING((" + _field + "), 9, 2) AS int) as nvarchar) as PersianTarikh ";
+                return " SUBSTRING((" + _field + "), 7, 4) + '/'" + " + SUBSTRING((" + _field + "), 1, 2) + '/'" + " + SUBSTRING((" + _field + "), 4, 2) ";
             }
         }
 

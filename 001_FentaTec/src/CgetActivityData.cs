@@ -30,8 +30,8 @@ namespace FentaTec
                         // so it always spans seven days including today. For example, DayOfWeek 2
                         // gives a range from today-2 to today+4.
                         int DayOfWeek = Convert.ToInt32(Cdate.GetDayOfWeek(_Today, "yyyy/MM/dd"));
-                        StartDate = Cdate.AddToDate(_Today, (((0 - DayOfWeek))), "yyyy/MM/dd");
-                        EndDate = Cdate.AddToDate(_Today, (6 - DayOfWeek), "yyyy/MM/dd");
+                        StartDate = Cdate.AddToDate(_Today, (((0 - DayOfWeek))), "روز");
+                        EndDate = Cdate.AddToDate(_Today, (6 - DayOfWeek), "روز");
                         break;
                     }
                 case "The Month":

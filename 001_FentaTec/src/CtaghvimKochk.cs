@@ -25,13 +25,15 @@ namespace FentaTec
             }
             else
             {
-                // Any format other than "2" uses this layout for the first of the month. The same
-                // string feeds DayInMonth, GetDayOfWeek and the day loop.
-                dateFr = months + "001" + years;
+                // Any format other than "2" puts the month first. The same string feeds
+                // DayInMonth, GetDayOfWeek and the day loop.
+                dateFr = months + "/01/" + years;
                 dayAmount = Cdate.DayInMonth(dateFr);
             }
 
-            var theDay = Convert.ToInt32(Cdate.GetDayOfWeek(dateFr, "Number"));
+            // GetDayOfWeek counts Friday 1 to Thursday 7; Thursday is the column that the day
+            // loop's wrap calls 0.
+            var theDay = Convert.ToInt32(Cdate.GetDayOfWeek(dateFr, "Number")) % 7;
             CreateCalendar(dateFr, Convert.ToInt32(dayAmount), theDay, PnlCtl);
         }
         private static void FixChangeDateColorToWhiteColor(Panel p)

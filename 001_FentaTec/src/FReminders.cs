@@ -37,8 +37,9 @@ namespace FentaTec
         {
             _Load();
             string[] date = Cdate.GetCurrentMonth(Cdate.Today());
-            txtReminderMonth.Text = date[2];
-            txtMoveDate.Text = date[0];
+            // The month's first and last day bound the list (UdateReminder).
+            txtReminderMonth.Text = date[0];
+            txtMoveDate.Text = date[1];
             string table = "5427";
             CloadGroup.AddGrops(pnlGroup, pnlUp, table, false);
             UpdateLogo();

@@ -310,7 +310,8 @@ namespace FentaTec
 
 		private void LoadData()
 		{
-			string Q = "Select ID, Title, Status From tbl_category Where TypeGroup = N'" + SqlText(TypeGroup) + "' order By Status";
+			// ShowData adds the order (by title) itself.
+			string Q = "Select ID, Title, Status From tbl_category Where TypeGroup = N'" + SqlText(TypeGroup) + "'";
 			Database.ShowData(Q, dataGridViewcategory, "Title", 1);
 			CheckTextbox();
 		}
@@ -364,7 +365,7 @@ namespace FentaTec
 				FillDictionary();
 				// _Value holds the ID picked by double-click, and the update button is enabled
 				// only after that pick.
-				Database.Update("tbl_category", "Where ID =" + _Value, true);
+				Database.Update("tbl_category", "ID =" + _Value, true);
 				Cvariables.Activate = "active";
 				LoadData();
 				CheckTextbox();

@@ -33,7 +33,7 @@ namespace FentaTec
             // پنل روز شمسی
             lblRoozHafte.Text = Cdate.GetDay(_TarikhShamsi);
             // روز هفته
-            _roozHafte = Cdate.GetDayOfWeek(_TarikhShamsi, "مجازی");
+            _roozHafte = Cdate.GetDayOfWeek(_TarikhShamsi, "روز");
             // مناسبت جاری
             lblMonasebat.Text = _monasebat;
             // تاریخ شمسی جاری

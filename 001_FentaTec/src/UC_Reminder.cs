@@ -63,7 +63,7 @@ namespace FentaTec
 
             // Days from today: positive is ahead, negative is past. Beyond one day only the size
             // shows, so -3 and 3 both read "3 days".
-            int diff = Convert.ToInt32(Cdate.DiffDay(_Date, Cdate.Today()));
+            int diff = Convert.ToInt32(Cdate.DiffDay(_Date, Cdate.Today(), true));
             if (diff == 0)
             {
                 lblTimeCount.Text = CLanguage.LoadJson("Today");
@@ -108,8 +108,8 @@ namespace FentaTec
         {
             string cd = Cdate.CountDown2(_Date, _Time, "D", Cdate.Today(), Cdate.Time());
 
-            // CountDown2 signals a passed moment with "EXPIRED".
-            if (cd != "EXPIRED") myToolTip.SetToolTip(lblDateTime, CLanguage.LoadJson("TimeLeft") + ": " + cd);
+            // CountDown2 signals a passed moment with its key "TStrings_fr_ClockEnd".
+            if (cd != "TStrings_fr_ClockEnd") myToolTip.SetToolTip(lblDateTime, CLanguage.LoadJson("TimeLeft") + ": " + cd);
             else myToolTip.SetToolTip(lblDateTime, CLanguage.LoadJson("PassedTime"));
         }
 

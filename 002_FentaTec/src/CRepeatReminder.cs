@@ -153,8 +153,8 @@ namespace FentaTec
             // The dictionary is shared, and Add throws on a repeated key, so it must be cleared
             // before each insert.
             Database.MyDictionary.Clear();
-            // The stored name comes from column 4, not column 1.
-            Database.MyDictionary.Add("reminderName", remindername2);
+            // Stored under the name Repeat looks it up by, so a later run finds it.
+            Database.MyDictionary.Add("reminderName", remindername);
             Database.MyDictionary.Add("reminderType", remindertype);
             Database.MyDictionary.Add("reminderTypeDay", remindertypeday);
             Database.MyDictionary.Add("reminderDate", reminderdate);

@@ -16,32 +16,34 @@ namespace FentaTec
         /// </summary>
         static string SelectedShamsi = "";
         /// <summary>
-        /// Panels are read by fixed index, so the caller must pass at least 71 panels in the agreed
-        /// order: 0 to 7 fill the month, 10 to 17 take the cell layout, 69 takes focus and 70 holds
-        /// the clickable day labels. Indexes 8, 9 and 18 to 68 are not read here.
+        /// The callers pass the grid panel and its seven weekday columns: 0 is the grid, which
+        /// takes focus and whose columns hold the clickable day labels, and 1 to 7 are the columns.
         /// </summary>
         public static void Show(string _Date, params Panel[] Panels)
         {
             string date = _Date;
             // The month is filled before the cells are shifted, so the layout step moves labels
             // that already carry this month's days.
-            CtaghvimKochk.ShowTaghvim(date, new Panel[]{Panels[0], Panels[1], Panels[2], Panels[3], Panels[4], Panels[5], Panels[6], Panels[7]});
+            // ShowTaghvim takes the panel that sizes the labels before the seven columns.
+            CtaghvimKochk.ShowTaghvim(date, new Panel[]{Panels[0], Panels[1], Panels[1], Panels[2], Panels[3], Panels[4], Panels[5], Panels[6], Panels[7]});
             string month, year = Cdate.GetYear(_Date);
             string ma = Cdate.GetMonth(_Date);
-            // The first day of the month is written in the user's date order so the weekday lookup
-            // reads it correctly. For month 7 of 1402 this gives "1/7/1402" when DateFormat is
-            // "0", else "7/1/1402".
+            // The first day of the month is written in the user's date order, padded as Cdate
+            // writes dates, so the weekday lookup reads it. For month 07 of 1402 this gives
+            // "01/07/1402" when DateFormat is "0", else "07/01/1402".
             if (Cvariables.DateFormat == "0")
-                month = "1/" + ma + "/" + year;
+                month = "01/" + ma + "/" + year;
             else
-                month = ma + "/1/" + year;
-            // The "en" lookup must return a numeric string, or Convert.ToInt16 throws. A value
-            // outside 0 to 6 matches no case in the layout switch, so the cells stay where they
-            // were.
-            int djAmd = Convert.ToInt16(Cdate.GetDayOfWeek(month, "en"));
-            GetMarkerDateInCelender(djAmd, new Panel[]{Panels[10], Panels[11], Panels[12], Panels[13], Panels[14], Panels[15], Panels[16], Panels[17]});
-            bool ic = Panels[69].Focus();
-            Addevenet(Panels[70]);
+                month = ma + "/01/" + year;
+            // The "en" lookup returns Friday 1 to Thursday 7, and Thursday is ShowTaghvim's
+            // column 0, as there.
+            int djAmd = Convert.ToInt16(Cdate.GetDayOfWeek(month, "en")) % 7;
+            // ShowTaghvim puts day 1 in column djAmd + 1, so the columns before it start a row
+            // lower; the layout lowers its last djAmd columns, so it takes the columns from the
+            // last.
+            GetMarkerDateInCelender(djAmd, new Panel[]{Panels[0], Panels[7], Panels[6], Panels[5], Panels[4], Panels[3], Panels[2], Panels[1]});
+            bool ic = Panels[0].Focus();
+            Addevenet(Panels[0]);
         }
         /// <summary>
         /// Lays out the day cells of columns pn[1] to pn[7]; only the width of pn[0] is read. For a
