@@ -68,13 +68,14 @@ CREATE TABLE FilledReminders (reminderName TEXT, reminderType TEXT, reminderType
 CREATE TABLE Q1 (sort_IdReminder INTEGER, sort_Title TEXT, sort_Repeat TEXT, sort_Date TEXT, sort_Time TEXT,
     sort_Category TEXT, sort_IsStop TEXT, sort_IdSubject TEXT);
 CREATE TABLE tbl_Reminder24h (ID INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT, Time TEXT, Date1 TEXT, Date2 TEXT,
-    Round INTEGER, Repeat TEXT, IsDone BOOLEAN);
+    Round INTEGER, Repeat TEXT, IsDone INTEGER);
 CREATE TABLE Tbl_Reminder (Id INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT, RDate TEXT, RTime TEXT, IsDone TEXT,
     Report TEXT);
 CREATE TABLE Tbl_Todo (Id INTEGER PRIMARY KEY AUTOINCREMENT, Priority TEXT, Title TEXT, EndDate TEXT, EndTime TEXT,
     Status TEXT, Progress INTEGER, StartDate TEXT);
 CREATE TABLE Tbl_Note (Id INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT, Date TEXT);
-CREATE TABLE Tbl_Event (Id INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT, Date TEXT, Report TEXT, code TEXT);
+CREATE TABLE Tbl_Event (Id INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT, Date TEXT, Report TEXT, code TEXT,
+    Description TEXT, EventDate TEXT, EventTime TEXT, KindCode TEXT);
 CREATE TABLE Tbl_EventDone (EventID INTEGER, Done TEXT);
 
 -- Daily note and notebook (FdailyNote_single, FNotebook)
