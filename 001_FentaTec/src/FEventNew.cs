@@ -245,13 +245,7 @@ namespace FentaTec
             FillDictionary();
             Database.Insert(("TBL_EVENT"), false);
             // The new row has the highest key; it names the picture file.
-            string code;
-            using (var connection = new System.Data.OleDb.OleDbConnection(Cvariables.ConnectionString))
-            {
-                connection.Open();
-                code = Convert.ToString(new System.Data.OleDb.OleDbCommand("SELECT MAX(code) FROM TBL_EVENT", connection).ExecuteScalar());
-            }
-            SavePicture(code);
+            SavePicture(Database.KEY("SELECT MAX(code) FROM TBL_EVENT"));
             Cvariables.ReloadForm = "1";
             Close();
         }

@@ -58,7 +58,8 @@ CREATE TABLE Tcategory (idcategory INTEGER PRIMARY KEY AUTOINCREMENT, category T
 CREATE TABLE Category (ID INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT);
 
 -- Reminders, repeats, 24-hour board, activity tiles (CRepeatReminder, FReminders, FReminder24H,
--- CgetActivityData; FEventNew's TBL_EVENT is Tbl_Event, table names ignoring case)
+-- CgetActivityData; FEventNew's TBL_EVENT is Tbl_Event, table names ignoring case;
+-- its key code is the Id the dashboard passes)
 CREATE TABLE RemindTable (ID INTEGER PRIMARY KEY AUTOINCREMENT, reminderName TEXT, reminderType TEXT,
     reminderTypeDay TEXT, reminderName2 TEXT, reminderDate TEXT, reminderTime TEXT, reminderSound TEXT,
     reminderMounth TEXT, reminderNote TEXT);
@@ -74,7 +75,8 @@ CREATE TABLE Tbl_Reminder (Id INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT, RDa
 CREATE TABLE Tbl_Todo (Id INTEGER PRIMARY KEY AUTOINCREMENT, Priority TEXT, Title TEXT, EndDate TEXT, EndTime TEXT,
     Status TEXT, Progress INTEGER, StartDate TEXT);
 CREATE TABLE Tbl_Note (Id INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT, Date TEXT);
-CREATE TABLE Tbl_Event (Id INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT, Date TEXT, Report TEXT, code TEXT,
+CREATE TABLE Tbl_Event (Id INTEGER PRIMARY KEY AUTOINCREMENT, Title TEXT, Date TEXT, Report TEXT,
+    code INTEGER GENERATED ALWAYS AS (Id) VIRTUAL,
     Description TEXT, EventDate TEXT, EventTime TEXT, KindCode TEXT);
 CREATE TABLE Tbl_EventDone (EventID INTEGER, Done TEXT);
 
