@@ -88,7 +88,7 @@ namespace FentaTec
         /// In .NET format strings "/" is replaced by the current culture's date separator, so the
         /// output may not contain slashes.
         /// </summary>
-        public static string DateFormat = "yyyy/MM/dd";
+        public static string DateFormat = "MM/dd/yyyy";
 
         public static bool FirstTimechangeUpdateDate = false;
 

@@ -17,7 +17,6 @@ namespace FentaTec.Tests
             string folder = Path.Combine(Path.GetTempPath(), "fentatec-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Cvariables.ConnectionString = "data source=" + folder + ";initial catalog=ChalakApp;integrated security=True;";
-            Cvariables.DateFormat = "MM/dd/yyyy";
             Cvariables._FreeTrial = false;
             Database.MyDictionary.Clear();
             Database.LangDictionary = new JavaScriptSerializer().Deserialize<Dictionary<string, string>>(
