@@ -83,37 +83,37 @@ namespace FentaTec {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             private void InitClass() {
-                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Hidden);
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid);
-                this.columnmoshtari = new global::System.Data.DataColumn("moshtari", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columnmoshtari = new global::System.Data.DataColumn("moshtari", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnmoshtari);
-                this.columnfaktor = new global::System.Data.DataColumn("faktor", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columnfaktor = new global::System.Data.DataColumn("faktor", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfaktor);
-                this.columntarikh = new global::System.Data.DataColumn("tarikh", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columntarikh = new global::System.Data.DataColumn("tarikh", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntarikh);
-                this.columnkala = new global::System.Data.DataColumn("kala", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columnkala = new global::System.Data.DataColumn("kala", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkala);
-                this.columnsharh = new global::System.Data.DataColumn("sharh", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columnsharh = new global::System.Data.DataColumn("sharh", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsharh);
-                this.columntedad = new global::System.Data.DataColumn("tedad", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columntedad = new global::System.Data.DataColumn("tedad", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntedad);
-                this.columnfi = new global::System.Data.DataColumn("fi", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columnfi = new global::System.Data.DataColumn("fi", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfi);
-                this.columnkol = new global::System.Data.DataColumn("kol", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columnkol = new global::System.Data.DataColumn("kol", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkol);
-                this.columnjari = new global::System.Data.DataColumn("jari", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columnjari = new global::System.Data.DataColumn("jari", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnjari);
-                this.columnghabli = new global::System.Data.DataColumn("ghabli", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columnghabli = new global::System.Data.DataColumn("ghabli", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnghabli);
-                this.columnkolmande = new global::System.Data.DataColumn("kolmande", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columnkolmande = new global::System.Data.DataColumn("kolmande", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkolmande);
-                this.columnvahedpol = new global::System.Data.DataColumn("vahedpol", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columnvahedpol = new global::System.Data.DataColumn("vahedpol", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnvahedpol);
-                this.columnezafe = new global::System.Data.DataColumn("ezafe", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columnezafe = new global::System.Data.DataColumn("ezafe", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnezafe);
-                this.columntozihat = new global::System.Data.DataColumn("tozihat", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columntozihat = new global::System.Data.DataColumn("tozihat", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntozihat);
-                this.columntakhfif = new global::System.Data.DataColumn("takhfif", typeof(string), null, global::System.Data.MappingType.Hidden);
+                this.columntakhfif = new global::System.Data.DataColumn("takhfif", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntakhfif);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnid}, true));
