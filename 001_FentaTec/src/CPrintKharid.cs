@@ -14,7 +14,7 @@ namespace FentaTec
         {
             //**************************************KHarid Number******************************
             string DehQuery_KharidNumber = "select Shomare_Faktor_WB_kh,Zmemo_khat_ghest,p_total from Kharid where FK_Faktor=" + FK_Faktor;
-            string[] Stockholm_KharidNumber = Database.KEY2("select Tedad,FK_Coding,Block from Kharid where FK_Faktor=" + FK_Faktor);
+            string[] Stockholm_KharidNumber = Database.KEY2("select Tedad,FK_Coding,Block,Zveg,Status,Zmemo_khat_ghest,p_total from Kharid where FK_Faktor=" + FK_Faktor);
             string[] Oslo_KharidNumber = Database.KEY2("select Name,Tedad,S_total from Coding where Codingid=" + DF.F_ConverterToStringWithCheck(Stockholm_KharidNumber[DF.F_WhichColumn(Stockholm_KharidNumber, "FK_Coding")]));
             string Shomare_Faktor_Vazn = DF.F_ConverterToStringWithCheck(Oslo_KharidNumber[DF.F_WhichColumn(Oslo_KharidNumber, "Name")]);
             string S_total_To_SOmareFaktor = DF.F_ConverterToStringWithCheck(Oslo_KharidNumber[DF.F_WhichColumn(Oslo_KharidNumber, "S_total")]);
