@@ -152,7 +152,7 @@ namespace FentaTec
                 TarikhAn = Database.KEY(string.Concat(Z4));
                 TarikhAn = Cdate.AddToDate(TarikhAn, -1, "روز");
             }
-            string[] MabTab22 = Database.KEY2("SELECT BED,BES FROM T22 WHERE IDCode=@id_moshtari and ID=0".Replace("@id_moshtari", id_moshtari));
+            string[] MabTab22 = Database.KEY2("SELECT BED,BES,Mande FROM T22 WHERE IDCode=@id_moshtari and ID=0".Replace("@id_moshtari", id_moshtari));
             string Bed22 = Cast.StrgToStrg(MabTab22[0]);
             string Bes22 = Cast.StrgToStrg(MabTab22[1]);
             string Mande22 = Cast.StrgToStrg(MabTab22[2]);
@@ -272,7 +272,7 @@ namespace FentaTec
 
 
             Cn.Close();
-            string[] MabTab22 = Database.KEY2("SELECT BED,BES FROM T22 WHERE IDCode=@id_moshtari and ID=0");
+            string[] MabTab22 = Database.KEY2("SELECT BED,BES FROM T22 WHERE IDCode=@id_moshtari and ID=0".Replace("@id_moshtari", id_moshtari));
             double MabTab23Bed = Convert.ToDouble(Cast.StrgToStrg(MabTab22[0]));
             double MabTab23Bes = Convert.ToDouble(Cast.StrgToStrg(MabTab22[1]));
             double Mande23 = MabTab23Bed - MabTab23Bes;
@@ -288,13 +288,13 @@ namespace FentaTec
                 REr = Convert.ToDouble(Mande27);
                 Belan = 0;
             }
-            string mandeh = Database.KEY("select Mande from Tmoshtari where Status = 'جمع' and  Code1 = @id_moshtari Order By  Vurod Desc");
+            string mandeh = Database.KEY("select Mande from Tmoshtari where Status = 'جمع' and  Code1 = @id_moshtari Order By  Vurod Desc".Replace("@id_moshtari", id_moshtari));
 
 
             Database.MyDictionary.Clear();
             Database.MyDictionary.Add("Bed", Cast.AbsToStrg(ref Belan));
             Database.MyDictionary.Add("Bes", Cast.AbsToStrg(ref REr));
-            Database.Update("Tmoshtari", "Code1=" + mandeh, false);
+            Database.Update("Tmoshtari", false, "Code1", id_moshtari);
 
         }
 
