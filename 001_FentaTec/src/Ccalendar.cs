@@ -27,7 +27,7 @@ namespace FentaTec
             {
                 try
                 {
-                    var Event = XDocument.Load(FileName).Elements("EventData").Where(e => e.Element("Date").Value == _Date).SingleOrDefault();
+                    var Event = XDocument.Load(FileName).Descendants("EventData").Where(e => e.Element("Date").Value == _Date).SingleOrDefault();
                     if (Event == null)
                         EventName = "";
                     else
