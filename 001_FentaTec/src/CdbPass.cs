@@ -26,7 +26,7 @@ namespace FentaTec
                     KeyUsage = CngKeyUsages.AllUsages,
                     ExportPolicy = CngExportPolicies.AllowPlaintextExport
                 };
-                CngKey publicKey = CngKey.Create(CngAlgorithm.ECDiffieHellmanP256, keyName, keyCreationParameters);
+                CngKey publicKey = CngKey.Create(new CngAlgorithm("AES"), keyName, keyCreationParameters);
             }
 
             var aes = new AesCng(keyName, provider);
