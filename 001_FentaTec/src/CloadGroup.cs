@@ -147,7 +147,7 @@ namespace FentaTec
         /// </summary>
         private static void _addmaincat(Panel y, Panel x)
         {//add row all
-            Point currY = new Point(0, 38);
+            Point currY = new Point(176, 38);
             Singletons.ClickableLabel doInfo = new Singletons.ClickableLabel()
             {
                 Name = Singletons.StringTable.GetString(7755),
