@@ -161,8 +161,8 @@ namespace FentaTec
             // after the last cell.
             N_col = N;
             string Emrooz_in_Miladi = Tarikh;
-            // The loop runs Emrooz - 1 times; an Emrooz of 1 or less adds no cells.
-            for (int i = 1; i <= ( Emrooz - 1); i++)
+            // The loop runs Emrooz times; an Emrooz of 0 or less adds no cells.
+            for (int i = 1; i <= Emrooz; i++)
             {
                 UC_Ocalendar cal = new UC_Ocalendar();
                 // Holiday text starts empty; occasion text is not set here.
