@@ -95,8 +95,11 @@ namespace FentaTec
         private void FCalendar_New_Load(object sender, EventArgs e)
         {
             LoadLanguage();
-            txtRemindDate.Text = Cdate.Today();
-            txtRemindTime.Text = Cdate.Time();
+            if (repCode == "")
+            {
+                txtRemindDate.Text = Cdate.Today();
+                txtRemindTime.Text = Cdate.Time();
+            }
             // The buttons shown depend only on whether a record key was passed in.
             if (repCode == "")
             {
