@@ -103,7 +103,9 @@ namespace FentaTec
                     {
                         fileimg?.Dispose();
                     }
-                    contactPicture.Image = Image.FromStream(imageStream);
+                    imageStream.Position = 0;
+                    using (Image streamImage = Image.FromStream(imageStream))
+                        contactPicture.Image = new Bitmap(streamImage);
                     imageStream.Close();
                     // Remembering the existing file here means SavePhotoPath copies it again
                     // unless photoPath is changed or cleared first.
