@@ -61,7 +61,8 @@ namespace FentaTec
                 text,
                 "OR p.WebSite",
                 text,
-                "OR p.TaxFile"
+                "OR p.TaxFile",
+                text
             };
             string query = String.Concat(fields);
 
