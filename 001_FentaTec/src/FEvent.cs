@@ -116,9 +116,9 @@ public class FEvent : FInheritance
 		int num = 1;
 		int num2 = 10;
 		// When _CatList equals the table name, no filter is applied. Otherwise _CatList is spliced
-		// in as the WHERE condition text, and _CList is appended right after it.
+		// in as the WHERE condition text, and a non-empty _CList is joined to it with AND.
 		string text = ((!(_CatList == TablesNames.TblEvent)) ? ("select * from TblEvent Where " + _CatList) : "select * from TblEvent");
-		text = text + _CList;
+		text = text + (string.IsNullOrEmpty(_CList) ? "" : (((_CatList == TablesNames.TblEvent) ? " Where " : " AND ") + _CList));
 		DataTable dataTable = Database.ExecuteQuary(text);
 		if (dataTable != null)
 		{
@@ -172,6 +172,7 @@ public class FEvent : FInheritance
 		fDraretoUi.Show();
 		DialogResult num = new FEventNew().ShowDialog();
 		fDraretoUi.Close();
+		List("");
 	}
 
 	private void FEvent_Shown(object? sender, EventArgs e)
