@@ -103,7 +103,11 @@ namespace FentaTec
                     {
                         tempImg.Save(ms, tempImg.RawFormat);
                     }
-                    picEvent.Image = System.Drawing.Image.FromStream(ms);
+                    ms.Position = 0;
+                    using (Image streamImg = System.Drawing.Image.FromStream(ms))
+                    {
+                        picEvent.Image = new Bitmap(streamImg);
+                    }
                 }
             }
             catch
