@@ -83,13 +83,13 @@ namespace FentaTec
                     else if (CourseID == 2)
                     {
                         L.Location = new Point(xx + L.Size.Width + skipx, skipY);
-                        CourseID += 1;
+                        skipY += L.Size.Height + 5; CourseID = 1;
                     }
                     else
                     {
                         L.Location = new Point(xx + (L.Size.Width + skipx) * 1, skipY);
-                        // Only the third card of a cycle moves skipY down, by card height plus 5,
-                        // and sends the next card back to the first column.
+                        // Moves skipY down, by card height plus 5, and sends the next card back
+                        // to the first column, as the second card of a row does.
                         skipY += L.Size.Height + 5; CourseID = 1;
                     }
 
