@@ -127,8 +127,8 @@ namespace FentaTec
             else
                 Query = "select sort_IdReminder,sort_Title,sort_Repeat,sort_Date,sort_Time,sort_Category,sort_IsStop from Q1 where sort_Category=" + SqlText(Date) + " and " + Sql;
 
-            // cbCat must have a selected item, or SelectedItem is null and this throws.
-            switch (cbCat.SelectedItem.ToString())
+            // With no selected item in cbCat, no sort clause is added.
+            switch (Convert.ToString(cbCat.SelectedItem))
             {
                 case "1235":
                     break;
