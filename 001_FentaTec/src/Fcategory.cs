@@ -400,10 +400,10 @@ namespace FentaTec
                 if (e.RowIndex < 0)
                     return;
                 // Cell 0 is the hidden ID column.
-                _Value = Convert.ToString(dataGridViewcategory.Rows[e.RowIndex].Cells[0].Value);
+                string deleteId = Convert.ToString(dataGridViewcategory.Rows[e.RowIndex].Cells[0].Value);
 
                 Database.MyDictionary.Clear();
-                Database.MyDictionary["ID"] = _Value;
+                Database.MyDictionary["ID"] = deleteId;
                 bool bl = Database.Delete("tbl_category", true);
                 if (Cvariables.ReturnMsg)
                 {
