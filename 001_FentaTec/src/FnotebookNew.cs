@@ -334,7 +334,7 @@ namespace FentaTec
                 DialogResult r1 = new iPayam(sRecycle, sMessageBox, sDeleteRecycle, StringTable.GetString(3660)).ShowDialog();
                 FDraretoUi r = new FDraretoUi();
                 r.Show();
-                DialogResult r0 = new FnoteBook_Category(idFirstCatNo).ShowDialog();
+                DialogResult r0 = new FnoteBook_Category(idNoteBookArchive).ShowDialog();
                 r.Close();
             }
         }
