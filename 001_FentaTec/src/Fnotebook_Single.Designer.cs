@@ -105,6 +105,8 @@ namespace FentaTec
 		private void btnReturn_Click(object sender, EventArgs e)
 		{
 			SaveNote();
+			Cvariables.ReloadForm = StringTable.GetString(2782);
+			Close();
 		}
 
 		private void btnDelete_Click(object sender, EventArgs e)
