@@ -247,7 +247,7 @@ namespace FentaTec
                             _CT.Y = _CT.Y + _sizeYcont;
                         }
                         _CT.Offset(W, _sizeYcont);
-                        foreach (Control _con in controles[0].Controls)
+                        foreach (Control _con in controles[5].Controls)
                         {
                             _con.Location = _CT;
                             _CT.Y = _CT.Y + _sizeYcont;
@@ -287,7 +287,7 @@ namespace FentaTec
                             _CT.Y = _CT.Y + _sizeYcont;
                         }
                         _CT.Offset(W, _sizeYcont);
-                        foreach (Control _con in controles[0].Controls)
+                        foreach (Control _con in controles[5].Controls)
                         {
                             _con.Location = _CT;
                             _CT.Y = _CT.Y + _sizeYcont;
@@ -327,7 +327,7 @@ namespace FentaTec
                             _CT.Y = _CT.Y + _sizeYcont;
                         }
                         _CT.Offset(W, _sizeYcont);
-                        foreach (Control _con in controles[0].Controls)
+                        foreach (Control _con in controles[5].Controls)
                         {
                             _con.Location = _CT;
                             _CT.Y = _CT.Y + _sizeYcont;
@@ -367,7 +367,7 @@ namespace FentaTec
                             _CT.Y = _CT.Y + _sizeYcont;
                         }
                         _CT.Offset(W, _sizeYcont);
-                        foreach (Control _con in controles[0].Controls)
+                        foreach (Control _con in controles[5].Controls)
                         {
                             _con.Location = _CT;
                             _CT.Y = _CT.Y + _sizeYcont;
@@ -413,7 +413,7 @@ namespace FentaTec
                             _CT.Y = _CT.Y + _sizeYcont;
                         }
                         _CT.Offset(W, _sizeYcont);
-                        foreach (Control _con in controles[0].Controls)
+                        foreach (Control _con in controles[4].Controls)
                         {
                             _con.Location = _CT;
                             _CT.Y = _CT.Y + _sizeYcont;
@@ -453,7 +453,7 @@ namespace FentaTec
                             _CT.Y = _CT.Y + _sizeYcont;
                         }
                         _CT.Offset(W, _sizeYcont);
-                        foreach (Control _con in controles[0].Controls)
+                        foreach (Control _con in controles[5].Controls)
                         {
                             _con.Location = _CT;
                             _CT.Y = _CT.Y + _sizeYcont;
@@ -597,6 +597,13 @@ namespace FentaTec
         }
         private void BtnNextMonth_Click(object sender, EventArgs e)
         {
+            if (cmbMonth.SelectedIndex < 11)
+                cmbMonth.SelectedIndex = cmbMonth.SelectedIndex + 1;
+            else
+            {
+                cmbYear.Text = (Convert.ToInt32(cmbYear.Text) + 1).ToString();
+                cmbMonth.SelectedIndex = 0;
+            }
             strMonthh = CurrentName();
             _TarikhChang = true;
             Calllanguageset();
