@@ -185,9 +185,10 @@ namespace FentaTec
             DialogResult dialogResult = new Fcategory("reports").ShowDialog();
             un.Dispose();
 
-            this.Dispose();
+            panGroups.Controls.Clear();
+            panGroupesMain.Controls.Clear();
             
-            DialogResult dialogResult2 = new Freports().ShowDialog();
+            Freports_Load(this, EventArgs.Empty);
 
             
         }
