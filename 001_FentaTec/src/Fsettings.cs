@@ -110,14 +110,14 @@ namespace FentaTec
 			if (chkOutTime.Checked) sOutTime = StringTable.GetString(2782);
 			Database.MyDictionary.Add(StringTable.GetString(58420), sOutTime);
 			Database.MyDictionary.Add(StringTable.GetString(58439), Convert.ToString(cboWavFile.SelectedItem));
-			Database.MyDictionary.Add(StringTable.GetString(58460), Convert.ToString(cboDateFormat.SelectedItem));
+			Database.MyDictionary.Add(StringTable.GetString(58460), cboDateFormat.Text);
 			Database.MyDictionary.Add(StringTable.GetString(58481), Convert.ToString(cboOutTime.SelectedItem));
 			Database.MyDictionary.Add(StringTable.GetString(58502), Convert.ToString(cboCalendar.SelectedItem));
 			Database.Update(StringTable.GetString(1928), StringTable.GetString(1945), EmbeddedData.ReadInt(58160) != 0);
 			Ccommon.GetUIcolor();
 			// The new values are copied into the shared variables so the rest of the program picks
 			// them up without reading the store again.
-			Cvariables.DateFormat = Convert.ToString(cboDateFormat.SelectedItem);
+			Cvariables.DateFormat = cboDateFormat.Text;
 			Cvariables.WinCalendar = Convert.ToString(cboCalendar.SelectedItem);
 			Cvariables.ReloadForm = StringTable.GetString(2782);
 		}
