@@ -91,7 +91,11 @@ namespace FentaTec
             // Setting Checked raises chkSetReminder_CheckedChanged only if the value actually
             // changes. That handler then sets _SetReminder and the reminder fields' visibility.
             if (_SetReminder == StringTable.GetString(2782))
+            {
                 chkSetReminder.Checked = EmbeddedData.ReadInt(45056) != 0;
+                txtRemind_Date.Text = Convert.ToString(data[EmbeddedData.ReadInt(45040)]);
+                txtRemind_Time.Text = Convert.ToString(data[EmbeddedData.ReadInt(45044)]);
+            }
 
             // This mapping from stored code to combo item must stay the inverse of
             // cmbRemindType_SelectedIndexChanged. If the stored code matches none of them, the
@@ -189,7 +193,7 @@ namespace FentaTec
         /// <summary>
         /// Only tiles still marked as newly picked are copied, and each is re-marked afterwards so
         /// a second save does not copy it again. File.Copy without overwrite throws if the target
-        /// name already exists, and nothing here catches that. Afterwards the tile row is rebuilt
+        /// name already exists; that file is then skipped and the message shown. Afterwards the tile row is rebuilt
         /// from the folder's contents.
         /// </summary>
         void Save_Report_Files()
@@ -206,7 +210,14 @@ namespace FentaTec
                     string _pathToSave = _UC_ReportFiles._fileNamePath;
                     string _st = _Dir_Pdf_path + StringTable.GetString(6467) + _UC_ReportFiles._fileName + StringTable.GetString(7045) + _UC_ReportFiles._FileType;
 
-                    File.Copy(_pathToSave, _st);
+                    try
+                    {
+                        File.Copy(_pathToSave, _st);
+                    }
+                    catch (IOException ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
 
                     _UC_ReportFiles._EditOrAdd = StringTable.GetString(5723);
                 }
