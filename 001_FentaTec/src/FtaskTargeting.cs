@@ -98,22 +98,22 @@ namespace FentaTec
         private void ftaskTarget_Load(object e,EventArgs m)
         {
             GetLanguage();
-            // Load runs after the constructor, so in the else branch the category and both times
-            // shown are the values set there, not the ones read from the row.
+            // Load runs after the constructor, so only a new task gets the default category and
+            // current times; an edit keeps the values read from the row.
             if (_CodeInfo == "")
             {
                 button_c_add.Visible = EmbeddedData.ReadInt(47804) != 0;
                 button_c_edit.Visible = EmbeddedData.ReadInt(47808) != 0;
                 button_c_delete.Visible = EmbeddedData.ReadInt(47812) != 0;
+                dropdown_c_drpCategory.Text = StringTable.GetString(46914);
+                datepicker_c_timepicker_alert.Text = Cdate.Time();
+                datepicker_c_timepicker_target.Text = Cdate.Time();
             }
             else
             {
                 button_c_edit.Visible = EmbeddedData.ReadInt(47816) != 0;
                 button_c_delete.Visible = EmbeddedData.ReadInt(47820) != 0;
                 button_c_add.Visible = EmbeddedData.ReadInt(47824) != 0;
-                dropdown_c_drpCategory.Text = StringTable.GetString(46914);
-                datepicker_c_timepicker_alert.Text = Cdate.Time();
-                datepicker_c_timepicker_target.Text = Cdate.Time();
             }
         }
         private void AddParameters()
@@ -171,7 +171,8 @@ namespace FentaTec
         }
         private void numberBox_progress_TextChanged(object e,EventArgs m)
         {
-            if (Convert.ToDouble(numberBox_c_txt_progress.Text) > EmbeddedData.ReadInt(47844) || Convert.ToDouble(numberBox_c_txt_progress.Text) < EmbeddedData.ReadInt(47848))
+            double progress;
+            if (double.TryParse(numberBox_c_txt_progress.Text, out progress) && (progress > EmbeddedData.ReadInt(47844) || progress < EmbeddedData.ReadInt(47848)))
             {
                 errorProvider_errorProvider.SetError(label_c_label_progress, CLanguage.LoadJson(StringTable.GetString(44379)));
                 numberBox_c_txt_progress.Focus();
