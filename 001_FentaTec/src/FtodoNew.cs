@@ -89,13 +89,15 @@ namespace FentaTec
 			dtpSayTime.Text = v[EmbeddedData.ReadInt(51376)].Trim();
 			txtMemo.Text = v[EmbeddedData.ReadInt(51380)].Trim();
 			q_OtomatikKey = v[EmbeddedData.ReadInt(51384)].Trim();
-			// A checkbox is only set when the stored value matches. Otherwise it keeps its
-			// designer default.
+			// A checkbox is only set when the stored value matches. Otherwise the reminder box
+			// keeps its designer default and the Shamsi box is cleared.
 			if (q_OtomatikKey == StringTable.GetString(2782))
 				chkReminder.Checked = EmbeddedData.ReadInt(51388) != 0;
 			q_GhK = v[EmbeddedData.ReadInt(51392)].Trim();
 			if (q_GhK == StringTable.GetString(2782))
 				chkIsShamsi.Checked = EmbeddedData.ReadInt(51396) != 0;
+			else
+				chkIsShamsi.Checked = false;
 			txtTitle.Focus();
 		}
 		private void LoadLanguageTexts()
@@ -118,14 +120,9 @@ namespace FentaTec
 			// SelectedIndex has items to match against.
 			Database.AddToComboBox(StringTable.GetString(47995), cmbType);
 			if (q_OneRemindKey == "") {
-				cmbType.SelectedItem = Database.KEY(string.Concat(StringTable.GetString(38645), q_TypeKey));
 				btnInsert.Visible = EmbeddedData.ReadInt(50116) != 0;
 				btnEdit.Visible = EmbeddedData.ReadInt(50120) != 0;
 				btnDelete.Visible = EmbeddedData.ReadInt(50124) != 0;
-			} else {
-				btnEdit.Visible = EmbeddedData.ReadInt(50128) != 0;
-				btnDelete.Visible = EmbeddedData.ReadInt(50132) != 0;
-				btnInsert.Visible = EmbeddedData.ReadInt(50136) != 0;
 				// Setting SelectedIndex raises SelectedIndexChanged, which recomputes q_TypeKey.
 				// An out-of-range index is swallowed so the form still opens.
 				try {
@@ -136,6 +133,11 @@ namespace FentaTec
 				cmbPriority.SelectedIndex = EmbeddedData.ReadInt(50144);
 				dtpShowTime.Text = Cdate.Time();
 				dtpSayTime.Text = Cdate.Time();
+			} else {
+				cmbType.SelectedItem = Database.KEY(string.Concat(StringTable.GetString(38645), q_TypeKey));
+				btnEdit.Visible = EmbeddedData.ReadInt(50128) != 0;
+				btnDelete.Visible = EmbeddedData.ReadInt(50132) != 0;
+				btnInsert.Visible = EmbeddedData.ReadInt(50136) != 0;
 			}
 		}
 		private void FillDictionary()
