@@ -55,7 +55,7 @@ namespace FentaTec
             base.WndProc(ref m);
             const int WM_NCPAINT = 0x85;
 
-            if (m.Msg == WM_NCPAINT && BorderColor == Color.Black && (BorderStyle == BorderStyle.Fixed3D))
+            if (m.Msg == WM_NCPAINT && (BorderStyle == BorderStyle.Fixed3D))
             {
                 // GetWindowDC covers the whole window including the frame, so (0,0) is the outer
                 // corner. It must be paired with ReleaseDC.
