@@ -48,7 +48,7 @@ namespace Singletons
 
                 var a = (new FentaTec.iPayam("440", title, message, "فارسی")).ShowDialog();
                 // Process.Start does not wait, so the tool and the login window open together.
-                System.Diagnostics.Process.Start(Path.Combine(Environment.CurrentDirectory, "LanguageChenger.exe"));
+                System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, "LanguageChenger.exe"));
                 Application.Run(new Flogin());
             }
         }
