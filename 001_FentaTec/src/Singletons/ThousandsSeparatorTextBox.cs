@@ -39,7 +39,7 @@ namespace Singletons
                 NumberFormatInfo nfi = new NumberFormatInfo();
                 nfi.NumberDecimalDigits = 0;
                 // With a new NumberFormatInfo, "1234567" becomes "1,234,567".
-                this.Text = Decimal.Parse(this.Text, System.Globalization.NumberStyles.AllowThousands).ToString("N", nfi);
+                this.Text = Decimal.Parse(this.Text, System.Globalization.NumberStyles.AllowThousands, nfi).ToString("N", nfi);
                 // Replacing Text resets the caret, so it is moved back to the end.
                 this.Select(this.Text.Length, 0);
             }
