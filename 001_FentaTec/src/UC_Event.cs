@@ -95,7 +95,9 @@ namespace FentaTec
                 using (Image i = (Image)Image.FromFile(pathImageEvent))
                 { i.Save(m, i.RawFormat); };
 
-                pic_Event.Image = Image.FromStream(m);
+                m.Position = 0;
+                using (Image s = Image.FromStream(m))
+                { pic_Event.Image = new Bitmap(s); }
                 m.Dispose();
             }
             catch
