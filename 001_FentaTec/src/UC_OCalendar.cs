@@ -10,7 +10,14 @@ namespace FentaTec
         public UC_Ocalendar()
         {
             InitializeComponent();
+            _rangMatnPishfarz = lblRoozHafte.ForeColor;
+            _rangHeaderPishfarz = pnlHeader.BackColor;
         }
+        // رنگ های پیش فرض روز عادی
+        private Color _rangMatnPishfarz;
+        private Color _rangHeaderPishfarz;
+        // تعطیلی که از جمعه بودن تنظیم شده است
+        private bool _tatilJome = false;
         #region Properties
         public string _tatil { get; set; } = "جمعه";
         public string _monasebat { get; set; }
@@ -41,9 +48,18 @@ namespace FentaTec
             // تنظیم تعطیل در روز هفته
             if (_roozHafte == CLanguage.LoadJson("friday"))
             {
-                // Nothing in this method sets _tatil back, so once a date falls on Friday the
-                // holiday style also applies on later calls.
-                _tatil = "مجازی";
+                // _tatil is set back once the date is no longer a Friday, unless it was already a
+                // holiday before the Friday check.
+                if (_tatil != "مجازی")
+                {
+                    _tatil = "مجازی";
+                    _tatilJome = true;
+                }
+            }
+            else if (_tatilJome)
+            {
+                _tatil = "جمعه";
+                _tatilJome = false;
             }
             // بررسی قرار گیری روزهای مناسبتی
             if (_rozJari == true)
@@ -54,17 +70,26 @@ namespace FentaTec
                     //تنظیمات برای متن تعطیل
                     lblRoozHafte.ForeColor = Color.Red;
                 }
+                else
+                    lblRoozHafte.ForeColor = _rangMatnPishfarz;
+                pnlHeader.BackColor = _rangHeaderPishfarz;
                 // نمایش تصویر در کنار متن روز جاری
                 pictureBox1.Visible = true;
             }
             else
             { // سایر روزها
+                pictureBox1.Visible = false;
                 if (_tatil == "مجازی")
                 {
                     //تنظیمات برای متن تعطیل
                     lblRoozHafte.ForeColor = Color.Red;
                     // تغییر رنگ بک گروند برای جمعه
                     pnlHeader.BackColor = Color.MistyRose;
+                }
+                else
+                {
+                    lblRoozHafte.ForeColor = _rangMatnPishfarz;
+                    pnlHeader.BackColor = _rangHeaderPishfarz;
                 }
 
             }
