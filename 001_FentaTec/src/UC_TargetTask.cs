@@ -49,7 +49,7 @@ namespace FentaTec
 		/// <summary>
 		/// Clips the control to a rounded rectangle, only when the radius exceeds the stored
 		/// threshold; otherwise the region is left as is. The region uses the size at the time of
-		/// the call, and a later resize does not rebuild it.
+		/// the call, and it is rebuilt whenever the size changes.
 		/// </summary>
 		private void Draw_Border(short _radius)
 		{
@@ -70,6 +70,12 @@ namespace FentaTec
 		}
 		
 	
+		protected override void OnSizeChanged(EventArgs e)
+		{
+			base.OnSizeChanged(e);
+			Draw_Border((short) EmbeddedData.ReadInt(8564));
+		}
+		
 		protected override void OnResize(EventArgs e)
 		{
 			base.OnResize(e);
