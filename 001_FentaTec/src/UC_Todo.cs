@@ -143,8 +143,7 @@ namespace FentaTec
             int ph = pnlProgress.Width;
             double remainder = ph % EmbeddedData.ReadInt(9832);
             double val1 = ph / EmbeddedData.ReadInt(9836);
-            string s1 = string.Concat(val1.ToString(), StringTable.GetString(7045), remainder.ToString());
-            int fraction = Convert.ToInt32(_Progress * Convert.ToDouble(s1));
+            int fraction = Convert.ToInt32(_Progress * (val1 + remainder / EmbeddedData.ReadInt(9832)));
             lblProgress.Width = fraction;
             lblProgress.Text = StringTable.GetString(11316) + _Progress;
         }
