@@ -64,9 +64,9 @@ namespace FentaTec
                 rectangle.Location = new Point(0, 0);
                 rectangle.Size = new Size(base.Width, base.Height);
                 GraphicsPath graphicsPath = new GraphicsPath();
-                int num = e;
-                // Arcs go clockwise from the top-left; with width 378 and diameter 320, the
-                // right-hand arcs start at x = 58.
+                int num = Math.Min((int)e, Math.Min(rectangle.Width, rectangle.Height));
+                // Arcs go clockwise from the top-left; the diameter is capped at the smaller side
+                // of the control so the arcs never overlap.
                 graphicsPath.AddArc(rectangle.X, rectangle.Y, num, num, 180f, 90f);
                 graphicsPath.AddArc(rectangle.X + rectangle.Width - num, rectangle.Y, num, num, 270f, 90f);
                 graphicsPath.AddArc(rectangle.X + rectangle.Width - num, rectangle.Y + rectangle.Height - num, num, num, 0f, 90f);
@@ -93,7 +93,7 @@ namespace FentaTec
             }
             else
             {
-                this.timer1.Enabled = false != false;
+                this.timer1.Enabled = true != false;
             }
             base.OnPaint(e);
         }
