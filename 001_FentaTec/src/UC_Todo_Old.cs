@@ -114,12 +114,11 @@ namespace FentaTec
         private void LoadCategory()
         {
             int lenghtWidth = this.pnlCategory.Width;
-            // The quotient q and remainder r are joined as the text "q.r". For example, 20
-            // remainder 5 gives "20.5", which is multiplied by _Progress to set the bar width.
+            // The quotient q and remainder r give the exact ratio q + r / eight, which is
+            // multiplied by _Progress to set the bar width.
             double Total = lenghtWidth % Cvariables.eight;
             double IDK = lenghtWidth / Cvariables.eight;
-            string Myval = IDK.ToString() + "." + Total.ToString();
-            int numb = Convert.ToInt32(this._Progress * double.Parse(Myval));
+            int numb = Convert.ToInt32(this._Progress * (IDK + Total / Cvariables.eight));
             this.pnlvalue.Width = numb;
             this.labelPro.Text = ": " + this._Progress.ToString();
         }
