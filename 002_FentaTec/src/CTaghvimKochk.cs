@@ -40,11 +40,14 @@ namespace FentaTec
 
         private static void RemoveRecursive(Panel pnl)
         {
-            foreach (Control control in pnl.Controls)
+            foreach (Control control in new System.Collections.ArrayList(pnl.Controls))
             {
                 if (control is Panel)
                 {
-                    control.Controls.Clear();
+                    while (control.Controls.Count > 0)
+                    {
+                        control.Controls[0].Dispose();
+                    }
                 }
                 else if (control is Label)
                 {
