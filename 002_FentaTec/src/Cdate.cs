@@ -139,11 +139,11 @@ namespace FentaTec
             }
             else
             {
-                DateTime m2 = d2.AddMonths(1);
+                DateTime m2 = d2.AddMonths(-1);
                 int daysCount = DateTime.DaysInMonth(m2.Year, m2.Month);
 
-                // Borrow a month: e.g. start day 20, end day 5 in March uses April's 30 days,
-                // giving 30 - 15 = 15 days and one month less.
+                // Borrow a month: e.g. start day 20, end day 5 in March uses February's 28 days
+                // in a common year, giving 28 - 15 = 13 days and one month less.
                 dd = daysCount - (d1.Day - d2.Day);
                 mm--;
             }
@@ -218,7 +218,7 @@ namespace FentaTec
             if (Cvariables.DateFormat == "yyyy/MM/dd")
             {
 
-                return day + "/" + month + "/" + year;
+                return year + "/" + month + "/" + day;
             }
             else return month + "/" + day + "/" + year;
         }
@@ -278,7 +278,7 @@ namespace FentaTec
             if (day.Length == 1) day = "0" + day;
             if (Cvariables.DateFormat == "yyyy/MM/dd")
             {
-                return day + "/" + month + "/" + year;
+                return year + "/" + month + "/" + day;
             }
             else return month + "/" + day + "/" + year;
 
@@ -291,7 +291,8 @@ namespace FentaTec
             string year = "";
             if (Cvariables.DateFormat == "yyyy/MM/dd") year = x1[1].ToString(); else year = x1[2].ToString();
 
-            return DateTime.DaysInMonth((int)((Convert.ToInt16(month))), (int)Convert.ToInt16(year)).ToString();
+            if (Cvariables.DateFormat == "yyyy/MM/dd") return DateTime.DaysInMonth((int)((Convert.ToInt16(month))), (int)Convert.ToInt16(year)).ToString();
+            return DateTime.DaysInMonth((int)Convert.ToInt16(year), (int)((Convert.ToInt16(month)))).ToString();
 
         }
         public static string[] GetCurrentMonth(string _Date)
@@ -493,15 +494,14 @@ namespace FentaTec
             if (isAmOrPm == "PM")
             {
                 hh = System.Convert.ToInt16(a);
-                if (hh > 12) { hh = hh - 12; }
-                if (hh == 0) { hh = 12; }
+                if (hh < 12) hh = hh + 12;
                 a = hh.ToString();
                 if (a.Length == 1) a = "0" + a;
             }
             if (isAmOrPm == "AM")
             {
                 hh = System.Convert.ToInt16(a);
-                if (hh < 12) hh = hh + 12;
+                if (hh == 12) hh = 0;
                 a = hh.ToString();
                 if (a.Length == 1) a = "0" + a;
             }
@@ -546,15 +546,14 @@ namespace FentaTec
             if (c1 == "PM")
             {
                 hh = System.Convert.ToInt16(a);
-                if (hh > 12) { hh = hh - 12; }
-                if (hh == 0) { hh = 12; }
+                if (hh < 12) hh = hh + 12;
                 a = hh.ToString();
                 if (a.Length == 1) a = "0" + a;
             }
             if (c1 == "AM")
             {
                 hh = System.Convert.ToInt16(a);
-                if (hh < 12) hh = hh + 12;
+                if (hh == 12) hh = 0;
                 a = hh.ToString();
                 if (a.Length == 1) a = "0" + a;
             }
@@ -694,7 +693,7 @@ namespace FentaTec
                 // expression yields "yyyyMMdd", so dates compare correctly as strings.
                 return "LEFT(" + _field + ", 4)+" + "RIGHT(LEFT(" + _field + ",7),2)+ RIGHT(" + _field + ",2) ";
             }
-            else return "LEFT(" + _field + ", 4)+" + "RIGHT(LEFT(" + _field + ",2)+ RIGHT(LEFT(" + _field + ",5),2) ";
+            else return "RIGHT(" + _field + ", 4)+" + "LEFT(" + _field + ",2)+ RIGHT(LEFT(" + _field + ",5),2) ";
         }
         /// <summary>
         /// Returns "YES" for Friday, otherwise the "s" attribute of the matching entry in that
