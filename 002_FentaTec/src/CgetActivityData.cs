@@ -49,11 +49,11 @@ namespace FentaTec
             if (_TbSearch == "T_Todo")
             {
                 _SqlStatment = "SELECT IdTodo as Id,Priority,Title,StartDate,EndDate,StartTime,EndTime,Status,Progress FROM T_Todo WHERE ";
-                // A to-do matches when both its dates are on or after the start, or both are on or
-                // before the end.
-                _SqlStatment += "("+Cdate.SubstringDate($"StartDate") + ">=" + Cdate.ReverseDate(_FromDate) + "AND " + Cdate.SubstringDate($"EndDate") + ">=" + Cdate.ReverseDate(_FromDate) + ") ";
-                _SqlStatment += " OR ";
-                _SqlStatment += "(" + Cdate.SubstringDate($"StartDate") + "<=" + Cdate.ReverseDate(_ToDate) + "AND " + Cdate.SubstringDate($"EndDate") + "<=" + Cdate.ReverseDate(_ToDate) + ")";
+                // A to-do matches when it starts on or before the end and ends on or after the
+                // start.
+                _SqlStatment += "(" + Cdate.SubstringDate($"StartDate") + "<=" + Cdate.ReverseDate(_ToDate) + ") ";
+                _SqlStatment += " AND ";
+                _SqlStatment += "(" + Cdate.SubstringDate($"EndDate") + ">=" + Cdate.ReverseDate(_FromDate) + ")";
                 _SqlStatment += ";";
                 _TableData = Database.ExecuteQuary(_SqlStatment);
                 // A null result adds no cards.
