@@ -67,7 +67,10 @@ namespace FentaTec
 					return (true);
 				}
 				else
+				{
+					MyDictionary.Clear();
 					return (false);
+				}
 			}
 			else
 			{
