@@ -64,8 +64,12 @@ namespace FentaTec
         private void Form_Load(object sender, EventArgs e)
         {
             Setlanguage();
-            DateTxt.Text = Cdate.Today();
-            _cTime.Text = Cdate.Time();
+            // Defaults apply only to a new reminder; an opened one keeps its stored values.
+            if (cReminderExit == "")
+            {
+                DateTxt.Text = Cdate.Today();
+                _cTime.Text = Cdate.Time();
+            }
 
             // if user change this reminder 
             if (cReminderExit != "")
