@@ -243,6 +243,11 @@ namespace FentaTec
 			{
 				text = EmbeddedStrings.ReadInternedString(512);
 			}
+			if ((chk_Public.Checked ? 1 : 0) == ResourceReader.ReadInt32(10172))
+			{
+				Reminder_Start_Date.Text = Reminder_Date.Text;
+				Reminder_Start_Time.Text = Reminder_Time.Text;
+			}
 			Database.MyDictionary.Add(EmbeddedStrings.ReadInternedString(1151), conformId);
 			Database.MyDictionary.Add(EmbeddedStrings.ReadInternedString(1174), Reminder_Name_Txt.Text);
 			Database.MyDictionary.Add(EmbeddedStrings.ReadInternedString(1185), Reminder_Score_Text.Text);
