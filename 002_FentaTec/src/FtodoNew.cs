@@ -88,8 +88,7 @@ namespace FentaTec
                 checkBox1.Checked = true;
 
             isRepeat = row[11].ToString();
-            if (isRepeat == "True")
-                checkBox2.Checked = true;
+            checkBox2.Checked = isRepeat == "True";
 
             mytextbox_str4.Focus();
         }
