@@ -101,6 +101,7 @@ namespace FentaTec
             {
 
                 if (_tatil == "1") ForeColor = Color.Crimson;
+                else ForeColor = Color.Black;
             }
 
             // Applied last, so the event colour overrides the today and ChangeColor backgrounds.
