@@ -129,6 +129,7 @@ namespace FentaTec
             this._selectedDate = Cdate.AddToDate(
                 this.dateLabel.Text, a, "DAY");
             this.ShowCalendar(this._selectedDate);
+            this.LoadNote();
         }
 
         private void NextLabel_Click(object sender, EventArgs e)
@@ -147,6 +148,7 @@ namespace FentaTec
             // Clicking the month name returns to today.
             this._selectedDate = Cdate.Today();
             this.ShowCalendar(this._selectedDate);
+            this.LoadNote();
         }
 
         // ==================== RegisterCalendarClick ====================
@@ -215,7 +217,7 @@ namespace FentaTec
             // this one.
             Database.MyDictionary.Clear();
             Database.MyDictionary.Add("Des", this.noteTextBox.Text);
-            Database.MyDictionary.Add("Date", this._selectedDate);
+            Database.MyDictionary.Add("DateShamsi", this._selectedDate);
 
             string ua = Database.KEY(
                 "SELECT Des FROM Notes WHERE DateShamsi = '" + SqlText(this._selectedDate) + "'");
@@ -224,7 +226,7 @@ namespace FentaTec
             if (ua == "0")
                 Database.Insert("Notes", true);
             else
-                Database.Update("Notes", "WHERE DateShamsi = " + SqlText(ua), true);
+                Database.Update("Notes", "DateShamsi = '" + SqlText(this._selectedDate) + "'", true);
         }
 
         // empty placeholder
