@@ -39,12 +39,13 @@ namespace FentaTec
         private static void FixChangeDateColorToWhiteColor(Panel p)
         {
 
-            foreach (var c in p.Controls)
+            foreach (var c in new System.Collections.ArrayList(p.Controls))
             {
                 var ctrl = (Control)c;
                 if (ctrl is Panel)
                 {
-                    ctrl.Controls.Clear();
+                    while (ctrl.Controls.Count > 0)
+                        ctrl.Controls[0].Dispose();
                 }
 
                 if (ctrl is Label )
