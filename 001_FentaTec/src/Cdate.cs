@@ -582,8 +582,6 @@ namespace FentaTec
                 CTime = Convert.ToInt32(HH);
                 if (CTime > 11)
                     CTime = CTime - 12;
-                if (CTime == 0)
-                    CTime = 12;
                 HH = CTime.ToString();
                 if (HH.Length == 1)
                     HH = "0" + HH;
@@ -657,8 +655,6 @@ namespace FentaTec
                 CTime = Convert.ToInt32(HH);
                 if (CTime > 11)
                     CTime = CTime - 12;
-                if (CTime == 0)
-                    CTime = 12;
                 HH = CTime.ToString();
                 if (HH.Length == 1)
                     HH = "0" + HH;
