@@ -97,6 +97,7 @@ namespace FentaTec
             // displayed month.
             selectedDate = Cdate.AddToDate(dateLabel.Text, Days, StringTable.GetString(5336));
             ShowMonth(selectedDate);
+            LoadNote();
         }
         private void rightArrowLabel_Click(object sender, EventArgs e)
         {
@@ -110,6 +111,7 @@ namespace FentaTec
         {
             selectedDate = Cdate.Today();
             ShowMonth(selectedDate);
+            LoadNote();
         }
         private void AttachDayClickHandlers()
         {
