@@ -105,6 +105,19 @@ namespace FentaTec.Tests
             Assert.Equal(Color.MistyRose, part(friday, "pnlHeader").BackColor);
             Assert.NotEqual(Color.Red, part(saturday, "lblRoozHafte").ForeColor);
             Assert.NotEqual(Color.MistyRose, part(saturday, "pnlHeader").BackColor);
+
+            // A year file holds the year's occasions under one root; a day's occasion shows on its tile.
+            string year = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "2031.xml");
+            System.IO.File.WriteAllText(year, "<Events><EventData><Date>03/20/2031</Date><EventName>a</EventName><Description>Spring</Description></EventData>"
+                + "<EventData><Date>03/21/2031</Date><EventName>b</EventName><Description>Nowruz</Description></EventData></Events>");
+            try
+            {
+                Assert.Equal("Nowruz", part(tile("03/21/2031"), "lblMonasebat").Text);
+            }
+            finally
+            {
+                System.IO.File.Delete(year);
+            }
         }
 
         // Job 12: an event card on the dashboard, as CgetActivityData adds it.

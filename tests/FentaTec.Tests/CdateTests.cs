@@ -23,6 +23,8 @@ namespace FentaTec.Tests
             Assert.Equal("March", Cdate.GetMonthName("03/05/2024"));
             Assert.Equal("جمعه", Cdate.GetDayOfWeek("03/01/2024", "روز"));
             Assert.Equal("1", Cdate.GetDayOfWeek("03/01/2024", "عدد"));
+            Assert.Equal("00:15", Cdate.Time("12:15 AM"));
+            Assert.Equal("21:07", Cdate.Time("9:07 PM"));
         }
     }
 }

@@ -44,6 +44,11 @@ namespace FentaTec.Tests
                 Assert.Equal(Color.Green, done.Controls.Find("lblCountDown", true)[0].BackColor);
                 Assert.Equal("40", Text(open, "lblProgress"));
                 Assert.NotEqual("completed", Text(open, "lblCountDown"));
+                // An open task's countdown ticks; a completed one's stays stopped.
+                Func<UC_TodoMainform, Timer> timer = card => (Timer)typeof(UC_TodoMainform)
+                    .GetField("timer1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(card);
+                Assert.True(timer(open).Enabled);
+                Assert.False(timer(done).Enabled);
                 host.Close();
             }
         }

@@ -1,4 +1,6 @@
 using System.Data;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using FentaTec;
 using Xunit;
@@ -57,6 +59,23 @@ namespace FentaTec.Tests
             Assert.Equal("Run 5 km", first[2].ToString());        // _Title
             Assert.Equal("04/01/2024", first[5].ToString());      // _EndDate
             Assert.Equal("Run 10 km", dt.Rows[1].ItemArray[2].ToString());
+
+            // The goal's number boxes group the digits as they are typed, also where the system
+            // groups digits with another mark than the box's comma.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var box = new Singletons.ThousandsSeparatorTextBox();
+                box.Text = "1234";
+                Assert.Equal("1,234", box.Text);
+                box.Text = box.Text + "5";
+                Assert.Equal("12,345", box.Text);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
     }
 }
