@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.Office.Interop.Excel, the COM interop of Microsoft Excel, a host program
 // that is not on these machines. It holds only the members that the contacts export
-// (FContacts.4.cs) uses. A new Application is a running Excel with its workbooks in memory; each
+// (FContacts.ExcelExport.cs) uses. A new Application is a running Excel with its workbooks in memory; each
 // sheet keeps the values and formats written to it, stored as Excel stores them (an empty string
 // leaves a cell empty; a string that reads as a number is a number unless the cell's format is
 // text, "@"). The export never saves, closes or quits, so nothing is written to disk: the
