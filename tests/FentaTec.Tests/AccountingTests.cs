@@ -6,7 +6,7 @@ using Xunit;
 
 namespace FentaTec.Tests
 {
-    /// <summary>The accounting calls (job 24, Caccounting), which nothing in the program calls yet.</summary>
+    /// <summary>The accounting calls (Caccounting), which nothing in the program calls yet.</summary>
     [Collection("Program")]
     public class AccountingTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace FentaTec.Tests
 {
-    /// <summary>The personal and official calendars (jobs 11 to 13).</summary>
+    /// <summary>The personal and official calendars.</summary>
     [Collection("Program")]
     public class CalendarTests
     {
@@ -41,7 +41,7 @@ namespace FentaTec.Tests
             }
         }
 
-        // Job 11: FCalendar shows the month of a date; a click selects a day.
+        // FCalendar shows the month of a date; a click selects a day.
         [Fact]
         public void PersonalCalendarMonthGrid()
         {
@@ -62,7 +62,7 @@ namespace FentaTec.Tests
             AssertMonth(p, "02", 28, 6);                        // 1 February 2023 is a Wednesday
         }
 
-        // Job 13: the changed colour marks the span CalendarFillDate lists for the kind chosen.
+        // The changed colour marks the span CalendarFillDate lists for the kind chosen.
         [Fact]
         public void ChangedColourMarksTheChosenSpan()
         {
@@ -80,7 +80,7 @@ namespace FentaTec.Tests
             Assert.Empty(marked());
         }
 
-        // Job 13: a day tile of the official calendar, as CoCalendar deals it into a column.
+        // A day tile of the official calendar, as CoCalendar deals it into a column.
         [Fact]
         public void OfficialCalendarDayTile()
         {
@@ -120,7 +120,7 @@ namespace FentaTec.Tests
             }
         }
 
-        // Job 12: an event card on the dashboard, as CgetActivityData adds it.
+        // An event card on the dashboard, as CgetActivityData adds it.
         [Fact]
         public void EventCardOnDashboard()
         {

@@ -5,7 +5,7 @@ using Xunit;
 namespace FentaTec.Tests
 {
     /// <summary>
-    /// Contacts (PLAN job 10). Every contacts window, and with it the Excel export (a handler of
+    /// Contacts. Every contacts window, and with it the Excel export (a handler of
     /// FContacts over its own grid), is an FInheritance screen: it is built from the hidden layout
     /// numbers, which are absent, so it cannot open here.
     /// </summary>
@@ -17,7 +17,7 @@ namespace FentaTec.Tests
             TestDb.Fresh();
         }
 
-        // Job 10: Main opens the contacts screen with new FContacts(); it stops at the read of
+        // Main opens the contacts screen with new FContacts(); it stops at the read of
         // its hidden numbers (EmbeddedData over the absent resource), not anywhere else.
         [Fact]
         public void ContactsScreenStopsAtItsHiddenLayoutNumbers()

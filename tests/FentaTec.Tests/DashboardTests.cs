@@ -6,7 +6,7 @@ using Xunit;
 
 namespace FentaTec.Tests
 {
-    /// <summary>Jobs 2 and 6: Main's activity cards (ShowReminders) and the category screen's data.</summary>
+    /// <summary>Main's activity cards (ShowReminders) and the category screen's data.</summary>
     [Collection("Program")]
     public class DashboardTests
     {
@@ -33,7 +33,7 @@ namespace FentaTec.Tests
             return panel.Controls.Cast<Control>().Select(c => c.Controls.Find(name, true)[0].Text).ToArray();
         }
 
-        // Job 2: Main.ShowReminders lists today's reminders, newest first, one card below the other
+        // Main.ShowReminders lists today's reminders, newest first, one card below the other
         // (Cdate.SubstringDate's expression must compare with ReverseDate's text in the query).
         [Fact]
         public void TodaysRemindersBecomeCards()
@@ -53,7 +53,7 @@ namespace FentaTec.Tests
             Assert.True(listPanel.Controls[1].Top > listPanel.Controls[0].Bottom);
         }
 
-        // Job 2: beside them the day's todos (running over today), notes and events, each as cards.
+        // Beside them the day's todos (running over today), notes and events, each as cards.
         [Fact]
         public void DaysTodosNotesAndEventsBecomeCards()
         {
@@ -74,7 +74,7 @@ namespace FentaTec.Tests
             Assert.Equal(new[] { "event" }, events.Controls.Cast<UC_CalendarMainform>().Select(c => c._Title));
         }
 
-        // Job 6: categories added as Fcategory saves them, listed as its LoadData lists them
+        // Categories added as Fcategory saves them, listed as its LoadData lists them
         // (Database.ShowData into its four-column grid, by title, only the screen's own group).
         [Fact]
         public void CategoriesSavedAreListedByTitle()

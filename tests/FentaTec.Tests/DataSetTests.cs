@@ -8,7 +8,7 @@ using Xunit;
 namespace FentaTec.Tests
 {
     /// <summary>
-    /// The typed data layer (job 26) over the database that Properties.Settings names,
+    /// The typed data layer over the database that Properties.Settings names,
     /// |DataDirectory|\Brilatra_DB.accdb, here in a fresh folder that Database also reads. The
     /// adapters hold only their insert, update and delete commands (no Fill), so tables are
     /// loaded from Database.ExecuteQuary.

@@ -9,7 +9,7 @@ using Xunit;
 namespace FentaTec.Tests
 {
     /// <summary>
-    /// The message windows (job 27): the questions and notices that Database and the screens show
+    /// The message windows: the questions and notices that Database and the screens show
     /// modally, answered here as a user would while ShowDialog runs.
     /// </summary>
     [Collection("Program")]

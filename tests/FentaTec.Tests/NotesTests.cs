@@ -7,7 +7,7 @@ using Xunit;
 namespace FentaTec.Tests
 {
     /// <summary>
-    /// Todo, daily note and notebook (PLAN jobs 7, 8, 9). Their editors derive from FInheritance
+    /// Todo, daily note and notebook. Their editors derive from FInheritance
     /// and cannot be built here; the cards and the note's print run for real.
     /// </summary>
     [Collection("Program")]
@@ -23,7 +23,7 @@ namespace FentaTec.Tests
             return owner.Controls.Find(name, true)[0].Text;
         }
 
-        // Job 7: the dashboard's todo card, filled as CgetActivityData fills it, shows its title
+        // The dashboard's todo card, filled as CgetActivityData fills it, shows its title
         // and progress when painted; a completed task shows the completed mark in green, an open
         // one does not, and a negative progress is shown as 0.
         [Fact]
@@ -53,7 +53,7 @@ namespace FentaTec.Tests
             }
         }
 
-        // Job 8: the dashboard's note card shows title and date once it joins its panel, and the
+        // The dashboard's note card shows title and date once it joins its panel, and the
         // single note's print (FdailyNote_single.btnPrint_Click: a condition on MNote) shows that
         // note alone.
         [Fact]
@@ -84,7 +84,7 @@ namespace FentaTec.Tests
             }
         }
 
-        // Job 9: a notebook card, filled as FNotebook fills it from NotebookTbl, shows title,
+        // A notebook card, filled as FNotebook fills it from NotebookTbl, shows title,
         // description and note count once it joins the notebook panel.
         [Fact]
         public void NotebookCardShowsItsNotebook()

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FentaTec.Tests
 {
-    /// <summary>Planning and targeting (jobs 14 and 15).</summary>
+    /// <summary>Planning and targeting.</summary>
     [Collection("Program")]
     public class PlanningTests
     {
@@ -16,7 +16,7 @@ namespace FentaTec.Tests
             TestDb.Fresh();
         }
 
-        // Job 14: a plan row as FPlaning lists it, and the group list emptied for a new load.
+        // A plan row as FPlaning lists it, and the group list emptied for a new load.
         [Fact]
         public void PlanRowAndGroupReload()
         {
@@ -40,7 +40,7 @@ namespace FentaTec.Tests
             Assert.Single(menus.Controls);
         }
 
-        // Job 15: Ftargetings lists the tasks of the chosen goal and reads their fields by position.
+        // Ftargetings lists the tasks of the chosen goal and reads their fields by position.
         [Fact]
         public void TargetTasksOfAGoal()
         {

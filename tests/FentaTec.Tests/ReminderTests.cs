@@ -10,7 +10,7 @@ using Xunit;
 
 namespace FentaTec.Tests
 {
-    /// <summary>Jobs 3-5: the reminder cards, the repeat rule's dated rows, the 24-hour board's cards.</summary>
+    /// <summary>The reminder cards, the repeat rule's dated rows, the 24-hour board's cards.</summary>
     [Collection("Program")]
     public class ReminderTests
     {
@@ -54,7 +54,7 @@ namespace FentaTec.Tests
                 "reminderName2", "other " + name, "reminderDate", date, "reminderTime", "08:30");
         }
 
-        // Job 3: a card as FReminders.UdateReminder builds it shows how far its day is from today.
+        // A card as FReminders.UdateReminder builds it shows how far its day is from today.
         [Fact]
         public void ReminderCardCountsDaysFromToday()
         {
@@ -77,7 +77,7 @@ namespace FentaTec.Tests
             }
         }
 
-        // Job 4: each kind of repeat lands today's and the next occurrence in FilledReminders once,
+        // Each kind of repeat lands today's and the next occurrence in FilledReminders once,
         // and a second run (every start of Main, every save) adds nothing.
         [Fact]
         public void RepeatFillsEachOccurrenceOnce()
@@ -107,7 +107,7 @@ namespace FentaTec.Tests
             Assert.Empty(second);
         }
 
-        // Job 5: a card as FReminder24H.LoadReminders places it in an hour slot.
+        // A card as FReminder24H.LoadReminders places it in an hour slot.
         [Fact]
         public void Board24CardShowsTimeRepeatAndDone()
         {

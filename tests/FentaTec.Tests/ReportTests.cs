@@ -11,7 +11,7 @@ using Xunit;
 namespace FentaTec.Tests
 {
     /// <summary>
-    /// Task reports, reports and print (PLAN jobs 16, 17, 18). The report screens derive from
+    /// Task reports, reports and print. The report screens derive from
     /// FInheritance and the report card UC_Reports is built from hidden numbers, so they cannot be
     /// created here; their print (Fprint) and the file tiles (UC_ReportFiles) run for real.
     /// </summary>
@@ -54,7 +54,7 @@ namespace FentaTec.Tests
             return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
         }
 
-        // Job 16: the task reports' print (FtaskReports.btnAdd_ON_Click) shows that task's reports
+        // The task reports' print (FtaskReports.btnAdd_ON_Click) shows that task's reports
         // alone, under the description it sets.
         [Fact]
         public void TaskReportsPrintShowsTheTasksReports()
@@ -72,7 +72,7 @@ namespace FentaTec.Tests
             });
         }
 
-        // Job 16: a file tile, made as FtaskAddReport, FReportNew and UC_Reports make it from a
+        // A file tile, made as FtaskAddReport, FReportNew and UC_Reports make it from a
         // file in the report's folder, shows the file's name, an icon for a known type or else the
         // extension, and the delete button as asked; deleting a tile just picked (not yet saved)
         // only takes it off its panel: the file stays.
@@ -108,7 +108,7 @@ namespace FentaTec.Tests
             }
         }
 
-        // Job 17: the reports screen's print (Freports.UC_Print_PrintCLick) shows what its list
+        // The reports screen's print (Freports.UC_Print_PrintCLick) shows what its list
         // query (RefreshReport) selects: the chosen category's reports narrowed by the search word,
         // a quote in it doubled as BtnSearch_Click does.
         [Fact]
@@ -142,7 +142,7 @@ namespace FentaTec.Tests
             return pages;
         }
 
-        // Job 18: a table with no query shows all its rows; printing carries on until every row is
+        // A table with no query shows all its rows; printing carries on until every row is
         // out, at least one row on each page (a page too small for more gives one page per row),
         // and a new print starts again from the first row. A query the database refuses (a screen
         // whose table name is hidden) leaves the grid empty and prints one empty page.

@@ -5,7 +5,7 @@ using Xunit;
 namespace FentaTec.Tests
 {
     /// <summary>
-    /// Settings and backup/restore (PLAN jobs 19, 20). Both windows are FInheritance screens built
+    /// Settings and backup/restore. Both windows are FInheritance screens built
     /// from the hidden layout numbers, which are absent, so they cannot open here; everything they
     /// do runs from their own handlers (and the settings' from hidden SQL and column names).
     /// </summary>
@@ -17,7 +17,7 @@ namespace FentaTec.Tests
             TestDb.Fresh();
         }
 
-        // Jobs 19 and 20: Main opens them with new Fsettings() and new Frestore(); each stops at
+        // Main opens them with new Fsettings() and new Frestore(); each stops at
         // the read of its hidden numbers (EmbeddedData over the absent resource), nowhere else.
         [Fact]
         public void SettingsAndRestoreStopAtTheirHiddenLayoutNumbers()

@@ -8,8 +8,8 @@ using Xunit;
 namespace FentaTec.Tests
 {
     /// <summary>
-    /// The start and login (job 1), activation (21), update check (22), trial date change and
-    /// test dialog (23) and SMS (25). Licence and trial checks refuse here and stay that way.
+    /// The start and login, activation, update check, trial date change and
+    /// test dialog and SMS. Licence and trial checks refuse here and stay that way.
     /// </summary>
     [Collection("Program")]
     public class StartTests
