@@ -1,6 +1,8 @@
 namespace FentaTec
 {
     using Singletons;
+    using System.Drawing;
+    using System.Windows.Forms;
 
     partial class FContactAdd
     {
@@ -70,7 +72,7 @@ namespace FentaTec
             // 
             this.groupLabel._Caption = null;
             this.groupLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(20020));
-            this.groupLabel.ForeColor = InstanceHolder46.Get();
+            this.groupLabel.ForeColor = Color.Black;
             this.groupLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20024), EmbeddedData.ReadInt(20028));
             this.groupLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20032), EmbeddedData.ReadInt(20036), EmbeddedData.ReadInt(20040), EmbeddedData.ReadInt(20044));
             this.groupLabel.Name = StringTable.GetString(21009);
@@ -83,9 +85,9 @@ namespace FentaTec
             // cityBox
             // 
             this.cityBox.AutoCamplate = EmbeddedData.ReadInt(20068) != 0;
-            this.cityBox.BorderColor = Lea.Get();
+            this.cityBox.BorderColor = Color.Silver;
             this.cityBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(20072));
-            this.cityBox.ForeColor = InstanceHolder46.Get();
+            this.cityBox.ForeColor = Color.Black;
             this.cityBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20076), EmbeddedData.ReadInt(20080));
             this.cityBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20084));
             this.cityBox.Name = StringTable.GetString(21033);
@@ -97,7 +99,7 @@ namespace FentaTec
             // 
             this.zipLabel._Caption = null;
             this.zipLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(20104));
-            this.zipLabel.ForeColor = InstanceHolder46.Get();
+            this.zipLabel.ForeColor = Color.Black;
             this.zipLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20108), EmbeddedData.ReadInt(20112));
             this.zipLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20116), EmbeddedData.ReadInt(20120), EmbeddedData.ReadInt(20124), EmbeddedData.ReadInt(20128));
             this.zipLabel.Name = StringTable.GetString(21046);
@@ -110,9 +112,9 @@ namespace FentaTec
             // stateBox
             // 
             this.stateBox.AutoCamplate = EmbeddedData.ReadInt(20152) != 0;
-            this.stateBox.BorderColor = Lea.Get();
+            this.stateBox.BorderColor = Color.Silver;
             this.stateBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(20156));
-            this.stateBox.ForeColor = InstanceHolder46.Get();
+            this.stateBox.ForeColor = Color.Black;
             this.stateBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20160), EmbeddedData.ReadInt(20164));
             this.stateBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20168));
             this.stateBox.Name = StringTable.GetString(21076);
@@ -124,7 +126,7 @@ namespace FentaTec
             // 
             this.countryLabel._Caption = null;
             this.countryLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(20188));
-            this.countryLabel.ForeColor = InstanceHolder46.Get();
+            this.countryLabel.ForeColor = Color.Black;
             this.countryLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20192), EmbeddedData.ReadInt(20196));
             this.countryLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20200), EmbeddedData.ReadInt(20204), EmbeddedData.ReadInt(20208), EmbeddedData.ReadInt(20212));
             this.countryLabel.Name = StringTable.GetString(21093);
@@ -137,9 +139,9 @@ namespace FentaTec
             // middleNameBox
             // 
             this.middleNameBox.AutoCamplate = EmbeddedData.ReadInt(20236) != 0;
-            this.middleNameBox.BorderColor = Lea.Get();
+            this.middleNameBox.BorderColor = Color.Silver;
             this.middleNameBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(20240));
-            this.middleNameBox.ForeColor = InstanceHolder46.Get();
+            this.middleNameBox.ForeColor = Color.Black;
             this.middleNameBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20244), EmbeddedData.ReadInt(20248));
             this.middleNameBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20252));
             this.middleNameBox.Name = StringTable.GetString(21147);
@@ -150,9 +152,9 @@ namespace FentaTec
             // lastNameBox
             // 
             this.lastNameBox.AutoCamplate = EmbeddedData.ReadInt(20272) != 0;
-            this.lastNameBox.BorderColor = Lea.Get();
+            this.lastNameBox.BorderColor = Color.Silver;
             this.lastNameBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(20276));
-            this.lastNameBox.ForeColor = InstanceHolder46.Get();
+            this.lastNameBox.ForeColor = Color.Black;
             this.lastNameBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20280), EmbeddedData.ReadInt(20284));
             this.lastNameBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20288));
             this.lastNameBox.Name = StringTable.GetString(21164);
@@ -164,7 +166,7 @@ namespace FentaTec
             // 
             this.phoneLabel._Caption = null;
             this.phoneLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(20308));
-            this.phoneLabel.ForeColor = InstanceHolder46.Get();
+            this.phoneLabel.ForeColor = Color.Black;
             this.phoneLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20312), EmbeddedData.ReadInt(20316));
             this.phoneLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20320), EmbeddedData.ReadInt(20324), EmbeddedData.ReadInt(20328), EmbeddedData.ReadInt(20332));
             this.phoneLabel.Name = StringTable.GetString(21177);
@@ -177,9 +179,9 @@ namespace FentaTec
             // emailBox
             // 
             this.emailBox.AutoCamplate = EmbeddedData.ReadInt(20356) != 0;
-            this.emailBox.BorderColor = Lea.Get();
+            this.emailBox.BorderColor = Color.Silver;
             this.emailBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(20360));
-            this.emailBox.ForeColor = InstanceHolder46.Get();
+            this.emailBox.ForeColor = Color.Black;
             this.emailBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20364), EmbeddedData.ReadInt(20368));
             this.emailBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20372));
             this.emailBox.Name = StringTable.GetString(21207);
@@ -191,7 +193,7 @@ namespace FentaTec
             // 
             this.addressLabel._Caption = null;
             this.addressLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(20392));
-            this.addressLabel.ForeColor = InstanceHolder46.Get();
+            this.addressLabel.ForeColor = Color.Black;
             this.addressLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20396), EmbeddedData.ReadInt(20400));
             this.addressLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20404), EmbeddedData.ReadInt(20408), EmbeddedData.ReadInt(20412), EmbeddedData.ReadInt(20416));
             this.addressLabel.Name = StringTable.GetString(21220);
@@ -204,9 +206,9 @@ namespace FentaTec
             // firstNameBox
             // 
             this.firstNameBox.AutoCamplate = EmbeddedData.ReadInt(20440) != 0;
-            this.firstNameBox.BorderColor = Lea.Get();
+            this.firstNameBox.BorderColor = Color.Silver;
             this.firstNameBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(20444));
-            this.firstNameBox.ForeColor = InstanceHolder46.Get();
+            this.firstNameBox.ForeColor = Color.Black;
             this.firstNameBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20448), EmbeddedData.ReadInt(20452));
             this.firstNameBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20456));
             this.firstNameBox.Name = StringTable.GetString(21244);
@@ -216,7 +218,7 @@ namespace FentaTec
             // 
             // infoPanel
             // 
-            this.infoPanel.BackColor = SingletonHolder0672.Get();
+            this.infoPanel.BackColor = Color.White;
             this.infoPanel.Controls.Add(this.titleCaptionLabel);
             this.infoPanel.Controls.Add(this.statusLabel);
             this.infoPanel.Controls.Add(this.memoBox);
@@ -276,7 +278,7 @@ namespace FentaTec
             // 
             // memoBox
             // 
-            this.memoBox.BorderColor = Lea.Get();
+            this.memoBox.BorderColor = Color.Silver;
             this.memoBox.Font = new System.Drawing.Font(StringTable.GetString(10148), EmbeddedData.ReadFloat(20600));
             this.memoBox.IsRequired = EmbeddedData.ReadInt(20604) != 0;
             this.memoBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20608), EmbeddedData.ReadInt(20612));
@@ -290,9 +292,9 @@ namespace FentaTec
             // 
             this.birthdayLabel._Caption = StringTable.GetString(21447);
             this.birthdayLabel.BackColor = System.Drawing.Color.FromArgb(EmbeddedData.ReadInt(20628), EmbeddedData.ReadInt(20632), EmbeddedData.ReadInt(20636));
-            this.birthdayLabel.Cursor = Brook.Get();
+            this.birthdayLabel.Cursor = Cursors.Default;
             this.birthdayLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(20640));
-            this.birthdayLabel.ForeColor = SingletonHolder0672.Get();
+            this.birthdayLabel.ForeColor = Color.White;
             this.birthdayLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20644), EmbeddedData.ReadInt(20648));
             this.birthdayLabel.Name = StringTable.GetString(21476);
             this.birthdayLabel.OriginalChange = EmbeddedData.ReadInt(20652) != 0;
@@ -303,9 +305,9 @@ namespace FentaTec
             // 
             // contactPicture
             // 
-            this.contactPicture.BackColor = SlotHolder047.Get();
+            this.contactPicture.BackColor = Color.WhiteSmoke;
             this.contactPicture.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedData.ReadInt(20672);
-            this.contactPicture.Cursor = InstanceHolder56.Get();
+            this.contactPicture.Cursor = Cursors.Hand;
             this.contactPicture.Image = ImageResources.NoPic_Contacts;
             this.contactPicture.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20676), EmbeddedData.ReadInt(20680));
             this.contactPicture.Name = StringTable.GetString(21491);
@@ -317,7 +319,7 @@ namespace FentaTec
             // 
             // buttonPanel
             // 
-            this.buttonPanel.BackColor = SlotHolder047.Get();
+            this.buttonPanel.BackColor = Color.WhiteSmoke;
             this.buttonPanel.Controls.Add(this.sourceComboBox);
             this.buttonPanel.Controls.Add(this.captionLabel);
             this.buttonPanel.Controls.Add(this.groupComboBox);
@@ -333,7 +335,7 @@ namespace FentaTec
             this.sourceComboBox.AutoCompleteMode = (System.Windows.Forms.AutoCompleteMode)EmbeddedData.ReadInt(20728);
             this.sourceComboBox.AutoCompleteSource = (System.Windows.Forms.AutoCompleteSource)EmbeddedData.ReadInt(20732);
             this.sourceComboBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(20736));
-            this.sourceComboBox.ForeColor = InstanceHolder46.Get();
+            this.sourceComboBox.ForeColor = Color.Black;
             this.sourceComboBox.FormattingEnabled = EmbeddedData.ReadInt(20740) != 0;
             object[] sourceItems = new object[EmbeddedData.ReadInt(20744)];
             sourceItems[EmbeddedData.ReadInt(20748)] = StringTable.GetString(21506);
@@ -351,7 +353,7 @@ namespace FentaTec
             // 
             this.captionLabel._Caption = StringTable.GetString(19633);
             this.captionLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(20784));
-            this.captionLabel.ForeColor = InstanceHolder46.Get();
+            this.captionLabel.ForeColor = Color.Black;
             this.captionLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20788), EmbeddedData.ReadInt(20792));
             this.captionLabel.Name = StringTable.GetString(19650);
             this.captionLabel.OriginalChange = EmbeddedData.ReadInt(20796) != 0;
@@ -366,7 +368,7 @@ namespace FentaTec
             this.groupComboBox.AutoCompleteSource = (System.Windows.Forms.AutoCompleteSource)EmbeddedData.ReadInt(20820);
             this.groupComboBox.DropDownStyle = (System.Windows.Forms.ComboBoxStyle)EmbeddedData.ReadInt(20824);
             this.groupComboBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(20828));
-            this.groupComboBox.ForeColor = InstanceHolder46.Get();
+            this.groupComboBox.ForeColor = Color.Black;
             this.groupComboBox.FormattingEnabled = EmbeddedData.ReadInt(20832) != 0;
             object[] groupItems = new object[EmbeddedData.ReadInt(20836)];
             groupItems[EmbeddedData.ReadInt(20840)] = StringTable.GetString(21506);
@@ -384,7 +386,7 @@ namespace FentaTec
             // 
             this.groupCaptionLabel._Caption = StringTable.GetString(19388);
             this.groupCaptionLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(20876));
-            this.groupCaptionLabel.ForeColor = InstanceHolder46.Get();
+            this.groupCaptionLabel.ForeColor = Color.Black;
             this.groupCaptionLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20880), EmbeddedData.ReadInt(20884));
             this.groupCaptionLabel.Name = StringTable.GetString(19399);
             this.groupCaptionLabel.OriginalChange = EmbeddedData.ReadInt(20888) != 0;
@@ -396,9 +398,9 @@ namespace FentaTec
             // nicknameBox
             // 
             this.nicknameBox.AutoCamplate = EmbeddedData.ReadInt(20908) != 0;
-            this.nicknameBox.BorderColor = Lea.Get();
+            this.nicknameBox.BorderColor = Color.Silver;
             this.nicknameBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(20912));
-            this.nicknameBox.ForeColor = InstanceHolder46.Get();
+            this.nicknameBox.ForeColor = Color.Black;
             this.nicknameBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20916), EmbeddedData.ReadInt(20920));
             this.nicknameBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20924));
             this.nicknameBox.Name = StringTable.GetString(21550);
@@ -410,7 +412,7 @@ namespace FentaTec
             // 
             this.nicknameLabel._Caption = null;
             this.nicknameLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(20944));
-            this.nicknameLabel.ForeColor = InstanceHolder46.Get();
+            this.nicknameLabel.ForeColor = Color.Black;
             this.nicknameLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20948), EmbeddedData.ReadInt(20952));
             this.nicknameLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(20956), EmbeddedData.ReadInt(20960), EmbeddedData.ReadInt(20964), EmbeddedData.ReadInt(20968));
             this.nicknameLabel.Name = StringTable.GetString(21567);
@@ -422,7 +424,7 @@ namespace FentaTec
             // 
             // defaultPhotoBox
             // 
-            this.defaultPhotoBox.Cursor = InstanceHolder56.Get();
+            this.defaultPhotoBox.Cursor = Cursors.Hand;
             this.defaultPhotoBox.Image = ((System.Drawing.Image)(ioResources.GetObject(StringTable.GetString(21613))));
             this.defaultPhotoBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(20992), EmbeddedData.ReadInt(20996));
             this.defaultPhotoBox.Name = StringTable.GetString(21650);
@@ -435,9 +437,9 @@ namespace FentaTec
             // workBox
             // 
             this.workBox.AutoCamplate = EmbeddedData.ReadInt(21020) != 0;
-            this.workBox.BorderColor = Lea.Get();
+            this.workBox.BorderColor = Color.Silver;
             this.workBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(21024));
-            this.workBox.ForeColor = InstanceHolder46.Get();
+            this.workBox.ForeColor = Color.Black;
             this.workBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21028), EmbeddedData.ReadInt(21032));
             this.workBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21036));
             this.workBox.Name = StringTable.GetString(21675);
@@ -449,7 +451,7 @@ namespace FentaTec
             // 
             this.extraLabel._Caption = null;
             this.extraLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(21056));
-            this.extraLabel.ForeColor = InstanceHolder46.Get();
+            this.extraLabel.ForeColor = Color.Black;
             this.extraLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21060), EmbeddedData.ReadInt(21064));
             this.extraLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21068), EmbeddedData.ReadInt(21072), EmbeddedData.ReadInt(21076), EmbeddedData.ReadInt(21080));
             this.extraLabel.Name = StringTable.GetString(21684);
@@ -462,9 +464,9 @@ namespace FentaTec
             // homeBox
             // 
             this.homeBox.AutoCamplate = EmbeddedData.ReadInt(21104) != 0;
-            this.homeBox.BorderColor = Lea.Get();
+            this.homeBox.BorderColor = Color.Silver;
             this.homeBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(21108));
-            this.homeBox.ForeColor = InstanceHolder46.Get();
+            this.homeBox.ForeColor = Color.Black;
             this.homeBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21112), EmbeddedData.ReadInt(21116));
             this.homeBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21120));
             this.homeBox.Name = StringTable.GetString(21714);
@@ -476,7 +478,7 @@ namespace FentaTec
             // 
             this.workLabel._Caption = null;
             this.workLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(21140));
-            this.workLabel.ForeColor = InstanceHolder46.Get();
+            this.workLabel.ForeColor = Color.Black;
             this.workLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21144), EmbeddedData.ReadInt(21148));
             this.workLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21152), EmbeddedData.ReadInt(21156), EmbeddedData.ReadInt(21160), EmbeddedData.ReadInt(21164));
             this.workLabel.Name = StringTable.GetString(21737);
@@ -489,10 +491,10 @@ namespace FentaTec
             // notesLabel
             // 
             this.notesLabel._Caption = StringTable.GetString(21781);
-            this.notesLabel.BackColor = SlotHolder071.Get();
-            this.notesLabel.Cursor = Brook.Get();
+            this.notesLabel.BackColor = SystemColors.Window;
+            this.notesLabel.Cursor = Cursors.Default;
             this.notesLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(21188));
-            this.notesLabel.ForeColor = InstanceHolder46.Get();
+            this.notesLabel.ForeColor = Color.Black;
             this.notesLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21192), EmbeddedData.ReadInt(21196));
             this.notesLabel.Name = StringTable.GetString(21808);
             this.notesLabel.OriginalChange = EmbeddedData.ReadInt(21200) != 0;
@@ -503,7 +505,7 @@ namespace FentaTec
             // 
             // detailsPanel
             // 
-            this.detailsPanel.BackColor = SlotHolder047.Get();
+            this.detailsPanel.BackColor = Color.WhiteSmoke;
             this.detailsPanel.Controls.Add(this.notesBox);
             this.detailsPanel.Controls.Add(this.companyLabel);
             this.detailsPanel.Controls.Add(this.companyBox);
@@ -528,9 +530,9 @@ namespace FentaTec
             // notesBox
             // 
             this.notesBox.AutoCamplate = EmbeddedData.ReadInt(21240) != 0;
-            this.notesBox.BorderColor = Lea.Get();
+            this.notesBox.BorderColor = Color.Silver;
             this.notesBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(21244));
-            this.notesBox.ForeColor = InstanceHolder46.Get();
+            this.notesBox.ForeColor = Color.Black;
             this.notesBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21248), EmbeddedData.ReadInt(21252));
             this.notesBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21256));
             this.notesBox.Name = StringTable.GetString(21837);
@@ -542,7 +544,7 @@ namespace FentaTec
             // 
             this.companyLabel._Caption = null;
             this.companyLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(21276));
-            this.companyLabel.ForeColor = InstanceHolder46.Get();
+            this.companyLabel.ForeColor = Color.Black;
             this.companyLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21280), EmbeddedData.ReadInt(21284));
             this.companyLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21288), EmbeddedData.ReadInt(21292), EmbeddedData.ReadInt(21296), EmbeddedData.ReadInt(21300));
             this.companyLabel.Name = StringTable.GetString(21852);
@@ -555,9 +557,9 @@ namespace FentaTec
             // companyBox
             // 
             this.companyBox.AutoCamplate = EmbeddedData.ReadInt(21324) != 0;
-            this.companyBox.BorderColor = Lea.Get();
+            this.companyBox.BorderColor = Color.Silver;
             this.companyBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(21328));
-            this.companyBox.ForeColor = InstanceHolder46.Get();
+            this.companyBox.ForeColor = Color.Black;
             this.companyBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21332), EmbeddedData.ReadInt(21336));
             this.companyBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21340));
             this.companyBox.Name = StringTable.GetString(21884);
@@ -569,7 +571,7 @@ namespace FentaTec
             // 
             this.titleLabel._Caption = null;
             this.titleLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(21360));
-            this.titleLabel.ForeColor = InstanceHolder46.Get();
+            this.titleLabel.ForeColor = Color.Black;
             this.titleLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21364), EmbeddedData.ReadInt(21368));
             this.titleLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21372), EmbeddedData.ReadInt(21376), EmbeddedData.ReadInt(21380), EmbeddedData.ReadInt(21384));
             this.titleLabel.Name = StringTable.GetString(21901);
@@ -582,9 +584,9 @@ namespace FentaTec
             // titleBox
             // 
             this.titleBox.AutoCamplate = EmbeddedData.ReadInt(21408) != 0;
-            this.titleBox.BorderColor = Lea.Get();
+            this.titleBox.BorderColor = Color.Silver;
             this.titleBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(21412));
-            this.titleBox.ForeColor = InstanceHolder46.Get();
+            this.titleBox.ForeColor = Color.Black;
             this.titleBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21416), EmbeddedData.ReadInt(21420));
             this.titleBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21424));
             this.titleBox.Name = StringTable.GetString(21939);
@@ -596,7 +598,7 @@ namespace FentaTec
             // 
             this.faxLabel._Caption = null;
             this.faxLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(21444));
-            this.faxLabel.ForeColor = InstanceHolder46.Get();
+            this.faxLabel.ForeColor = Color.Black;
             this.faxLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21448), EmbeddedData.ReadInt(21452));
             this.faxLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21456), EmbeddedData.ReadInt(21460), EmbeddedData.ReadInt(21464), EmbeddedData.ReadInt(21468));
             this.faxLabel.Name = StringTable.GetString(21952);
@@ -609,9 +611,9 @@ namespace FentaTec
             // faxBox
             // 
             this.faxBox.AutoCamplate = EmbeddedData.ReadInt(21492) != 0;
-            this.faxBox.BorderColor = Lea.Get();
+            this.faxBox.BorderColor = Color.Silver;
             this.faxBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(21496));
-            this.faxBox.ForeColor = InstanceHolder46.Get();
+            this.faxBox.ForeColor = Color.Black;
             this.faxBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21500), EmbeddedData.ReadInt(21504));
             this.faxBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21508));
             this.faxBox.Name = StringTable.GetString(21980);
@@ -623,7 +625,7 @@ namespace FentaTec
             // 
             this.webLabel._Caption = null;
             this.webLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(21528));
-            this.webLabel.ForeColor = InstanceHolder46.Get();
+            this.webLabel.ForeColor = Color.Black;
             this.webLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21532), EmbeddedData.ReadInt(21536));
             this.webLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21540), EmbeddedData.ReadInt(21544), EmbeddedData.ReadInt(21548), EmbeddedData.ReadInt(21552));
             this.webLabel.Name = StringTable.GetString(21991);
@@ -636,9 +638,9 @@ namespace FentaTec
             // secondaryEmailBox
             // 
             this.secondaryEmailBox.AutoCamplate = EmbeddedData.ReadInt(21576) != 0;
-            this.secondaryEmailBox.BorderColor = Lea.Get();
+            this.secondaryEmailBox.BorderColor = Color.Silver;
             this.secondaryEmailBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(21580));
-            this.secondaryEmailBox.ForeColor = InstanceHolder46.Get();
+            this.secondaryEmailBox.ForeColor = Color.Black;
             this.secondaryEmailBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21584), EmbeddedData.ReadInt(21588));
             this.secondaryEmailBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21592));
             this.secondaryEmailBox.Name = StringTable.GetString(22015);
@@ -650,7 +652,7 @@ namespace FentaTec
             // 
             this.mobileLabel._Caption = null;
             this.mobileLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(21612));
-            this.mobileLabel.ForeColor = InstanceHolder46.Get();
+            this.mobileLabel.ForeColor = Color.Black;
             this.mobileLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21616), EmbeddedData.ReadInt(21620));
             this.mobileLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21624), EmbeddedData.ReadInt(21628), EmbeddedData.ReadInt(21632), EmbeddedData.ReadInt(21636));
             this.mobileLabel.Name = StringTable.GetString(22028);
@@ -663,9 +665,9 @@ namespace FentaTec
             // mobileBox
             // 
             this.mobileBox.AutoCamplate = EmbeddedData.ReadInt(21660) != 0;
-            this.mobileBox.BorderColor = Lea.Get();
+            this.mobileBox.BorderColor = Color.Silver;
             this.mobileBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(21664));
-            this.mobileBox.ForeColor = InstanceHolder46.Get();
+            this.mobileBox.ForeColor = Color.Black;
             this.mobileBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21668), EmbeddedData.ReadInt(21672));
             this.mobileBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21676));
             this.mobileBox.Name = StringTable.GetString(22052);
@@ -677,7 +679,7 @@ namespace FentaTec
             // 
             this.homeLabel._Caption = null;
             this.homeLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(21696));
-            this.homeLabel.ForeColor = InstanceHolder46.Get();
+            this.homeLabel.ForeColor = Color.Black;
             this.homeLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21700), EmbeddedData.ReadInt(21704));
             this.homeLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21708), EmbeddedData.ReadInt(21712), EmbeddedData.ReadInt(21716), EmbeddedData.ReadInt(21720));
             this.homeLabel.Name = StringTable.GetString(22065);
@@ -691,7 +693,7 @@ namespace FentaTec
             // 
             this.emailLabel._Caption = null;
             this.emailLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(21744));
-            this.emailLabel.ForeColor = SingletonHolder0052.Get();
+            this.emailLabel.ForeColor = Color.DimGray;
             this.emailLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21748), EmbeddedData.ReadInt(21752));
             this.emailLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(21756), EmbeddedData.ReadInt(21760), EmbeddedData.ReadInt(21764), EmbeddedData.ReadInt(21768));
             this.emailLabel.Name = StringTable.GetString(22099);
@@ -717,10 +719,10 @@ namespace FentaTec
             // favoriteCheck
             // 
             this.favoriteCheck._Caption = StringTable.GetString(5940);
-            this.favoriteCheck.BackColor = Xylem.Get();
-            this.favoriteCheck.Cursor = InstanceHolder56.Get();
+            this.favoriteCheck.BackColor = Color.Transparent;
+            this.favoriteCheck.Cursor = Cursors.Hand;
             this.favoriteCheck.Font = new System.Drawing.Font(StringTable.GetString(10319), EmbeddedData.ReadFloat(21828));
-            this.favoriteCheck.ForeColor = InstanceHolder46.Get();
+            this.favoriteCheck.ForeColor = Color.Black;
             this.favoriteCheck.ImageAlign = (System.Drawing.ContentAlignment)EmbeddedData.ReadInt(21832);
             this.favoriteCheck.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21836), EmbeddedData.ReadInt(21840));
             this.favoriteCheck.Name = StringTable.GetString(19373);
@@ -734,10 +736,10 @@ namespace FentaTec
             // hiddenCheck
             // 
             this.hiddenCheck._Caption = StringTable.GetString(13147);
-            this.hiddenCheck.BackColor = Xylem.Get();
-            this.hiddenCheck.Cursor = InstanceHolder56.Get();
+            this.hiddenCheck.BackColor = Color.Transparent;
+            this.hiddenCheck.Cursor = Cursors.Hand;
             this.hiddenCheck.Font = new System.Drawing.Font(StringTable.GetString(10319), EmbeddedData.ReadFloat(21864));
-            this.hiddenCheck.ForeColor = InstanceHolder46.Get();
+            this.hiddenCheck.ForeColor = Color.Black;
             this.hiddenCheck.ImageAlign = (System.Drawing.ContentAlignment)EmbeddedData.ReadInt(21868);
             this.hiddenCheck.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21872), EmbeddedData.ReadInt(21876));
             this.hiddenCheck.Name = StringTable.GetString(13160);
@@ -751,10 +753,10 @@ namespace FentaTec
             // blockedCheck
             // 
             this.blockedCheck._Caption = StringTable.GetString(5723);
-            this.blockedCheck.BackColor = Xylem.Get();
-            this.blockedCheck.Cursor = InstanceHolder56.Get();
+            this.blockedCheck.BackColor = Color.Transparent;
+            this.blockedCheck.Cursor = Cursors.Hand;
             this.blockedCheck.Font = new System.Drawing.Font(StringTable.GetString(10319), EmbeddedData.ReadFloat(21900));
-            this.blockedCheck.ForeColor = InstanceHolder46.Get();
+            this.blockedCheck.ForeColor = Color.Black;
             this.blockedCheck.ImageAlign = (System.Drawing.ContentAlignment)EmbeddedData.ReadInt(21904);
             this.blockedCheck.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21908), EmbeddedData.ReadInt(21912));
             this.blockedCheck.Name = StringTable.GetString(10708);
@@ -767,7 +769,7 @@ namespace FentaTec
             // 
             // saveButton
             // 
-            this.saveButton.Cursor = InstanceHolder56.Get();
+            this.saveButton.Cursor = Cursors.Hand;
             this.saveButton.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(21936), (System.Drawing.FontStyle)EmbeddedData.ReadInt(21940), (System.Drawing.GraphicsUnit)EmbeddedData.ReadInt(21944), (byte)EmbeddedData.ReadInt(21948));
             this.saveButton.Location = new System.Drawing.Point(EmbeddedData.ReadInt(21952), EmbeddedData.ReadInt(21956));
             this.saveButton.Name = StringTable.GetString(18292);
@@ -804,7 +806,7 @@ namespace FentaTec
             this._Caption = StringTable.GetString(20934);
             this.AutoScaleDimensions = new System.Drawing.SizeF(EmbeddedData.ReadFloat(22044), EmbeddedData.ReadFloat(22048));
             this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)EmbeddedData.ReadInt(22052);
-            this.BackColor = SingletonHolder0672.Get();
+            this.BackColor = Color.White;
             this.ClientSize = new System.Drawing.Size(EmbeddedData.ReadInt(22056), EmbeddedData.ReadInt(22060));
             this.Controls.Add(this.infoPanel);
             this.KeyPreview = EmbeddedData.ReadInt(22064) != 0;

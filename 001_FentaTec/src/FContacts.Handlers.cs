@@ -8,28 +8,26 @@ namespace FentaTec
     {
         private void OnSubGroupsOpen(object sender, EventArgs e)
         {
-            if (Delta.Call(filterText, ""))
+            if (filterText != "")
             {
                 FDraretoUi overlay = new FDraretoUi();
-                Yarrow.Invoke(overlay);
-                // The overlay goes to Yarrow before the dialog and to SingletonHolder093 only
-                // after this call returns, with a new overlay each time.
-                DialogResult result = SingletonHolder1002.Call(
-                    new FContactSubGroups(filterText));
-                SingletonHolder093.Invoke(overlay);
+                overlay.Show();
+                // The overlay is shown before the dialog and closed only after this call returns,
+                // with a new overlay each time.
+                DialogResult result = new FContactSubGroups(filterText).ShowDialog();
+                overlay.Close();
             }
         }
 
         private void OnNamedSubGroupOpen(object sender, EventArgs e)
         {
             // This gate tests groupKey, while the dialog gets filterText and nodeTag.
-            if (Delta.Call(groupKey, ""))
+            if (groupKey != "")
             {
                 FDraretoUi overlay = new FDraretoUi();
-                Yarrow.Invoke(overlay);
-                DialogResult result = SingletonHolder1002.Call(
-                    new FContactSubGroups(filterText, nodeTag));
-                SingletonHolder093.Invoke(overlay);
+                overlay.Show();
+                DialogResult result = new FContactSubGroups(filterText, nodeTag).ShowDialog();
+                overlay.Close();
             }
         }
 
@@ -37,7 +35,7 @@ namespace FentaTec
         {
             // The cast key value must equal the integer EmbeddedData returns for 24252; any other
             // key does nothing.
-            if ((int) SingletonHolder0092.Invoke(e) ==
+            if ((int) e.KeyCode ==
                 EmbeddedData.ReadInt(24252))
                 OpenContactAdd(sender, e);
         }
@@ -45,10 +43,9 @@ namespace FentaTec
         private void OnAddContactClicked(object sender, EventArgs e)
         {
             FDraretoUi overlay = new FDraretoUi();
-            Yarrow.Invoke(overlay);
-            DialogResult result = SingletonHolder1002.Call(
-                new FContactAdd(contactGroup));
-            SingletonHolder093.Invoke(overlay);
+            overlay.Show();
+            DialogResult result = new FContactAdd(contactGroup).ShowDialog();
+            overlay.Close();
         }
 
         private void OnPlaceholderEvent(object sender, EventArgs e)
@@ -66,14 +63,14 @@ namespace FentaTec
         private void OnSecondKeyDown(object sender, KeyEventArgs e)
         {
             // Same check as the Enter handler, but against the value for 24256.
-            if ((int) SingletonHolder0092.Invoke(e) ==
+            if ((int) e.KeyCode ==
                 EmbeddedData.ReadInt(24256))
                 HandleSecondKeyAction(sender, e);
         }
 
         private void OnSearchBoxValidate(object sender, EventArgs e)
         {
-            bool isValid = SingletonHolder0852.Invoke(searchBox);
+            bool isValid = searchBox.Focus();
         }
     }
 }

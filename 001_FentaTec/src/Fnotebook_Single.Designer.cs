@@ -63,7 +63,7 @@ namespace FentaTec
 			string files = Convert.ToString(row[EmbeddedData.ReadInt(40096)]);
 			string updated = Convert.ToString(row[EmbeddedData.ReadInt(40100)]);
 			string format = Convert.ToString(row[EmbeddedData.ReadInt(40104)]);
-			lblDate.Text = SingletonHolder101.Invoke(updated, StringTable.GetString(38035), format, StringTable.GetString(34865));
+			lblDate.Text = string.Concat(updated, StringTable.GetString(38035), format, StringTable.GetString(34865));
 			txtTitle.Focus();
 			txtTitle.Select(txtTitle.Text.Length, EmbeddedData.ReadInt(40108));
 		}
@@ -193,7 +193,7 @@ namespace FentaTec
 			pText.Name = StringTable.GetString(15126);
 			pText.Size = new Size(EmbeddedData.ReadInt(40200), EmbeddedData.ReadInt(40204));
 			pText.TabIndex = EmbeddedData.ReadInt(40208);
-			pHeader.BackColor = SingletonHolder0672.Create();
+			pHeader.BackColor = Color.White;
 			pHeader.Controls.Add(btnPrint);
 			pHeader.Controls.Add(lblHint);
 			pHeader.Controls.Add(btnReturn);
@@ -209,7 +209,7 @@ namespace FentaTec
 			pHeader.Size = new Size(EmbeddedData.ReadInt(40224), EmbeddedData.ReadInt(40228));
 			pHeader.TabIndex = EmbeddedData.ReadInt(40232);
 			btnPrint.BackColor = Color.FromArgb(EmbeddedData.ReadInt(40236), EmbeddedData.ReadInt(40240), EmbeddedData.ReadInt(40244));
-			btnPrint.Cursor = InstanceHolder56.Create();
+			btnPrint.Cursor = Cursors.Hand;
 			btnPrint.Font = new Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(40248));
 			btnPrint.Image = ImageResources.Print_32;
 			btnPrint.Location = new Point(EmbeddedData.ReadInt(40252), EmbeddedData.ReadInt(40256));
@@ -219,7 +219,7 @@ namespace FentaTec
 			btnPrint.Click += new EventHandler(btnPrint_Click);
 			btnPrint.MouseMove += new MouseEventHandler(btnPrint_MouseMove);
 			lblHint.Font = new Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(40272), (FontStyle)EmbeddedData.ReadInt(40276), (GraphicsUnit)EmbeddedData.ReadInt(40280), (byte)EmbeddedData.ReadInt(40284));
-			lblHint.ForeColor = InstanceHolder76.Create();
+			lblHint.ForeColor = Color.Gray;
 			lblHint.Location = new Point(EmbeddedData.ReadInt(40288), EmbeddedData.ReadInt(40292));
 			lblHint.Name = StringTable.GetString(35509);
 			lblHint.Size = new Size(EmbeddedData.ReadInt(40296), EmbeddedData.ReadInt(40300));
@@ -227,7 +227,7 @@ namespace FentaTec
 			lblHint.Text = StringTable.GetString(35530);
 			lblHint.TextAlign = (ContentAlignment)EmbeddedData.ReadInt(40308);
 			btnReturn.BackColor = Color.FromArgb(EmbeddedData.ReadInt(40312), EmbeddedData.ReadInt(40316), EmbeddedData.ReadInt(40320));
-			btnReturn.Cursor = InstanceHolder56.Create();
+			btnReturn.Cursor = Cursors.Hand;
 			btnReturn.Font = new Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(40324));
 			btnReturn.Image = (Image)resources.GetObject(StringTable.GetString(35541));
 			btnReturn.Location = new Point(EmbeddedData.ReadInt(40328), EmbeddedData.ReadInt(40332));
@@ -237,7 +237,7 @@ namespace FentaTec
 			btnReturn.Click += new EventHandler(btnReturn_Click);
 			btnReturn.MouseMove += new MouseEventHandler(btnReturn_MouseMove);
 			btnDelete.BackColor = Color.FromArgb(EmbeddedData.ReadInt(40348), EmbeddedData.ReadInt(40352), EmbeddedData.ReadInt(40356));
-			btnDelete.Cursor = InstanceHolder56.Create();
+			btnDelete.Cursor = Cursors.Hand;
 			btnDelete.Font = new Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(40360));
 			btnDelete.Image = (Image)resources.GetObject(StringTable.GetString(35571));
 			btnDelete.Location = new Point(EmbeddedData.ReadInt(40364), EmbeddedData.ReadInt(40368));
@@ -304,7 +304,7 @@ namespace FentaTec
 			_Caption = StringTable.GetString(35251);
 			AutoScaleDimensions = new SizeF(EmbeddedData.ReadFloat(40640), EmbeddedData.ReadFloat(40644));
 			AutoScaleMode = (AutoScaleMode)EmbeddedData.ReadInt(40648);
-			BackColor = SingletonHolder0672.Create();
+			BackColor = Color.White;
 			ClientSize = new Size(EmbeddedData.ReadInt(40652), EmbeddedData.ReadInt(40656));
 			Controls.Add(pBody);
 			Controls.Add(pFooter);

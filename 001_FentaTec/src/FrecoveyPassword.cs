@@ -76,10 +76,10 @@ namespace FentaTec
 			contentPanel.SuspendLayout();
 			SuspendLayout();
 			captionLabel._Caption = StringTable.GetString(22871);
-			captionLabel.BackColor = Xylem.Get();
-			SlotHolder081.Apply(captionLabel, InstanceHolder56.Get());
+			captionLabel.BackColor = Color.Transparent;
+			captionLabel.Cursor = Cursors.Hand;
 			captionLabel.Font = new System.Drawing.Font(StringTable.GetString(10319), EmbeddedData.ReadFloat(55180));
-			captionLabel.ForeColor = InstanceHolder46.Get();
+			captionLabel.ForeColor = Color.Black;
 			captionLabel.ImageAlign = (ContentAlignment)EmbeddedData.ReadInt(55184);
 			captionLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(55188), EmbeddedData.ReadInt(55192));
 			captionLabel.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(55196), EmbeddedData.ReadInt(55200), EmbeddedData.ReadInt(55204), EmbeddedData.ReadInt(55208));
@@ -90,7 +90,7 @@ namespace FentaTec
 			captionLabel.Text = StringTable.GetString(22871);
 			captionLabel.TextAlign = (ContentAlignment)EmbeddedData.ReadInt(55228);
 			captionLabel.Click += new System.EventHandler(ca2721b5e3cf48e63e86e8994075c7467);
-			contentPanel.BackColor = SlotHolder047.Get();
+			contentPanel.BackColor = Color.WhiteSmoke;
 			contentPanel.Controls.Add(captionLabel);
 			contentPanel.Dock = (DockStyle)EmbeddedData.ReadInt(55232);
 			contentPanel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(55236), EmbeddedData.ReadInt(55240));
@@ -111,9 +111,9 @@ namespace FentaTec
 			questionComboBox.OriginalChange = EmbeddedData.ReadInt(55296) != 0;
 			questionComboBox.Size = new System.Drawing.Size(EmbeddedData.ReadInt(55300), EmbeddedData.ReadInt(55304));
 			questionComboBox.TabIndex = EmbeddedData.ReadInt(55308);
-			questionLabel.BackColor = SingletonHolder0672.Get();
+			questionLabel.BackColor = Color.White;
 			questionLabel.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(55312), (System.Drawing.FontStyle)EmbeddedData.ReadInt(55316), (System.Drawing.GraphicsUnit)EmbeddedData.ReadInt(55320), (byte)EmbeddedData.ReadInt(55324));
-			questionLabel.ForeColor = InstanceHolder46.Get();
+			questionLabel.ForeColor = Color.Black;
 			questionLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(55328), EmbeddedData.ReadInt(55332));
 			questionLabel.Name = StringTable.GetString(52422);
 			questionLabel.Size = new System.Drawing.Size(EmbeddedData.ReadInt(55336), EmbeddedData.ReadInt(55340));
@@ -132,9 +132,9 @@ namespace FentaTec
 			firstInput.Text = StringTable.GetString(52629);
 			firstInput.TextAlign = (ContentAlignment)EmbeddedData.ReadInt(55396);
 			answerTextBox.AutoCamplate = EmbeddedData.ReadInt(55400) != 0;
-			answerTextBox.BorderColor = Lea.Get();
+			answerTextBox.BorderColor = Color.Silver;
 			answerTextBox.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(55404));
-			answerTextBox.ForeColor = InstanceHolder46.Get();
+			answerTextBox.ForeColor = Color.Black;
 			answerTextBox.Location = new System.Drawing.Point(EmbeddedData.ReadInt(55408), EmbeddedData.ReadInt(55412));
 			answerTextBox.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(55416));
 			answerTextBox.Name = StringTable.GetString(52701);
@@ -151,9 +151,9 @@ namespace FentaTec
 			secondInput.TabIndex = EmbeddedData.ReadInt(55476);
 			secondInput.Text = StringTable.GetString(52716);
 			secondInput.TextAlign = (ContentAlignment)EmbeddedData.ReadInt(55480);
-			answerLabel.BackColor = SingletonHolder0672.Get();
+			answerLabel.BackColor = Color.White;
 			answerLabel.Font = new System.Drawing.Font(StringTable.GetString(10319), EmbeddedData.ReadFloat(55484));
-			answerLabel.ForeColor = InstanceHolder46.Get();
+			answerLabel.ForeColor = Color.Black;
 			answerLabel.Location = new System.Drawing.Point(EmbeddedData.ReadInt(55488), EmbeddedData.ReadInt(55492));
 			answerLabel.Name = StringTable.GetString(9960);
 			answerLabel.Size = new System.Drawing.Size(EmbeddedData.ReadInt(55496), EmbeddedData.ReadInt(55500));

@@ -74,7 +74,7 @@ namespace FentaTec
 			string sChkColor = Convert.ToString(sFormSetting[EmbeddedData.ReadInt(58124)]);
 			// This uses the same comparison as cboForeColor_SelectedIndexChanged, so the preview
 			// colour matches what the combo box would set.
-			if ((sChkColor == StringTable.GetString(58278))) Cvariables._ForeColor = InstanceHolder46.Invoke(); else Cvariables._ForeColor = SingletonHolder0672.Invoke();
+			if ((sChkColor == StringTable.GetString(58278))) Cvariables._ForeColor = Color.Black; else Cvariables._ForeColor = Color.White;
 			Cvariables._BackColor = Ccommon.GetUIcolor();
 
 			cmdChkColor.BackColor = Cvariables._BackColor;
@@ -156,9 +156,9 @@ namespace FentaTec
 		private void cboForeColor_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			if (cboForeColor.Text == StringTable.GetString(58278))
-				cmdChkColor.ForeColor = InstanceHolder46.Invoke();
+				cmdChkColor.ForeColor = Color.Black;
 			else
-				cmdChkColor.ForeColor = SingletonHolder0672.Invoke();
+				cmdChkColor.ForeColor = Color.White;
 		}
 
 		private void cmdTestWavFile_Click(object sender, System.EventArgs e)
@@ -228,7 +228,7 @@ namespace FentaTec
 			// 
 			// Panel2
 			// 
-			this.Panel2.BackColor = SlotHolder047.Invoke();
+			this.Panel2.BackColor = Color.WhiteSmoke;
 			this.Panel2.Controls.Add(this.cmdSave);
 			this.Panel2.Dock = (System.Windows.Forms.DockStyle)EmbeddedData.ReadInt(58232);
 			this.Panel2.Location = new System.Drawing.Point(EmbeddedData.ReadInt(58236), EmbeddedData.ReadInt(58240));
@@ -240,10 +240,10 @@ namespace FentaTec
 			// 
 			this.cmdSave._Caption = StringTable.GetString(22871);
 			this.cmdSave.Anchor = (System.Windows.Forms.AnchorStyles)EmbeddedData.ReadInt(58256);
-			this.cmdSave.BackColor = Xylem.Invoke();
-			this.cmdSave.Cursor = InstanceHolder56.Invoke();
+			this.cmdSave.BackColor = Color.Transparent;
+			this.cmdSave.Cursor = Cursors.Hand;
 			this.cmdSave.Font = new System.Drawing.Font(StringTable.GetString(10319), EmbeddedData.ReadFloat(58260));
-			this.cmdSave.ForeColor = InstanceHolder46.Invoke();
+			this.cmdSave.ForeColor = Color.Black;
 			this.cmdSave.ImageAlign = (System.Drawing.ContentAlignment)EmbeddedData.ReadInt(58264);
 			this.cmdSave.Location = new System.Drawing.Point(EmbeddedData.ReadInt(58268), EmbeddedData.ReadInt(58272));
 			this.cmdSave.Margin = new System.Windows.Forms.Padding(EmbeddedData.ReadInt(58276), EmbeddedData.ReadInt(58280), EmbeddedData.ReadInt(58284), EmbeddedData.ReadInt(58288));
@@ -258,7 +258,7 @@ namespace FentaTec
 			// txtSearchCondition
 			// 
 			this.txtSearchCondition.AutoCamplate = EmbeddedData.ReadInt(58312) != 0;
-			this.txtSearchCondition.BorderColor = Lea.Invoke();
+			this.txtSearchCondition.BorderColor = Color.Silver;
 			this.txtSearchCondition.Font = new System.Drawing.Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(58316));
 			this.txtSearchCondition.Location = new System.Drawing.Point(EmbeddedData.ReadInt(58320), EmbeddedData.ReadInt(58324));
 			this.txtSearchCondition.Multiline = EmbeddedData.ReadInt(58328) != 0;
@@ -284,9 +284,9 @@ namespace FentaTec
 			// cmdChkColor
 			// 
 			this.cmdChkColor.BackColor = System.Drawing.Color.FromArgb(EmbeddedData.ReadInt(58384), EmbeddedData.ReadInt(58388), EmbeddedData.ReadInt(58392));
-			this.cmdChkColor.Cursor = InstanceHolder56.Invoke();
+			this.cmdChkColor.Cursor = Cursors.Hand;
 			this.cmdChkColor.Font = new System.Drawing.Font(StringTable.GetString(10319), EmbeddedData.ReadFloat(58396));
-			this.cmdChkColor.ForeColor = SingletonHolder0672.Invoke();
+			this.cmdChkColor.ForeColor = Color.White;
 			this.cmdChkColor.Location = new System.Drawing.Point(EmbeddedData.ReadInt(58400), EmbeddedData.ReadInt(58404));
 			this.cmdChkColor.Name = StringTable.GetString(58776);
 			this.cmdChkColor.Size = new System.Drawing.Size(EmbeddedData.ReadInt(58408), EmbeddedData.ReadInt(58412));
@@ -353,7 +353,7 @@ namespace FentaTec
 			// cmdDBPath
 			// 
 			this.cmdDBPath.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(58584), (System.Drawing.FontStyle)EmbeddedData.ReadInt(58588), (System.Drawing.GraphicsUnit)EmbeddedData.ReadInt(58592), (byte)EmbeddedData.ReadInt(58596));
-			this.cmdDBPath.ForeColor = Umbra.Invoke();
+			this.cmdDBPath.ForeColor = Color.DimGray;
 			this.cmdDBPath.Location = new System.Drawing.Point(EmbeddedData.ReadInt(58600), EmbeddedData.ReadInt(58604));
 			this.cmdDBPath.Name = StringTable.GetString(9960);
 			this.cmdDBPath.Size = new System.Drawing.Size(EmbeddedData.ReadInt(58608), EmbeddedData.ReadInt(58612));
@@ -391,7 +391,7 @@ namespace FentaTec
 			// cmdDBName
 			// 
 			this.cmdDBName.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(58700), (System.Drawing.FontStyle)EmbeddedData.ReadInt(58704), (System.Drawing.GraphicsUnit)EmbeddedData.ReadInt(58708), (byte)EmbeddedData.ReadInt(58712));
-			this.cmdDBName.ForeColor = Umbra.Invoke();
+			this.cmdDBName.ForeColor = Color.DimGray;
 			this.cmdDBName.Location = new System.Drawing.Point(EmbeddedData.ReadInt(58716), EmbeddedData.ReadInt(58720));
 			this.cmdDBName.Name = StringTable.GetString(10962);
 			this.cmdDBName.Size = new System.Drawing.Size(EmbeddedData.ReadInt(58724), EmbeddedData.ReadInt(58728));
@@ -439,9 +439,9 @@ namespace FentaTec
 			// 
 			// cmdTestWavFile
 			// 
-			this.cmdTestWavFile.Cursor = InstanceHolder56.Invoke();
+			this.cmdTestWavFile.Cursor = Cursors.Hand;
 			this.cmdTestWavFile.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(58860), (System.Drawing.FontStyle)EmbeddedData.ReadInt(58864), (System.Drawing.GraphicsUnit)EmbeddedData.ReadInt(58868), (byte)EmbeddedData.ReadInt(58872));
-			this.cmdTestWavFile.ForeColor = Umbra.Invoke();
+			this.cmdTestWavFile.ForeColor = Color.DimGray;
 			this.cmdTestWavFile.Image = (System.Drawing.Image)resources.GetObject(StringTable.GetString(59729));
 			this.cmdTestWavFile.Location = new System.Drawing.Point(EmbeddedData.ReadInt(58876), EmbeddedData.ReadInt(58880));
 			this.cmdTestWavFile.Name = StringTable.GetString(59768);
@@ -532,7 +532,7 @@ namespace FentaTec
 			// lblNote
 			// 
 			this.lblNote.Font = new System.Drawing.Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(59144), (System.Drawing.FontStyle)EmbeddedData.ReadInt(59148), (System.Drawing.GraphicsUnit)EmbeddedData.ReadInt(59152), (byte)EmbeddedData.ReadInt(59156));
-			this.lblNote.ForeColor = Umbra.Invoke();
+			this.lblNote.ForeColor = Color.DimGray;
 			this.lblNote.Location = new System.Drawing.Point(EmbeddedData.ReadInt(59160), EmbeddedData.ReadInt(59164));
 			this.lblNote.Name = StringTable.GetString(60036);
 			this.lblNote.Size = new System.Drawing.Size(EmbeddedData.ReadInt(59168), EmbeddedData.ReadInt(59172));

@@ -13,16 +13,16 @@ namespace FentaTec
 		private void LoadContentPage()
 		{
 			string value = Database.KEY(StringTable.GetString(52924));
-			SlotHolder100.Call(contentPanel, SlotHolder046.Get(value));
+			contentPanel.Width = Convert.ToInt32(value);
 		}
 
 		private void OnResizeClick(object sender, EventArgs e)
 		{
 			FDraretoUi blankUi = new FDraretoUi();
-			Yarrow.Call(blankUi);
-			DialogResult dialogResult = SingletonHolder1002.Get(new FresizePanel());
+			blankUi.Show();
+			DialogResult dialogResult = new FresizePanel().ShowDialog();
 			// Reached only after the dialog call returns.
-			SingletonHolder093.Call(blankUi);
+			blankUi.Close();
 		}
 
 		private void OnChangeTrialDateClick(object sender, EventArgs e)
@@ -32,7 +32,7 @@ namespace FentaTec
 
 		private void OnTestDialogClick(object sender, EventArgs e)
 		{
-			DialogResult dialogResult = SingletonHolder1002.Get(new Ftesst());
+			DialogResult dialogResult = new Ftesst().ShowDialog();
 		}
 
 		/// <summary>
@@ -43,10 +43,10 @@ namespace FentaTec
 		{
 			if (disposing && components != null)
 			{
-				ComponentDisposer.Call(components);
+				components.Dispose();
 			}
 			// Runs whether or not disposing is true.
-			SingletonHolder0022.Get(this, disposing);
+			base.Dispose(disposing);
 		}
 	}
 }

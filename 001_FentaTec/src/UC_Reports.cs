@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
+using System.IO;
 
 namespace FentaTec
 {
@@ -32,8 +33,8 @@ namespace FentaTec
 
         protected override void OnResize(EventArgs e)
         {
-            BaseResizeCaller.Call(this, e);
-            SlotHolder100.Call(this, Cvariables.width_pnlReports);
+            base.OnResize(e);
+            this.Width = Cvariables.width_pnlReports;
             // This must run before the heights are summed, because it sets lblDescription's
             // height.
             SetDescriptionHeight();
@@ -44,48 +45,48 @@ namespace FentaTec
             // failed to load, keeps the pre-loop value.
             if ((_GetFiles ? 1 : 0) == EmbeddedData.ReadInt(31768))
             {
-                Wade.Apply(pnlFiles, EmbeddedData.ReadInt(31772) != 0);
+                pnlFiles.Visible = EmbeddedData.ReadInt(31772) != 0;
 
-                hightcontrol = MissingToken.Apply(pnlHeader) + MissingToken.Apply(lblDescription);
+                hightcontrol = pnlHeader.Height + lblDescription.Height;
             }
             else
             {
-                Wade.Apply(pnlFiles, EmbeddedData.ReadInt(31776) != 0);
-                hightcontrol = MissingToken.Apply(pnlHeader) + MissingToken.Apply(lblDescription) + MissingToken.Apply(pnlFiles);
+                pnlFiles.Visible = EmbeddedData.ReadInt(31776) != 0;
+                hightcontrol = pnlHeader.Height + lblDescription.Height + pnlFiles.Height;
             }
 
-            SlotHolder114.Call(this, hightcontrol);
+            this.Height = hightcontrol;
         }
         private void UC_Reports_Load(object sender, EventArgs e)
         {
             string color = "";
-            SingletonHolder115.Apply(lblDescription, _Description);
+            lblDescription.Text = _Description;
 
             // color stays empty when _Status is empty or matches none of the three values.
-            if (Delta.Call(_Status, ""))
+            if (_Status != "")
             {
-                if (SingletonHolder1072.Call(_Status, StringTable.GetString(2842)))
+                if (_Status == StringTable.GetString(2842))
                     color = StringTable.GetString(29830);
-                else if (SingletonHolder1072.Call(_Status, StringTable.GetString(2782)))
+                else if (_Status == StringTable.GetString(2782))
                     color = StringTable.GetString(29855);
-                else if (SingletonHolder1072.Call(_Status, StringTable.GetString(3660)))
+                else if (_Status == StringTable.GetString(3660))
                     color = StringTable.GetString(29876);
             }
 
-            SingletonHolder115.Apply(lblDateTime, SlotHolder017.Call(new string[] {
+            lblDateTime.Text = string.Concat(new string[] {
 
               _Time  ,  StringTable.GetString(10785) ,
               _Date  ,  StringTable.GetString(4252) ,
-              color   }));
+              color   });
 
-            SingletonHolder115.Apply(lblTitle, _Title);
+            lblTitle.Text = _Title;
 
             // Files must be loaded before any resize pass, since OnResize reads _GetFiles.
             LoadFiles();
             SetAvatar();
 
             if (_Resize == true)
-                Bramble.Apply(this, e);
+                OnResize(e);
 
         }
         /// <summary>
@@ -99,32 +100,32 @@ namespace FentaTec
             {
                 case 0:
                     {
-                        SharedHolder72.Apply(picAvatar, ImageResources.avatar_1);
+                        picAvatar.Image = ImageResources.avatar_1;
                         break;
                     }
                 case 1:
                     {
-                        SharedHolder72.Apply(picAvatar, ImageResources.avatar_2);
+                        picAvatar.Image = ImageResources.avatar_2;
                         break;
                     }
                 case 2:
                     {
-                        SharedHolder72.Apply(picAvatar, ImageResources.avatar_3);
+                        picAvatar.Image = ImageResources.avatar_3;
                         break;
                     }
                 case 3:
                     {
-                        SharedHolder72.Apply(picAvatar, ImageResources.avatar_4);
+                        picAvatar.Image = ImageResources.avatar_4;
                         break;
                     }
                 case 4:
                     {
-                        SharedHolder72.Apply(picAvatar, ImageResources.avatar_5);
+                        picAvatar.Image = ImageResources.avatar_5;
                         break;
                     }
                 case 5:
                     {
-                        SharedHolder72.Apply(picAvatar, ImageResources.avatar_6);
+                        picAvatar.Image = ImageResources.avatar_6;
                         break;
                     }
 
@@ -142,30 +143,30 @@ namespace FentaTec
                 string path = "";
                 {
                     var withBlock = _ReportType;
-                    if (SingletonHolder1072.Call(withBlock, StringTable.GetString(10612)))
-                        path = SlotHolder125.Call(Cvariables._ReportFilePath, _idReport);
-                    else if (SingletonHolder1072.Call(withBlock, StringTable.GetString(29909)))
-                        path = SlotHolder125.Call(Cvariables._TargetFilePath, _idReport);
+                    if (withBlock == StringTable.GetString(10612))
+                        path = string.Concat(Cvariables._ReportFilePath, _idReport);
+                    else if (withBlock == StringTable.GetString(29909))
+                        path = string.Concat(Cvariables._TargetFilePath, _idReport);
                 }
-                var df = Mesa.Call(path);
-                var Dirinfo = SingletonHolder072.Apply(df);
+                var df = new DirectoryInfo(path);
+                var Dirinfo = df.GetFiles();
 
                 var nexty = EmbeddedData.ReadInt(31812);
                 var nextx = EmbeddedData.ReadInt(31816);
                 foreach (var fi in Dirinfo)
                 {
                     var Uc_ReportFiles = new UC_ReportFiles();
-                    SharedInstanceHolder91.Apply(Uc_ReportFiles, StringTable.GetString(29506));
+                    Uc_ReportFiles.Name = StringTable.GetString(29506);
                     Uc_ReportFiles._EditOrAdd = StringTable.GetString(17718);
-                    Uc_ReportFiles._fileNamePath = SingletonHolder056.Apply(fi);
-                    Sable.Apply(Uc_ReportFiles, new Point(nextx, nexty));
+                    Uc_ReportFiles._fileNamePath = fi.FullName;
+                    Uc_ReportFiles.Location = new Point(nextx, nexty);
                     Uc_ReportFiles._ShowDeleteBtn = EmbeddedData.ReadInt(31824) != 0;
                     UC_ReportFiles ucReport = Uc_ReportFiles;
 
-                    Jetty.Apply(SlotHolder040.Apply(pnlFiles), ucReport);
+                    pnlFiles.Controls.Add(ucReport);
                     // Tiles go in one row at a fixed y; each next x is the previous x plus the
                     // tile width plus a fixed gap.
-                    nextx = nextx + SharedInstanceHolder90.Apply(ucReport) + EmbeddedData.ReadInt(31828);
+                    nextx = nextx + ucReport.Width + EmbeddedData.ReadInt(31828);
                     _GetFiles = EmbeddedData.ReadInt(31832) != 0;
                 }
 
@@ -181,49 +182,49 @@ namespace FentaTec
         /// </summary>
         private void SetDescriptionHeight()
         {
-            var lbl = SingletonHolder138.Call();
-            SharedInstanceHolder91.Apply(lbl, StringTable.GetString(12465));
-            SlotHolder030.Apply(lbl, new Size(Cvariables.width_pnlReports - SharedInstanceHolder90.Apply(pnlAvatar), EmbeddedData.ReadInt(31840)));
+            var lbl = new TextBox();
+            lbl.Name = StringTable.GetString(12465);
+            lbl.Size = new Size(Cvariables.width_pnlReports - pnlAvatar.Width, EmbeddedData.ReadInt(31840));
 
-            SingletonHolder065.Apply(lbl, SlotHolder109.Call(StringTable.GetString(7795), EmbeddedData.ReadFloat(31844), (FontStyle)EmbeddedData.ReadInt(31848)));
-            SingletonHolder115.Apply(lbl, _Description);
+            lbl.Font = new Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(31844), (FontStyle)EmbeddedData.ReadInt(31848));
+            lbl.Text = _Description;
 
             // This is the height of a single line: the measuring label's height minus a fixed
             // extra.
-            var hightcontrol = MissingToken.Apply(lbl) - EmbeddedData.ReadInt(31852);// the extra
+            var hightcontrol = lbl.Height - EmbeddedData.ReadInt(31852);// the extra
 
-            SharedHolder97.Apply(lbl, EmbeddedData.ReadInt(31856) != 0);
+            lbl.Multiline = EmbeddedData.ReadInt(31856) != 0;
 
             // HWND_TOP and SWP_NOSIZE are both IntPtr.Zero, so wParam and lParam are zero here;
             // the return value is read as the line count.
-            IntPtr lineCount = SendMessage(Birch.Apply(lbl), (uint)EmbeddedData.ReadInt(31860), HWND_TOP, SWP_NOSIZE);
+            IntPtr lineCount = SendMessage(lbl.Handle, (uint)EmbeddedData.ReadInt(31860), HWND_TOP, SWP_NOSIZE);
 
-            var RowNum = SlotHolder005.Call(ref lineCount); // Count of Rows label => 1,2,3...
+            var RowNum = lineCount.ToInt32(); // Count of Rows label => 1,2,3...
 
             // Total height is line count times single-line height; for example, 3 lines at 18 px
             // each gives 54 px.
             var hightRows = RowNum * hightcontrol;
-            SlotHolder114.Apply(lblDescription, hightRows); // Set the controlHight of the description
+            lblDescription.Height = hightRows; // Set the controlHight of the description
 
         }
         private void lblOpen_Click(object sender, EventArgs e)
         {
 
             var fn = new FDraretoUi();
-            Yarrow.Apply(fn);
+            fn.Show();
             // Only the report type opens FReportNew; every other type opens the task form.
-            if (SingletonHolder1072.Call(_ReportType, StringTable.GetString(10612)))
+            if (_ReportType == StringTable.GetString(10612))
             {
                 var f = new FReportNew(_idReport);
-                SingletonHolder1002.Call(f);
+                f.ShowDialog();
             }
 
             else
             {
                 var f = new FtaskAddReport(_idReport, StringTable.GetString(1235));
-                SingletonHolder1002.Call(f);
+                f.ShowDialog();
             }
-            SingletonHolder093.Apply(fn);
+            fn.Close();
 
         }
 

@@ -23,116 +23,116 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
             // the method parameters. The null and non-null branches look up their parameter with
             // different EmbeddedData values.
             if ((moshtari == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120588)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120588)].Value = global::System.DBNull.Value;
             }
             else {
                 // Non-null values are bound as the raw strings with no trimming or conversion.
                 // Quantity, price and balance figures reach the command in whatever text form the
                 // caller gave.
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120592)), moshtari);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120592)].Value = moshtari;
             }
             if ((faktor == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120596)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120596)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120600)), faktor);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120600)].Value = faktor;
             }
             if ((tarikh == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120604)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120604)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120608)), tarikh);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120608)].Value = tarikh;
             }
             if ((kala == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120612)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120612)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120616)), kala);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120616)].Value = kala;
             }
             if ((sharh == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120620)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120620)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120624)), sharh);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120624)].Value = sharh;
             }
             if ((tedad == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120628)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120628)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120632)), tedad);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120632)].Value = tedad;
             }
             if ((fi == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120636)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120636)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120640)), fi);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120640)].Value = fi;
             }
             if ((kol == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120644)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120644)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120648)), kol);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120648)].Value = kol;
             }
             if ((jari == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120652)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120652)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120656)), jari);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120656)].Value = jari;
             }
             if ((ghabli == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120660)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120660)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120664)), ghabli);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120664)].Value = ghabli;
             }
             if ((kolmande == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120668)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120668)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120672)), kolmande);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120672)].Value = kolmande;
             }
             if ((vahedpol == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120676)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120676)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120680)), vahedpol);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120680)].Value = vahedpol;
             }
             if ((ezafe == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120684)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120684)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120688)), ezafe);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120688)].Value = ezafe;
             }
             if ((tozihat == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120692)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120692)].Value = global::System.DBNull.Value;
             }
             else {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120696)), tozihat);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120696)].Value = tozihat;
             }
             if ((takhfif == null)) {
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120700)), global::System.DBNull.Value);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120700)].Value = global::System.DBNull.Value;
             }
             else {
                 // Exactly one branch of each pair runs, so every parameter gets a value on each
                 // call.
-                Singletons.SharedHolder109.Add(Singletons.SharedHolder116.GetParameter(Singletons.SharedHolder107.GetCommand(Singletons.SlotHolder004.GetInsertCommand(Adapter)), Singletons.EmbeddedData.ReadInt(120704)), takhfif);
+                Adapter.InsertCommand.Parameters[Singletons.EmbeddedData.ReadInt(120704)].Value = takhfif;
             }
             // The state is saved before any open so the finally block can tell a connection this
             // call opened from one the caller already had open. Reading it after the open would
             // lose that difference.
-            global::System.Data.ConnectionState previousConnectionState = Singletons.Fjord.GetConnectionState(Singletons.SharedHolder98.GetConnection(Singletons.SlotHolder004.GetInsertCommand(Adapter)));
+            global::System.Data.ConnectionState previousConnectionState = Adapter.InsertCommand.Connection.State;
             // ConnectionState is a flags enum, so the current state is masked before it is
             // compared. The boolean result is turned into 1 or 0, and that number is compared
             // again to decide whether to open.
-            if (((((((int)Singletons.Fjord.GetConnectionState(Singletons.SharedHolder98.GetConnection(Singletons.SlotHolder004.GetInsertCommand(Adapter)))) & Singletons.EmbeddedData.ReadInt(120708)) 
+            if (((((((int)Adapter.InsertCommand.Connection.State) & Singletons.EmbeddedData.ReadInt(120708)) 
                         == Singletons.EmbeddedData.ReadInt(120712)) ? 1 : 0) == Singletons.EmbeddedData.ReadInt(120716))) {
                 // All parameters are bound before the connection is touched. A failure while
                 // binding therefore throws with the connection still in its original state.
-                Singletons.HiddenStamp.Open(Singletons.SharedHolder98.GetConnection(Singletons.SlotHolder004.GetInsertCommand(Adapter)));
+                Adapter.InsertCommand.Connection.Open();
             }
             // The value from the execute call is passed straight back as this method's result.
             try {
-                return Singletons.PendingToken.ExecuteNonQuery(Singletons.SlotHolder004.GetInsertCommand(Adapter));
+                return Adapter.InsertCommand.ExecuteNonQuery();
             }
             finally {
                 // Whether to close is decided from the saved state, not the current one, so a
@@ -140,7 +140,7 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters {
                 // this sits in finally, a connection opened here is also handled when the insert
                 // throws.
                 if ((((int)previousConnectionState) == Singletons.EmbeddedData.ReadInt(120720))) {
-                    Singletons.SharedHolder79.Close(Singletons.SharedHolder98.GetConnection(Singletons.SlotHolder004.GetInsertCommand(Adapter)));
+                    Adapter.InsertCommand.Connection.Close();
                 }
             }
         }

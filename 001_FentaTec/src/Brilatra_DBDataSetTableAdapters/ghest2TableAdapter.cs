@@ -48,18 +48,18 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters
       set
       {
         this.activeConnection = value;
-        if (Singletons.SlotHolder004.GetAdapter(this.Adapter) != null)
-          Singletons.Oxbow.SetConnection(Singletons.SlotHolder004.GetAdapter(this.Adapter), value);
-        if (Singletons.SingletonHolder091.GetAdapter(this.Adapter) != null)
-          Singletons.Oxbow.SetConnection(Singletons.SingletonHolder091.GetAdapter(this.Adapter), value);
-        if (Singletons.Tern.GetAdapter(this.Adapter) != null)
-          Singletons.Oxbow.SetConnection(Singletons.Tern.GetAdapter(this.Adapter), value);
+        if (this.Adapter.InsertCommand != null)
+          this.Adapter.InsertCommand.Connection = value;
+        if (this.Adapter.DeleteCommand != null)
+          this.Adapter.DeleteCommand.Connection = value;
+        if (this.Adapter.UpdateCommand != null)
+          this.Adapter.UpdateCommand.Connection = value;
         for (int index = Singletons.EmbeddedData.ReadInt(69256); index < this.CommandCollection.Length; index += Singletons.EmbeddedData.ReadInt(69260))
         {
           if (this.CommandCollection[index] != null)
           {
             OleDbCommand oleDbCommand = this.CommandCollection[index];
-            Singletons.Oxbow.SetConnection(oleDbCommand, value);
+            oleDbCommand.Connection = value;
           }
         }
       }
@@ -74,14 +74,14 @@ namespace FentaTec.Brilatra_DBDataSetTableAdapters
       {
         this.transaction = value;
         for (int index = Singletons.EmbeddedData.ReadInt(69264); index < this.CommandCollection.Length; index += Singletons.EmbeddedData.ReadInt(69268))
-          Singletons.PendingTag.SetTransaction(this.CommandCollection[index], this.transaction);
-        if ((this.Adapter == null ? Singletons.EmbeddedData.ReadInt(69272) : (Singletons.SingletonHolder091.GetAdapter(this.Adapter) != null ? 1 : 0)) != 0)
-          Singletons.PendingTag.SetTransaction(Singletons.SingletonHolder091.GetAdapter(this.Adapter), this.transaction);
-        if ((this.Adapter == null ? Singletons.EmbeddedData.ReadInt(69276) : (Singletons.SlotHolder004.GetAdapter(this.Adapter) != null ? 1 : 0)) != 0)
-          Singletons.PendingTag.SetTransaction(Singletons.SlotHolder004.GetAdapter(this.Adapter), this.transaction);
-        if ((this.Adapter == null ? Singletons.EmbeddedData.ReadInt(69280) : (Singletons.Tern.GetAdapter(this.Adapter) != null ? 1 : 0)) == 0)
+          this.CommandCollection[index].Transaction = this.transaction;
+        if ((this.Adapter == null ? Singletons.EmbeddedData.ReadInt(69272) : (this.Adapter.DeleteCommand != null ? 1 : 0)) != 0)
+          this.Adapter.DeleteCommand.Transaction = this.transaction;
+        if ((this.Adapter == null ? Singletons.EmbeddedData.ReadInt(69276) : (this.Adapter.InsertCommand != null ? 1 : 0)) != 0)
+          this.Adapter.InsertCommand.Transaction = this.transaction;
+        if ((this.Adapter == null ? Singletons.EmbeddedData.ReadInt(69280) : (this.Adapter.UpdateCommand != null ? 1 : 0)) == 0)
           return;
-        Singletons.PendingTag.SetTransaction(Singletons.Tern.GetAdapter(this.Adapter), this.transaction);
+        this.Adapter.UpdateCommand.Transaction = this.transaction;
       }
     }
 

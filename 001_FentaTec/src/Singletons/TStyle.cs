@@ -1,3 +1,7 @@
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
 namespace Singletons
 {
     internal sealed class ChangeTrackingComboBox : System.Windows.Forms.ComboBox
@@ -11,26 +15,26 @@ namespace Singletons
         public bool OriginalChange { get => originalChange; set => originalChange = value; }
         protected override void OnLayout(global::System.Windows.Forms.LayoutEventArgs levent)
         {
-            Wold.Invoke(this, levent);
+            base.OnLayout(levent);
             // The font is reapplied on each layout only while OriginalChange is set. The
             // constructor seeds the flag from the value at 30336.
             if (OriginalChange)
-                SingletonHolder065.Apply(this, SlotHolder109.Invoke(StringTable.GetString(13181), EmbeddedData.ReadFloat(30308), (global::System.Drawing.FontStyle)EmbeddedData.ReadInt(30312)));
+                this.Font = new Font(StringTable.GetString(13181), EmbeddedData.ReadFloat(30308), (global::System.Drawing.FontStyle)EmbeddedData.ReadInt(30312));
         }
         protected override void OnKeyDown(global::System.Windows.Forms.KeyEventArgs e)
         {
-            InstanceHolder31.Invoke(this, e);
+            base.OnKeyDown(e);
 
             // When the key value matches the one at 30316, the flag at 30324 alone decides.
-            // Otherwise only the value at 30320 enters the branch. SingletonHolder0092.Apply(e)
+            // Otherwise only the value at 30320 enters the branch. e.KeyCode
             // may therefore run twice.
-            if ((int)SingletonHolder0092.Apply(e) == EmbeddedData.ReadInt(30316) ?
+            if ((int)e.KeyCode == EmbeddedData.ReadInt(30316) ?
                 EmbeddedData.ReadInt(30324) != 0 :
-                (int)SingletonHolder0092.Apply(e) == EmbeddedData.ReadInt(30320))
+                (int)e.KeyCode == EmbeddedData.ReadInt(30320))
             {
-                SlotHolder136.Invoke(StringTable.GetString(29562));
-                SharedHolder106.Apply(e, EmbeddedData.ReadInt(30328) != 0);
-                SlotHolder115.Apply(e, EmbeddedData.ReadInt(30332) != 0);
+                SendKeys.Send(StringTable.GetString(29562));
+                e.Handled = EmbeddedData.ReadInt(30328) != 0;
+                e.SuppressKeyPress = EmbeddedData.ReadInt(30332) != 0;
             }
         }
     }
@@ -64,21 +68,21 @@ namespace Singletons
 
         protected override void OnPaint(global::System.Windows.Forms.PaintEventArgs e)
         {
-            Isthmus.Invoke(this, e);
+            base.OnPaint(e);
             DrawRoundedRegion((short)EmbeddedData.ReadInt(30232));
         }
 
         protected override void OnMouseMove(global::System.Windows.Forms.MouseEventArgs e)
         {
-            SlotHolder062.Invoke(this, e);
-            Cairn.Apply(this, global::FentaTec.Cvariables._MoveColor);
+            base.OnMouseMove(e);
+            this.BackColor = global::FentaTec.Cvariables._MoveColor;
         }
 
         protected override void OnMouseLeave(global::System.EventArgs e)
         {
-            MissingSentinel.Invoke(this, e);
+            base.OnMouseLeave(e);
             // Restores the same back colour that layout applies, undoing the hover colour.
-            Cairn.Apply(this, global::FentaTec.Cvariables._BackColor);
+            this.BackColor = global::FentaTec.Cvariables._BackColor;
         }
 
         /// <summary>
@@ -87,24 +91,24 @@ namespace Singletons
         /// </summary>
         protected override void OnLayout(global::System.Windows.Forms.LayoutEventArgs levent)
         {
-            Wold.Invoke(this, levent);
-            SingletonHolder065.Apply(this, SlotHolder109.Invoke(StringTable.GetString(10319), EmbeddedData.ReadFloat(30236), (global::System.Drawing.FontStyle)EmbeddedData.ReadInt(30240)));
-            SlotHolder114.Invoke(this, EmbeddedData.ReadInt(30244));
-            SlotHolder081.Apply(this, InstanceHolder56.Invoke());
-            Cairn.Apply(this, global::FentaTec.Cvariables._BackColor);
-            SlotHolder061.Apply(this, global::FentaTec.Cvariables._ForeColor);
-            SlotHolder057.Apply(this, EmbeddedData.ReadInt(30248) != 0);
-            SingletonHolder008.Apply(this, (global::System.Drawing.ContentAlignment)EmbeddedData.ReadInt(30252));
+            base.OnLayout(levent);
+            this.Font = new Font(StringTable.GetString(10319), EmbeddedData.ReadFloat(30236), (global::System.Drawing.FontStyle)EmbeddedData.ReadInt(30240));
+            this.Height = EmbeddedData.ReadInt(30244);
+            this.Cursor = Cursors.Hand;
+            this.BackColor = global::FentaTec.Cvariables._BackColor;
+            this.ForeColor = global::FentaTec.Cvariables._ForeColor;
+            this.AutoSize = EmbeddedData.ReadInt(30248) != 0;
+            this.TextAlign = (global::System.Drawing.ContentAlignment)EmbeddedData.ReadInt(30252);
 
             // When Delta rejects the pair (_Caption, ""), the flag at 30256 alone decides whether
             // the caption is applied. Otherwise the only requirement is that _Caption is not null.
-            if (!Delta.Invoke(_Caption, "") ? EmbeddedData.ReadInt(30256) != 0 : _Caption != null)
+            if (!(_Caption != "") ? EmbeddedData.ReadInt(30256) != 0 : _Caption != null)
             {
-                SingletonHolder115.Apply(this, global::FentaTec.CLanguage.LoadJson(_Caption));
+                this.Text = global::FentaTec.CLanguage.LoadJson(_Caption);
                 // The text from CLanguage.LoadJson is applied first. When the check of that text
                 // against the empty string holds, the raw _Caption replaces it.
-                if(SingletonHolder1072.Invoke(SingletonHolder0892.Apply(this), ""))
-                    SingletonHolder115.Apply(this, _Caption);
+                if(this.Text == "")
+                    this.Text = _Caption;
             }
         }
 
@@ -117,19 +121,19 @@ namespace Singletons
             global::System.Drawing.Rectangle r = new global::System.Drawing.Rectangle();
             if (e > EmbeddedData.ReadInt(30260))
             {
-                SingletonHolder0342.Invoke(ref r, EmbeddedData.ReadInt(30264), EmbeddedData.ReadInt(30268), SharedInstanceHolder90.Invoke(this), MissingToken.Invoke(this));
+                r = new Rectangle(EmbeddedData.ReadInt(30264), EmbeddedData.ReadInt(30268), this.Width, this.Height);
 
-                global::System.Drawing.Drawing2D.GraphicsPath @as = SingletonHolder142.Invoke();
+                global::System.Drawing.Drawing2D.GraphicsPath @as = new GraphicsPath();
                 int bd = e;
                 // The pieces follow one another around the rectangle in this order. Reordering
                 // them changes the outline the path forms.
-                Valley.Apply(@as, SingletonHolder1082.Invoke(ref r), SingletonHolder1222.Invoke(ref r), bd, bd, EmbeddedData.ReadFloat(30272), EmbeddedData.ReadFloat(30276));
+                (@as).AddArc(r.X, r.Y, bd, bd, EmbeddedData.ReadFloat(30272), EmbeddedData.ReadFloat(30276));
                 // Each far-side piece starts at its origin plus extent minus e. With 0 and 100
                 // from r and e = 10, it starts at 90, so it fits inside the rectangle.
-                Valley.Apply(@as, SingletonHolder1082.Invoke(ref r) + Verbena.Invoke(ref r) - bd, SingletonHolder1222.Invoke(ref r), bd, bd, EmbeddedData.ReadFloat(30280), EmbeddedData.ReadFloat(30284));
-                Valley.Apply(@as, SingletonHolder1082.Invoke(ref r) + Verbena.Invoke(ref r) - bd, SingletonHolder1222.Invoke(ref r) + InstanceHolder101.Invoke(ref r) - bd, bd, bd, EmbeddedData.ReadFloat(30288), EmbeddedData.ReadFloat(30292));
-                Valley.Apply(@as, SingletonHolder1082.Invoke(ref r), SingletonHolder1222.Invoke(ref r) + InstanceHolder101.Invoke(ref r) - bd, bd, bd, EmbeddedData.ReadFloat(30296), EmbeddedData.ReadFloat(30300));
-                SingletonHolder0542.Invoke(this, SingletonHolder0642.Invoke(@as));
+                (@as).AddArc(r.X + r.Width - bd, r.Y, bd, bd, EmbeddedData.ReadFloat(30280), EmbeddedData.ReadFloat(30284));
+                (@as).AddArc(r.X + r.Width - bd, r.Y + r.Height - bd, bd, bd, EmbeddedData.ReadFloat(30288), EmbeddedData.ReadFloat(30292));
+                (@as).AddArc(r.X, r.Y + r.Height - bd, bd, bd, EmbeddedData.ReadFloat(30296), EmbeddedData.ReadFloat(30300));
+                this.Region = new Region(@as);
             }
         }
     }
@@ -140,7 +144,7 @@ namespace Singletons
 
         protected override void OnPaint(global::System.Windows.Forms.PaintEventArgs e)
         {
-            SharedInstanceHolder126.Invoke(this, e);
+            base.OnPaint(e);
             // The path is rebuilt on every paint, so a new Depth shows at the next repaint.
             DrawRoundedRegion(Depth);
         }
@@ -167,15 +171,15 @@ namespace Singletons
             global::System.Drawing.Rectangle r = new global::System.Drawing.Rectangle();
             if (e > EmbeddedData.ReadInt(30360))
             {
-                SingletonHolder0342.Invoke(ref r, EmbeddedData.ReadInt(30364), EmbeddedData.ReadInt(30368), SharedInstanceHolder90.Invoke(this), MissingToken.Invoke(this));
+                r = new Rectangle(EmbeddedData.ReadInt(30364), EmbeddedData.ReadInt(30368), this.Width, this.Height);
 
-                global::System.Drawing.Drawing2D.GraphicsPath @as = SingletonHolder142.Invoke();
+                global::System.Drawing.Drawing2D.GraphicsPath @as = new GraphicsPath();
                 int bd = e;
-                Valley.Apply(@as, SingletonHolder1082.Invoke(ref r), SingletonHolder1222.Invoke(ref r), bd, bd, EmbeddedData.ReadFloat(30372), EmbeddedData.ReadFloat(30376));
-                Valley.Apply(@as, SingletonHolder1082.Invoke(ref r) + Verbena.Invoke(ref r) - bd, SingletonHolder1222.Invoke(ref r), bd, bd, EmbeddedData.ReadFloat(30380), EmbeddedData.ReadFloat(30384));
-                Valley.Apply(@as, SingletonHolder1082.Invoke(ref r) + Verbena.Invoke(ref r) - bd, SingletonHolder1222.Invoke(ref r) + InstanceHolder101.Invoke(ref r) - bd, bd, bd, EmbeddedData.ReadFloat(30388), EmbeddedData.ReadFloat(30392));
-                Valley.Apply(@as, SingletonHolder1082.Invoke(ref r), SingletonHolder1222.Invoke(ref r) + InstanceHolder101.Invoke(ref r) - bd, bd, bd, EmbeddedData.ReadFloat(30396), EmbeddedData.ReadFloat(30400));
-                SingletonHolder0542.Invoke(this, SingletonHolder0642.Invoke(@as));
+                (@as).AddArc(r.X, r.Y, bd, bd, EmbeddedData.ReadFloat(30372), EmbeddedData.ReadFloat(30376));
+                (@as).AddArc(r.X + r.Width - bd, r.Y, bd, bd, EmbeddedData.ReadFloat(30380), EmbeddedData.ReadFloat(30384));
+                (@as).AddArc(r.X + r.Width - bd, r.Y + r.Height - bd, bd, bd, EmbeddedData.ReadFloat(30388), EmbeddedData.ReadFloat(30392));
+                (@as).AddArc(r.X, r.Y + r.Height - bd, bd, bd, EmbeddedData.ReadFloat(30396), EmbeddedData.ReadFloat(30400));
+                this.Region = new Region(@as);
             }
         }
     }
@@ -190,10 +194,10 @@ namespace Singletons
         }
         protected override void OnMouseMove(global::System.Windows.Forms.MouseEventArgs e)
         {
-            SlotHolder062.Invoke(this, e);
+            base.OnMouseMove(e);
 
-            Cairn.Apply(this, SingletonHolder0672.Invoke());
-            SlotHolder081.Apply(this, InstanceHolder56.Invoke());
+            this.BackColor = Color.White;
+            this.Cursor = Cursors.Hand;
         }
         public bool Clicked { get => clicked; set => clicked = value; }
         public string noChangeText;
@@ -213,33 +217,33 @@ namespace Singletons
 
         protected override void OnMouseLeave(global::System.EventArgs e)
         {
-            MissingSentinel.Invoke(this, e);
+            base.OnMouseLeave(e);
             // A clicked label keeps the hover colour after the pointer leaves. An unclicked one
-            // returns to SlotHolder047.
+            // returns to WhiteSmoke.
             if (Clicked)
-                Cairn.Apply(this, SingletonHolder0672.Invoke());
+                this.BackColor = Color.White;
             else
-                Cairn.Apply(this, SlotHolder047.Invoke());
+                this.BackColor = Color.WhiteSmoke;
 
             // This runs after the Clicked check, so a set _NochangeColor always overrides the
             // colour chosen there. Keep this order.
             if (_NochangeColor)
-                Cairn.Apply(this, SingletonHolder0672.Invoke());
+                this.BackColor = Color.White;
         }
 
         protected override void OnLayout(global::System.Windows.Forms.LayoutEventArgs levent)
         {
-            Wold.Invoke(this, levent);
-            SingletonHolder065.Apply(this, SlotHolder109.Invoke(StringTable.GetString(29573), EmbeddedData.ReadFloat(30340), (global::System.Drawing.FontStyle)EmbeddedData.ReadInt(30344)));
+            base.OnLayout(levent);
+            this.Font = new Font(StringTable.GetString(29573), EmbeddedData.ReadFloat(30340), (global::System.Drawing.FontStyle)EmbeddedData.ReadInt(30344));
 
             // The flag is turned into 0 or 1 and compared with the value at 30348. Only an exact
-            // match picks SlotHolder047; anything else falls to SingletonHolder0672.
+            // match picks WhiteSmoke; anything else falls to White.
             if ((_NochangeColor ? 1 : 0) == EmbeddedData.ReadInt(30348))
-                Cairn.Apply(this, SlotHolder047.Invoke());
+                this.BackColor = Color.WhiteSmoke;
             else
-                Cairn.Apply(this, SingletonHolder0672.Invoke());
+                this.BackColor = Color.White;
 
-            SingletonHolder008.Apply(this, (global::System.Drawing.ContentAlignment)EmbeddedData.ReadInt(30352));
+            this.TextAlign = (global::System.Drawing.ContentAlignment)EmbeddedData.ReadInt(30352);
         }
     }
 
@@ -260,22 +264,22 @@ namespace Singletons
         }
         protected override void OnLayout(global::System.Windows.Forms.LayoutEventArgs levent)
         {
-            Wold.Invoke(this, levent);
+            base.OnLayout(levent);
 
-            SlotHolder057.Apply(this, EmbeddedData.ReadInt(30408) != 0);
+            this.AutoSize = EmbeddedData.ReadInt(30408) != 0;
             // Alignment is set only in this branch. With OriginalChange off, the label keeps
             // whatever alignment it already has.
             if (OriginalChange)
             {
-                SingletonHolder008.Apply(this, (global::System.Drawing.ContentAlignment)EmbeddedData.ReadInt(30412));
-                SingletonHolder065.Apply(this, SlotHolder109.Invoke(StringTable.GetString(7795), EmbeddedData.ReadFloat(30416), (global::System.Drawing.FontStyle)EmbeddedData.ReadInt(30420)));
+                this.TextAlign = (global::System.Drawing.ContentAlignment)EmbeddedData.ReadInt(30412);
+                this.Font = new Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(30416), (global::System.Drawing.FontStyle)EmbeddedData.ReadInt(30420));
             }
             else
-                SingletonHolder065.Apply(this, SlotHolder109.Invoke(StringTable.GetString(7795), EmbeddedData.ReadFloat(30424), (global::System.Drawing.FontStyle)EmbeddedData.ReadInt(30428)));
+                this.Font = new Font(StringTable.GetString(7795), EmbeddedData.ReadFloat(30424), (global::System.Drawing.FontStyle)EmbeddedData.ReadInt(30428));
         }
         protected override void OnPaint(global::System.Windows.Forms.PaintEventArgs e)
         {
-            Isthmus.Invoke(this, e);
+            base.OnPaint(e);
         }
     }
 }
