@@ -319,7 +319,7 @@ namespace FentaTec
             descriptionLabel.Text = Singletons.StringTable.GetString(3487);
             descriptionLabel.TextAlign = (ContentAlignment)Singletons.EmbeddedData.ReadInt(47728);
             _Caption = Singletons.StringTable.GetString(1480);
-            this.AutoScaleDimensions = new System.Drawing.SizeF((float)Singletons.EmbeddedData.ReadFloat(47732), (float)Singletons.EmbeddedData.ReadFloat(47736));
+            this.AutoScaleDimensions = new System.Drawing.SizeF(Singletons.EmbeddedData.ReadFloat(47732), Singletons.EmbeddedData.ReadFloat(47736));
             this.AutoScaleMode = (AutoScaleMode)Singletons.EmbeddedData.ReadInt(47740);
             this.BackColor = Color.White;
             this.ClientSize = new System.Drawing.Size(Singletons.EmbeddedData.ReadInt(47744), Singletons.EmbeddedData.ReadInt(47748));

@@ -85,7 +85,7 @@ namespace FentaTec
 			
 			// Example: picture box at X 300, width 24 gives caption X 261.
 			lblCaption.Location = new Point(pictureBox1.Location.X - pictureBox1.Width - 15, lblCaption.Location.Y);
-			lblValues.Location = new Point(lblSpacer.Location.X - Convert.ToInt16(20) - lblValues.Width, lblValues.Location.Y);
+			lblValues.Location = new Point(lblSpacer.Location.X - 20 - lblValues.Width, lblValues.Location.Y);
 		}
 		
 		

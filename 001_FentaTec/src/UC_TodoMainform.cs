@@ -86,14 +86,14 @@ namespace FentaTec
             {
                 // Enabling and then stopping leaves the timer stopped, so a completed task's label
                 // stays fixed.
-                this.timer1.Enabled = true != false;
+                this.timer1.Enabled = true;
                 this.timer1.Stop();
                 this.lblCountDown.Text = ("completed");
                 this.lblCountDown.BackColor = Color.Green;
             }
             else
             {
-                this.timer1.Enabled = true != false;
+                this.timer1.Enabled = true;
             }
             base.OnPaint(e);
         }
@@ -122,7 +122,7 @@ namespace FentaTec
             // it.
             if (this.lblCountDown.Text == "completed")
             {
-                this.timer1.Enabled = true != false;
+                this.timer1.Enabled = true;
                 this.timer1.Stop();
                 this.lblCountDown.Text = CLanguage.LoadJson("láng_Próby_zakoñczone");
             }
