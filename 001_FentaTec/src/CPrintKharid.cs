@@ -14,18 +14,18 @@ namespace FentaTec
         {
             //**************************************KHarid Number******************************
             string DehQuery_KharidNumber = "select Shomare_Faktor_WB_kh,Zmemo_khat_ghest,p_total from Kharid where FK_Faktor=" + FK_Faktor;
-            string[] Stockholm_KharidNumber = Database.KEY2("select Tedad,FK_Coding,Block,Zveg,Status,Zmemo_khat_ghest,p_total from Kharid where FK_Faktor=" + FK_Faktor);
-            string[] Oslo_KharidNumber = Database.KEY2("select Name,Tedad,S_total from Coding where Codingid=" + DF.F_ConverterToStringWithCheck(Stockholm_KharidNumber[DF.F_WhichColumn(Stockholm_KharidNumber, "FK_Coding")]));
-            string Shomare_Faktor_Vazn = DF.F_ConverterToStringWithCheck(Oslo_KharidNumber[DF.F_WhichColumn(Oslo_KharidNumber, "Name")]);
-            string S_total_To_SOmareFaktor = DF.F_ConverterToStringWithCheck(Oslo_KharidNumber[DF.F_WhichColumn(Oslo_KharidNumber, "S_total")]);
-            string Tedad = DF.F_ConverterToStringWithCheck(Oslo_KharidNumber[DF.F_WhichColumn(Oslo_KharidNumber, "Tedad")]);
-            double Tedad_To_SOmareFaktor = Convert.ToDouble(S_total_To_SOmareFaktor) - Convert.ToDouble(DF.F_ConverterToStringWithCheck(Stockholm_KharidNumber[DF.F_WhichColumn(Stockholm_KharidNumber, "Tedad")]));
+            string[] KharidRow_KharidNumber = Database.KEY2("select Tedad,FK_Coding,Block,Zveg,Status,Zmemo_khat_ghest,p_total from Kharid where FK_Faktor=" + FK_Faktor);
+            string[] CodingRow_KharidNumber = Database.KEY2("select Name,Tedad,S_total from Coding where Codingid=" + DF.F_ConverterToStringWithCheck(KharidRow_KharidNumber[DF.F_WhichColumn(KharidRow_KharidNumber, "FK_Coding")]));
+            string Shomare_Faktor_Vazn = DF.F_ConverterToStringWithCheck(CodingRow_KharidNumber[DF.F_WhichColumn(CodingRow_KharidNumber, "Name")]);
+            string S_total_To_SOmareFaktor = DF.F_ConverterToStringWithCheck(CodingRow_KharidNumber[DF.F_WhichColumn(CodingRow_KharidNumber, "S_total")]);
+            string Tedad = DF.F_ConverterToStringWithCheck(CodingRow_KharidNumber[DF.F_WhichColumn(CodingRow_KharidNumber, "Tedad")]);
+            double Tedad_To_SOmareFaktor = Convert.ToDouble(S_total_To_SOmareFaktor) - Convert.ToDouble(DF.F_ConverterToStringWithCheck(KharidRow_KharidNumber[DF.F_WhichColumn(KharidRow_KharidNumber, "Tedad")]));
             if (Tedad_To_SOmareFaktor < 100000)
                 Tedad_To_SOmareFaktor = 100000;
 
-            double Zveg = Convert.ToDouble(DF.F_ConverterToStringWithCheck(Stockholm_KharidNumber[DF.F_WhichColumn(Stockholm_KharidNumber, "Zveg")]));
-            string Block_Faktor = DF.F_ConverterToStringWithCheck(Stockholm_KharidNumber[DF.F_WhichColumn(Stockholm_KharidNumber, "Block")]);
-            string Status_Faktor = DF.F_ConverterToStringWithCheck(Stockholm_KharidNumber[DF.F_WhichColumn(Stockholm_KharidNumber, "Status")]);
+            double Zveg = Convert.ToDouble(DF.F_ConverterToStringWithCheck(KharidRow_KharidNumber[DF.F_WhichColumn(KharidRow_KharidNumber, "Zveg")]));
+            string Block_Faktor = DF.F_ConverterToStringWithCheck(KharidRow_KharidNumber[DF.F_WhichColumn(KharidRow_KharidNumber, "Block")]);
+            string Status_Faktor = DF.F_ConverterToStringWithCheck(KharidRow_KharidNumber[DF.F_WhichColumn(KharidRow_KharidNumber, "Status")]);
 
             OleDbConnection Connection03 = Database.Connection(Cvariables.ConnectionString);
             Connection03.Open();
@@ -68,12 +68,12 @@ namespace FentaTec
             }
             Connection03.Close();
             Database.MyDictionary.Clear();
-            Database.MyDictionary.Add("word3", DF.F_ConverterToStringWithCheck(Stockholm_KharidNumber[DF.F_WhichColumn(Stockholm_KharidNumber, "Zmemo_khat_ghest")]));
+            Database.MyDictionary.Add("word3", DF.F_ConverterToStringWithCheck(KharidRow_KharidNumber[DF.F_WhichColumn(KharidRow_KharidNumber, "Zmemo_khat_ghest")]));
             Database.MyDictionary.Add("Word5", Zveg.ToString());
             Database.MyDictionary.Add("Word1", Shomare_Faktor_Vazn);
             Database.MyDictionary.Add("Word8", S_total_To_SOmareFaktor);
             Database.MyDictionary.Add("Word2", Tedad_To_SOmareFaktor.ToString());
-            Database.MyDictionary.Add("Word9", DF.F_ConverterToStringWithCheck(Stockholm_KharidNumber[DF.F_WhichColumn(Stockholm_KharidNumber, "p_total")]));
+            Database.MyDictionary.Add("Word9", DF.F_ConverterToStringWithCheck(KharidRow_KharidNumber[DF.F_WhichColumn(KharidRow_KharidNumber, "p_total")]));
             Database.MyDictionary.Add("word4", Tedad);
             Database.MyDictionary.Add("Word7", Block_Faktor);
             Database.MyDictionary.Add("Word6", Status_Faktor);

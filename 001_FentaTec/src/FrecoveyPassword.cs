@@ -34,7 +34,7 @@ namespace FentaTec
 		/// The chosen question and the typed answer must match the recovery pair kept in the
 		/// Access table; only then is the password shown. Anything else is refused.
 		/// </summary>
-		private void ca2721b5e3cf48e63e86e8994075c7467(object sender, EventArgs e)
+		private void captionLabel_Click(object sender, EventArgs e)
 		{
 			string found = "0";
 			if (answerTextBox.Text != "")
@@ -89,7 +89,7 @@ namespace FentaTec
 			captionLabel.TabIndex = EmbeddedData.ReadInt(55224);
 			captionLabel.Text = StringTable.GetString(22871);
 			captionLabel.TextAlign = (ContentAlignment)EmbeddedData.ReadInt(55228);
-			captionLabel.Click += new System.EventHandler(ca2721b5e3cf48e63e86e8994075c7467);
+			captionLabel.Click += new System.EventHandler(captionLabel_Click);
 			contentPanel.BackColor = Color.WhiteSmoke;
 			contentPanel.Controls.Add(captionLabel);
 			contentPanel.Dock = (DockStyle)EmbeddedData.ReadInt(55232);

@@ -100,9 +100,9 @@ namespace Singletons
             this.AutoSize = EmbeddedData.ReadInt(30248) != 0;
             this.TextAlign = (global::System.Drawing.ContentAlignment)EmbeddedData.ReadInt(30252);
 
-            // When Delta rejects the pair (_Caption, ""), the flag at 30256 alone decides whether
-            // the caption is applied. Otherwise the only requirement is that _Caption is not null.
-            if (!(_Caption != "") ? EmbeddedData.ReadInt(30256) != 0 : _Caption != null)
+            // When _Caption is empty, the flag at 30256 alone decides whether the caption is
+            // applied. Otherwise the only requirement is that _Caption is not null.
+            if (_Caption == "" ? EmbeddedData.ReadInt(30256) != 0 : _Caption != null)
             {
                 this.Text = global::FentaTec.CLanguage.LoadJson(_Caption);
                 // The text from CLanguage.LoadJson is applied first. When the check of that text
