@@ -288,7 +288,6 @@ namespace FentaTec
                 REr = Convert.ToDouble(Mande27);
                 Belan = 0;
             }
-            string mandeh = Database.KEY("select Mande from Tmoshtari where Status = 'جمع' and  Code1 = @id_moshtari Order By  Vurod Desc".Replace("@id_moshtari", id_moshtari));
 
 
             Database.MyDictionary.Clear();
