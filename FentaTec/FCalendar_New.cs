@@ -95,14 +95,12 @@ namespace FentaTec
         private void FCalendar_New_Load(object sender, EventArgs e)
         {
             LoadLanguage();
+            // A new record starts its reminder now; the buttons shown depend only on whether a
+            // record key was passed in.
             if (repCode == "")
             {
                 txtRemindDate.Text = Cdate.Today();
                 txtRemindTime.Text = Cdate.Time();
-            }
-            // The buttons shown depend only on whether a record key was passed in.
-            if (repCode == "")
-            {
                 btnSave.Visible = EmbeddedData.ReadInt(52776) != 0;
                 btnUpdate.Visible = EmbeddedData.ReadInt(52780) != 0;
                 btnDelete.Visible = EmbeddedData.ReadInt(52784) != 0;

@@ -185,9 +185,6 @@ namespace FentaTec
             DialogResult dialogResult = new Fcategory("reports").ShowDialog();
             un.Dispose();
 
-            panGroups.Controls.Clear();
-            panGroupesMain.Controls.Clear();
-            
             Freports_Load(this, EventArgs.Empty);
 
             
