@@ -126,16 +126,16 @@ namespace FentaTec
         {
 
 
-            string ghabli22to23 = Database.KEY("select Mande FROM T22 where IDCode =@Id_Faktor".Replace("@Id_Faktor", Id_Faktor));
+            string ghabli22to23 = Database.KEY("select Mande FROM T22 where IDCode =@Id_Faktor", Id_Faktor);
             string TarikhAn = "";
             bool O23Hast_Ya_na = false;
-            string O23 = Database.KEY("Select Top 1 TAB22_Code  As ID_Tab23 From T23 WHERE Code1 = @ID_moshtari Order by TAB22_Code Desc".Replace("@ID_moshtari", id_moshtari));
+            string O23 = Database.KEY("Select Top 1 TAB22_Code  As ID_Tab23 From T23 WHERE Code1 = @ID_moshtari Order by TAB22_Code Desc", id_moshtari);
             if (ghabli22to23 == O23)
                 O23Hast_Ya_na = true;
 
             if (O23Hast_Ya_na == true)
             {
-                string ID_TAB23 = Database.KEY("select Top 1 TAB22_Code FROM T23 where Code1 = @ID_moshtari Order by TAB22_Code Desc".Replace("@ID_moshtari", id_moshtari));
+                string ID_TAB23 = Database.KEY("select Top 1 TAB22_Code FROM T23 where Code1 = @ID_moshtari Order by TAB22_Code Desc", id_moshtari);
                 int Compare = Convert.ToInt32(O23.CompareTo(ID_TAB23));
                 if ((Compare < 0) == true)
                 {
@@ -148,11 +148,10 @@ namespace FentaTec
             }
             else
             {
-                string[] Z4 = { "select Top 1 TAB22_Code FROM T23 where TAB22_Code > '", id_moshtari, "' and TAB22_Code< '", ghabli22to23, "' Order by TAB22_Code ASC" };
-                TarikhAn = Database.KEY(string.Concat(Z4));
+                TarikhAn = Database.KEY("select Top 1 TAB22_Code FROM T23 where TAB22_Code > ? and TAB22_Code< ? Order by TAB22_Code ASC", id_moshtari, ghabli22to23);
                 TarikhAn = Cdate.AddToDate(TarikhAn, -1, "روز");
             }
-            string[] MabTab22 = Database.KEY2("SELECT BED,BES,Mande FROM T22 WHERE IDCode=@id_moshtari and ID=0".Replace("@id_moshtari", id_moshtari));
+            string[] MabTab22 = Database.KEY2("SELECT BED,BES,Mande FROM T22 WHERE IDCode=@id_moshtari and ID=0", id_moshtari);
             string Bed22 = Cast.StrgToStrg(MabTab22[0]);
             string Bes22 = Cast.StrgToStrg(MabTab22[1]);
             string Mande22 = Cast.StrgToStrg(MabTab22[2]);
@@ -191,7 +190,7 @@ namespace FentaTec
             Database.MyDictionary.Clear();
             Database.MyDictionary.Add("Mande_Moshtari", id_moshtari);
             Database.MyDictionary.Add("Mande_Sath2", Bes22);
-            Database.Update("Tmoshtari", "code1=@Mande_Moshtari", false);
+            Database.Update("Tmoshtari", false, "code1", id_moshtari);
 
             return str;
 
@@ -272,7 +271,7 @@ namespace FentaTec
 
 
             Cn.Close();
-            string[] MabTab22 = Database.KEY2("SELECT BED,BES FROM T22 WHERE IDCode=@id_moshtari and ID=0".Replace("@id_moshtari", id_moshtari));
+            string[] MabTab22 = Database.KEY2("SELECT BED,BES FROM T22 WHERE IDCode=@id_moshtari and ID=0", id_moshtari);
             double MabTab23Bed = Convert.ToDouble(Cast.StrgToStrg(MabTab22[0]));
             double MabTab23Bes = Convert.ToDouble(Cast.StrgToStrg(MabTab22[1]));
             double Mande23 = MabTab23Bed - MabTab23Bes;

@@ -74,7 +74,7 @@ namespace FentaTec
             }
             if (_IdRecord == "")
             {
-                _IdRecord = Database.KEY("SELECT COUNT(*) FROM " + _Table);
+                _IdRecord = Database.KEY("SELECT MAX(ID) FROM " + _Table);
                 mode = "Insert";
             }
             else
@@ -93,7 +93,7 @@ namespace FentaTec
             Database.MyDictionary.Add("IconName", "OneRemind_ForMoney");
             Database.MyDictionary.Add("AutoClose", "1");
             Database.MyDictionary.Add("ApplySms", "1");
-            Database.MyDictionary.Add("Table", _Table);
+            Database.MyDictionary.Add("[Table]", _Table);
             Database.MyDictionary.Add("Idrecord", _IdRecord);
             if (mode.Equals("Insert"))
             {
@@ -198,7 +198,7 @@ namespace FentaTec
                 "&UserAccount=",
                 SmsUser,
                 "&MsgTxt=",
-                MatnSms,
+                Uri.EscapeDataString(MatnSms),
                 "&UserPassword=",
                 SmsPass,
                 "&tell=",
@@ -261,7 +261,7 @@ namespace FentaTec
                 "&UserAccount=",
                 SmsUser,
                 "&MsgTxt=",
-                MatnSms,
+                Uri.EscapeDataString(MatnSms),
                 "&UserPassword=",
                 SmsPass,
                 "&tell=",
@@ -303,7 +303,7 @@ namespace FentaTec
             try
             {
                 Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
-                rk.SetValue("OneRemind", "1");
+                rk.SetValue("OneRemind", Application.ExecutablePath);
                 rk.SetValue("Ok_Reminder", "OK_AddValue_ToRegistyLocalKey");
                 rk.SetValue("UserName", "1");
                 rk.Close();
@@ -316,7 +316,7 @@ namespace FentaTec
             try
             {
                 Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Run");
-                rk.SetValue("BrilatraInterface", Application.LocalUserAppDataPath + @"\Software\BrilatraReminder");
+                rk.SetValue("BrilatraInterface", Application.StartupPath + @"\BrilatraInterface.exe");
                 rk.Close();
             }
             catch { }

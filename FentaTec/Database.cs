@@ -46,7 +46,7 @@ namespace FentaTec
         public static void Insert(string Table,bool _ShowMsg=true)
         {
             string Fileds = string.Join(",", MyDictionary.Keys);
-            string Vals = string.Join(",", MyDictionary.Keys.Select((item) => string.Format("@{0}", item)));
+            string Vals = string.Join(",", MyDictionary.Keys.Select((item) => string.Format("@{0}", item.Trim('[', ']'))));
             DictionaryValues = MyDictionary.Values.ToList();
             string sql = "insert into {0}({1}) values({2})";
             string sqlExec = string.Format(sql, Table, Fileds, Vals);
@@ -55,7 +55,7 @@ namespace FentaTec
         }
         public static void Update(string Table, string Condition,bool _ShowMsg=true)
         {
-            IEnumerable<string> colsAssignments = MyDictionary.Select(kvp => string.Format("{0} = @{1}", kvp.Key, kvp.Key));
+            IEnumerable<string> colsAssignments = MyDictionary.Select(kvp => string.Format("{0} = @{1}", kvp.Key, kvp.Key.Trim('[', ']')));
             string commaSeparatedAssignments = string.Join(",", colsAssignments);
             string Fileds = string.Join(",", MyDictionary.Keys);
             DictionaryValues = MyDictionary.Values.ToList();
@@ -234,12 +234,16 @@ namespace FentaTec
             myConnection.Close();
             return list;
         }
-        public static string KEY(string sql)
+        /// <summary>
+        /// The values fill the SQL's parameter markers in order.
+        /// </summary>
+        public static string KEY(string sql, params object[] Values)
         {
             string list = "1";
             OleDbConnection myConnection = new OleDbConnection(Cvariables.ConnectionString);
             myConnection.Open();
             OleDbCommand command = new OleDbCommand(sql, myConnection);
+            foreach (object value in Values) command.Parameters.AddWithValue("?", value);
             OleDbDataReader dr = command.ExecuteReader();
      
             Object[] drowvalues = new Object[10];
@@ -260,12 +264,13 @@ namespace FentaTec
             myConnection.Close();
             return list;
         }
-        public static string[] KEY2(string sql)
+        public static string[] KEY2(string sql, params object[] Values)
         {
             string list = ""; ;
             OleDbConnection myConnection = new OleDbConnection(Cvariables.ConnectionString);
             myConnection.Open();
             OleDbCommand command = new OleDbCommand(sql, myConnection);
+            foreach (object value in Values) command.Parameters.AddWithValue("?", value);
             OleDbDataReader dr = command.ExecuteReader();
 
             Object[] drowvalues = new Object[15];

@@ -20,6 +20,8 @@ namespace FentaTec
 			var ConAccessDB = new OleDbConnection(Cvariables.ConnectionString);
 			ConAccessDB.Open();
 			var _cmd = new OleDbCommand(sql, ConAccessDB);
+			foreach (var x in MyDictionary)
+				_cmd.Parameters.AddWithValue("@" + x.Key, x.Value);
 			_cmd.ExecuteNonQuery();
 			ConAccessDB.Close();
 			MyDictionary.Clear();
@@ -28,7 +30,7 @@ namespace FentaTec
 		public static void Insert(string Table, bool _ShowMsg = true)
 		{
 			string Flds = string.Join(",", MyDictionary.Keys);
-			string Vals = string.Join(",", MyDictionary.Values);
+			string Vals = string.Join(",", MyDictionary.Keys.Select(x => "@" + x));
 
 			var fsql = "INSERT INTO {0} ({1})  VALUES ({2})";
 
@@ -47,9 +49,7 @@ namespace FentaTec
 		public static bool Delete(string Table, bool _ShowMsg = true)
 		{
 			string Flds = string.Join("", MyDictionary.Keys);
-			string Vals = string.Join("", MyDictionary.Values);
-
-			string sqlDel = string.Format("DELETE FROM {0} WHERE {1}={2}", Table, Flds, Vals);
+			string sqlDel = string.Format("DELETE FROM {0} WHERE {1}=@{1}", Table, Flds);
 
 			if (_ShowMsg)
 
@@ -84,7 +84,7 @@ namespace FentaTec
 
 		public static void Update(string Table, string Condition, bool _ShowMsg = true)
 		{
-			string Qry = string.Join(",", MyDictionary.Select(x => string.Format("{0}={1}", x.Key, x.Value)));
+			string Qry = string.Join(",", MyDictionary.Select(x => string.Format("{0}=@{0}", x.Key)));
 			var fsql1 = "UPDATE {0} SET {1} WHERE {2}";
 			ExecuteNonQuery(string.Format(fsql1, Table, Qry, Condition));
 

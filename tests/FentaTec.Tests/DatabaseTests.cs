@@ -113,6 +113,17 @@ namespace FentaTec.Tests
             Assert.Equal("0", Database.KEY("select count(*) from ContactGroups"));
         }
 
+        // A screen that saved a new record (FtodoNew, FtaskAddReport) sets its reminder on it:
+        // the newest row, after older rows went.
+        [Fact]
+        public void InterfaceReminderOnNewRecord()
+        {
+            foreach (string title in new[] { "a", "b", "c" }) Add("Tbl_Todo", "Title", title);
+            Database.ExecuteNonQueryUpdate("delete from Tbl_Todo where Id=1");
+            Ccommon.AddInterfaceReminder("Tbl_Todo", "c", "03/01/2024", "10:00", "");
+            Assert.Equal("3", Database.KEY("select Idrecord from TableMain"));
+        }
+
         // A screen that set a reminder (FCalendar_New, FtaskTargeting) takes it off again: only
         // the TableMain row of that table and record goes.
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using FentaTec;
@@ -131,6 +132,62 @@ namespace FentaTec.Tests
             var shown = Dismissing(() => Ccommon.SendPayamakgGrohi(new[] { "09120000000", "09350000000" }, "text", "1"));
             Assert.Single(shown);
             Assert.Equal("0", Database.KEY("SELECT COUNT(*) FROM messages_OneRemind"));
+        }
+
+        // The message reaches the SMS server whole, signs and all; the server here is this machine's.
+        [Fact]
+        public void SmsSendsTheWholeMessage()
+        {
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            Cvariables.UrlSms = "http://127.0.0.1:" + ((System.Net.IPEndPoint)port.LocalEndpoint).Port + "/";
+            port.Stop();
+            var server = new System.Net.HttpListener();
+            server.Prefixes.Add(Cvariables.UrlSms);
+            server.Start();
+            string body = null;
+            var answer = System.Threading.Tasks.Task.Run(() =>
+            {
+                var call = server.GetContext();
+                body = new System.IO.StreamReader(call.Request.InputStream).ReadToEnd();
+                byte[] ok = System.Text.Encoding.UTF8.GetBytes("1");
+                call.Response.OutputStream.Write(ok, 0, ok.Length);
+                call.Response.Close();
+            });
+            try
+            {
+                Assert.True(Ccommon.SendPayamakgTakiMoshtari(new[] { "09120000000" }, "Tea & cake = 2+1", false));
+                answer.Wait();
+                string text = body.Split('&').Single(p => p.StartsWith("MsgTxt=")).Substring(7);
+                Assert.Equal("Tea & cake = 2+1", System.Net.WebUtility.UrlDecode(text));
+            }
+            finally
+            {
+                server.Close();
+                Cvariables.UrlSms = "";
+            }
+        }
+
+        // Adding the program to the start at logon names the program and its interface program
+        // in the Run keys.
+        [Fact]
+        public void StartAtLogonNamesThePrograms()
+        {
+            Ccommon.AddValueToRegsitry();
+            using (var run = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true))
+            using (var machine = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Run", true))
+            {
+                try
+                {
+                    Assert.Equal(Application.ExecutablePath, run.GetValue("OneRemind"));
+                    Assert.Equal(Application.StartupPath + @"\BrilatraInterface.exe", machine.GetValue("BrilatraInterface"));
+                }
+                finally
+                {
+                    foreach (string name in new[] { "OneRemind", "Ok_Reminder", "UserName" }) run.DeleteValue(name);
+                    machine.DeleteValue("BrilatraInterface");
+                }
+            }
         }
     }
 }
