@@ -51,9 +51,9 @@ namespace FentaTec
             if (EventEmrooz[1].Trim() == "")
                 EventEmrooz[1] = "";
             string Firoozee = Cdate.GetDayOfWeek(Monaseb_site,"0");
-            // This runs after the blanking above, so on a day GetDayOfWeek reports as "dominica"
-            // the "!" marker replaces any occasion text.
-            if (Firoozee == "dominica")
+            // This runs after the blanking above, so on a Friday, the weekly day off (GetDayOfWeek's
+            // "1"), the "!" marker replaces any occasion text.
+            if (Firoozee == "1")
                 EventEmrooz[1] = "!";
             return EventEmrooz;
         }

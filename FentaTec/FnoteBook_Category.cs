@@ -129,7 +129,7 @@ namespace FentaTec
             {
                 Database.MyDictionary.Clear();
                 Database.MyDictionary.Add(DBConstants.ID, ID);
-                bool ReturnMsg = Database.Delete(nameof(FnoteBook_Category), true);
+                bool ReturnMsg = Database.Delete(DBTables.Category, true);
                 if(Cvariables.ReturnMsg)
                 {
                     Cvariables.ReloadForm = Cvariables.FORM;

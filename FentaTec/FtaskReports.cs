@@ -91,7 +91,7 @@ namespace FentaTec
             var filter = txtFilter.Text.Replace("'", "''");
             String[] data =
          {
-                @"SELECT Max(id) as ID, (cast( year(get_date) as nvarchar(5))+ cast(month(get_date) as nvarchar(5))+cast(day(get_date) as nvarchar(5))+cast(hour(get_date) as nvarchar(5)) + '' +cast(minute(get_date) as nvarchar(5))+ cast(second(get_date) as nvarchar(5)) ) as sortingtime FROM reports where id_task=",
+                @"SELECT *, (cast( year(get_date) as nvarchar(5))+ cast(month(get_date) as nvarchar(5))+cast(day(get_date) as nvarchar(5))+cast(hour(get_date) as nvarchar(5)) + '' +cast(minute(get_date) as nvarchar(5))+ cast(second(get_date) as nvarchar(5)) ) as sortingtime FROM reports where id in (SELECT Max(id) FROM reports where id_task=",
                 id_task,
                 " and ( convert(NVARCHAR(50),type_of_oparation) like '%",
                 filter,
@@ -99,7 +99,7 @@ namespace FentaTec
                 filter,
                 "%' or convert(NVARCHAR(50), get_date) like '%",
                 filter,
-                "%' ) group by (cast( year(get_date) as nvarchar(5))+ cast(month(get_date) as nvarchar(5))+cast(day(get_date) as nvarchar(5))+cast(hour(get_date) as nvarchar(5)) + '' +cast(minute(get_date) as nvarchar(5))+ cast(second(get_date) as nvarchar(5)) )  order by sortingtime"
+                "%' ) group by (cast( year(get_date) as nvarchar(5))+ cast(month(get_date) as nvarchar(5))+cast(day(get_date) as nvarchar(5))+cast(hour(get_date) as nvarchar(5)) + '' +cast(minute(get_date) as nvarchar(5))+ cast(second(get_date) as nvarchar(5)) ) ) order by sortingtime"
             };
 
             String query = string.Concat(data);

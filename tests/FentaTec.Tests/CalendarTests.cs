@@ -99,6 +99,9 @@ namespace FentaTec.Tests
             Assert.Equal("03/01/2024", part(friday, "lblTarikh").Text);
             Assert.Equal("", part(friday, "lblMonasebat").Text);  // no event file for the year
             Assert.Equal(new[] { "", "No Event" }, Ccalendar.GetEventDesXml("03/01/2024"));
+            // The lookup with the day off marks a Friday only.
+            Assert.Equal("!", CoCalendar.ShowMonasebatbaTatil("03/01/2024")[1]);
+            Assert.Equal("No Event", CoCalendar.ShowMonasebatbaTatil("03/02/2024")[1]);
 
             // Friday is the weekly holiday.
             Assert.Equal(Color.Red, part(friday, "lblRoozHafte").ForeColor);
