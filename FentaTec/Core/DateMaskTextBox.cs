@@ -357,11 +357,20 @@ namespace FentaTec.Core
                 }
             }
             // This day check runs after the validation above, whichever way it went. It only warns
-            // with a message box and sets no error mark.
+            // with a message box and sets no error mark. A blank or partly typed field, whose day or
+            // date does not convert, is passed over here.
             if ((this.IsTimeMode ? 1 : 0) != Singletons.EmbeddedData.ReadInt(3916))
                 return;
-            int int32_1 = Convert.ToInt32(Cdate.GetDay(this.Text));
-            int int32_2 = Convert.ToInt32(Cdate.DayInMonth(this.Text));
+            int int32_1, int32_2;
+            try
+            {
+                int32_1 = Convert.ToInt32(Cdate.GetDay(this.Text));
+                int32_2 = Convert.ToInt32(Cdate.DayInMonth(this.Text));
+            }
+            catch
+            {
+                return;
+            }
             if (int32_1 <= int32_2)
                 return;
             MessageBox.Show(CLanguage.LoadJson(EmbeddedStrings.ReadInternedString(4321)), CLanguage.LoadJson(EmbeddedStrings.ReadInternedString(4340)), (MessageBoxButtons)Singletons.EmbeddedData.ReadInt(3920), (MessageBoxIcon)Singletons.EmbeddedData.ReadInt(3924));

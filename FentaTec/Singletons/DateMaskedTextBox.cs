@@ -80,7 +80,7 @@ namespace Singletons
         {
             base.WndProc(ref m);
             int a;
-            if (m.Msg == 0xf && BorderColor.ToArgb().Equals(Color.Transparent.ToArgb()))
+            if (m.Msg == 0xf && !BorderColor.ToArgb().Equals(Color.Transparent.ToArgb()))
                 a = (this.BorderStyle == System.Windows.Forms.BorderStyle.FixedSingle ? 1 : 0);
             else
                 a = 1024;
@@ -238,7 +238,7 @@ namespace Singletons
             int b = e.Delta * SystemInformation.MouseWheelScrollLines / 120;
             System.String c = b.ToString();
             Char ch = c[0];
-            if (ch.ToString().Equals("y"))
+            if (ch.ToString().Equals("-"))
                 a = -1;
             else
                 a = 1;
@@ -274,8 +274,8 @@ namespace Singletons
                     else
                     {
                         int x = Convert.ToInt32(month) + a;
-                        if (x == 0) x = 9;
-                        if (x == 10) x = 0;
+                        if (x == 0) x = 12;
+                        if (x == 13) x = 1;
                         if (Convert.ToString(x).Length == 1)
                             month = "0" + Convert.ToString(x);
                         else
@@ -292,8 +292,8 @@ namespace Singletons
                     if (FentaTec.Cvariables.DateFormat.Equals("yMd"))
                     {
                         int x = Convert.ToInt32(month) + a;
-                        if (x == 0) x = 9;
-                        if (x == 10) x = 0;
+                        if (x == 0) x = 12;
+                        if (x == 13) x = 1;
                         if (Convert.ToString(x).Length == 1)
                             month = "0" + Convert.ToString(x);
                         else
@@ -326,13 +326,14 @@ namespace Singletons
             }
             else
             {
-                // The hour is read from characters 0 and 1 and the minute from 3 and 4.
-                // Convert.ToInt32 throws FormatException when these still hold mask blanks.
+                // The hour is read from characters 0 and 1 and the minute from 3 and 4; a part
+                // that still holds mask blanks counts as 0.
                 if (pos == 0 || pos > 0 && pos <= 2)
                 {
                     string hour = Text[0].ToString() + Text[1].ToString();
                     string minute = Text[3].ToString() + Text[4].ToString();
-                    int x = Convert.ToInt32(hour) + a;
+                    int.TryParse(hour, out int x);
+                    x += a;
                     // The hour wraps within 0 to 23; 23 + 1 gives 0 and 0 - 1 gives 23.
                     if (x == -1)
                         x = 23;
@@ -349,7 +350,8 @@ namespace Singletons
                 {
                     string hour = Text[0].ToString() + Text[1].ToString();
                     string minute = Text[3].ToString() + Text[4].ToString();
-                    int x = Convert.ToInt32(minute) + a;
+                    int.TryParse(minute, out int x);
+                    x += a;
                     // The minute wraps within 0 to 59 in the same way.
                     if (x == -1)
                         x = 59;

@@ -131,5 +131,30 @@ namespace FentaTec.Tests
             uc.DrawToBitmap(new Bitmap(uc.Width, uc.Height), new Rectangle(Point.Empty, uc.Size));
             Assert.Equal(Color.Gray, uc.Controls.Find("label4", true)[0].BackColor);
         }
+
+        static void Wheel(Control box, int caret, int delta)
+        {
+            ((TextBoxBase)box).SelectionStart = caret;
+            typeof(Singletons.DateMaskedTextBox).GetMethod("OnMouseWheel", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(box, new object[] { new MouseEventArgs(MouseButtons.None, 0, 0, 0, delta) });
+        }
+
+        // FReminderNew's date and time boxes step the part under the caret with the wheel: down
+        // lowers, the month runs on from 09 to 10, and the blank time box takes a turn.
+        [Fact]
+        public void DateBoxesStepWithTheWheel()
+        {
+            var date = new Singletons.DateMaskedTextBox { TimeEnabled = true };
+            var time = new Singletons.DateMaskedTextBox();
+            new Form().Controls.AddRange(new Control[] { date, time });
+            Wheel(time, 0, -120);
+            // The masks the boxes set are hidden (blank); a date mask lets the box hold a date.
+            date.Mask = "00/00/0000";
+            date.Text = "09/15/2026";
+            Wheel(date, 3, -120);
+            Assert.Equal("09/14/2026", date.Text);
+            Wheel(date, 8, 120);
+            Assert.Equal("10/14/2026", date.Text);
+        }
     }
 }
