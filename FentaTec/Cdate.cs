@@ -421,8 +421,9 @@ namespace FentaTec
                 Diff = Diff - (diffInt * 24);
 
                 short diffInt2 = Convert.ToInt16(Math.Truncate(Diff / 1));
-                short diffInt3 = Convert.ToInt16(Diff % 1);
-                short diffInt4 = Convert.ToInt16(Diff % 1);
+                // The hour's fraction in whole seconds: divided by 60 below for the minutes.
+                short diffInt3 = Convert.ToInt16(Diff % 1 * 3600);
+                short diffInt4 = Convert.ToInt16(diffInt3 % 60);
                 diffInt3 = Convert.ToInt16(diffInt3 / 60);
 
                 string hours = diffInt2.ToString();
@@ -456,8 +457,8 @@ namespace FentaTec
 
             Int16 diffInt2 = Convert.ToInt16(Math.Truncate(Diff / 1));
 
-            Int16 diffInt3 = Convert.ToInt16(Diff % 1);
-            Int16 diffInt4 = Convert.ToInt16(Diff % 1);
+            Int16 diffInt3 = Convert.ToInt16(Diff % 1 * 3600);
+            Int16 diffInt4 = Convert.ToInt16(diffInt3 % 60);
             diffInt3 = Convert.ToInt16(diffInt3 / 60);
 
             string hours = diffInt2.ToString();
@@ -494,7 +495,8 @@ namespace FentaTec
             string R = Convert.ToString(diffRoz);
 
             double diffZero = Math.Truncate(diffHour / 1);
-            double diffMinut = timeR % 1;
+            // The hour's fraction in whole seconds: whole minutes, then the seconds left over.
+            double diffMinut = Math.Round(timeR % 1 * 3600);
 
             string Zero = Convert.ToString(diffZero);
 
@@ -503,7 +505,7 @@ namespace FentaTec
             double diffMili = diffMinut % 60;
             string Secand = Convert.ToString(diffSecand);
 
-            double diffMili2 = Math.Truncate(diffMili / 60);
+            double diffMili2 = Math.Truncate(diffMili);
             string Mili = Convert.ToString(diffMili2);
 
             string r = "";

@@ -26,5 +26,16 @@ namespace FentaTec.Tests
             Assert.Equal("00:15", Cdate.Time("12:15 AM"));
             Assert.Equal("21:07", Cdate.Time("9:07 PM"));
         }
+
+        // The countdowns the cards show: a gap of part of an hour shows its minutes.
+        [Fact]
+        public void CountdownsShowMinutes()
+        {
+            string later = Cdate.AddToDate(Cdate.Today(), 1, "روز");
+            // DiffHour takes the seconds of the clock off the gap: 25.5 hours less 0 to 59 s.
+            Assert.Matches("^01:01:(29|30):[0-5][0-9]$", Cdate.CountDown2(later, "10:30", "روز", Cdate.Today(), "09:00"));
+            Assert.Matches("^1 " + CLanguage.LoadJson("TStrings_f_Day") + " 1 " + CLanguage.LoadJson("TStrings_f_Hour") + " (29|30) "
+                + CLanguage.LoadJson("TStrings_fm_Minute") + " ", Cdate.CountDownDays(later, "10:30", "", Cdate.Today(), "09:00"));
+        }
     }
 }
